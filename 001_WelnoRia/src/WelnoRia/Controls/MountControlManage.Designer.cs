@@ -1,0 +1,29 @@
+namespace WelnoRia.Controls
+{
+    partial class MountControlManage
+    {
+        /// <summary> 
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+		private Telerik.WinControls.UI.RadPanel pnlMountsHeading;
+		private Telerik.WinControls.UI.RadButton btnAddMount;
+		private Telerik.WinControls.UI.RadLabel lblMountDescHeading;
+		private System.Windows.Forms.PictureBox picMounts;
+		private Telerik.WinControls.UI.RadButton btnRefresh;
+    }
+}
