@@ -64,13 +64,13 @@ namespace WelnoRiaWindows
             Application.DoEvents();
 
             InterfaceHelper.AppTestMode = false;
-            InterfaceHelper.DefaultTestModeResult = InterfaceHelper.TestModeResult.Random;
+            InterfaceHelper.DefaultTestModeResult = InterfaceHelper.TestModeResult.tmThrowRandom;
 
             InitializeComponent();
             // AppTestMode is set above, before this title is built from it.
             Text = InterfaceHelper.AppTestMode ? InterfaceHelper.BrandName + " - TEST MODE" : InterfaceHelper.BrandName;
 
-            InterfaceHelper.ApplicationPlatform = InterfaceHelper.AppPlatform.Manager;
+            InterfaceHelper.ApplicationPlatform = InterfaceHelper.AppPlatform.apManager;
 
             //  Load in the theme
             SplashScreen.UdpateStatusText("Loading themes...");
@@ -80,11 +80,11 @@ namespace WelnoRiaWindows
             if (regKey.GetValue("Interface") != null)
             {
                 string theme = regKey.GetValue("Interface").ToString();
-                InterfaceHelper.Theme = new Theme(theme);
+                InterfaceHelper.Theme = new Theme(this, theme);
             }
             else
             {
-                InterfaceHelper.Theme = new Theme("WelnoRiaMetroBlue");
+                InterfaceHelper.Theme = new Theme(this, "WelnoRiaMetroBlue");
             }
             pnlSide.BackColor = InterfaceHelper.Theme.BaseColor;
 
@@ -147,7 +147,7 @@ namespace WelnoRiaWindows
             {
                 // The background threads start only once the form is shown, and never in the
                 // designer.
-                _stateApp = new StateThread(this, StateThread.StateThreadActionType.State, ApplicationStateUpdate, true);
+                _stateApp = new StateThread(this, StateThread.StateThreadActionType.stApplicationState, ApplicationStateUpdate, true);
                 _stateApp.Start();
             }
             if (!InterfaceHelper.IsInDesigner)
@@ -579,7 +579,7 @@ namespace WelnoRiaWindows
 
                             //  Now do the system drives as well
                             {
-                                IWelnoRia poolDrive = InterfaceHelper.CreateConnectionInstance();
+                                IWelnoRiaInterface poolDrive = InterfaceHelper.CreateConnectionInstance();
                                 {
                                     ROSystemVolume[] systemDriveList = poolDrive.GetSystemVolumeList(false);
                                     {
@@ -730,7 +730,7 @@ namespace WelnoRiaWindows
                         // Later loads reuse it.
                         if (_statePool == null)
                         {
-                            _statePool = new StateThread(this, StateThread.StateThreadActionType.Pool, StatePoolThreadUpdate, false);
+                            _statePool = new StateThread(this, StateThread.StateThreadActionType.stPoolListChange, StatePoolThreadUpdate, false);
                             _statePool.Start();
                         }
                     }
@@ -789,7 +789,7 @@ namespace WelnoRiaWindows
                     {
                         if (_stateMount == null)
                         {
-                            _stateMount = new StateThread(this, StateThread.StateThreadActionType.Mount, StateMountThreadUpdate, false);
+                            _stateMount = new StateThread(this, StateThread.StateThreadActionType.stMountChange | StateThread.StateThreadActionType.stMountListChange, StateMountThreadUpdate, false);
                             _stateMount.Start();
                         }
                     }
@@ -846,7 +846,7 @@ namespace WelnoRiaWindows
                     {
                         if (_stateDrive == null)
                         {
-                            _stateDrive = new StateThread(this, StateThread.StateThreadActionType.Drive, StateDriveThreadUpdate, false);
+                            _stateDrive = new StateThread(this, StateThread.StateThreadActionType.stNodeChange | StateThread.StateThreadActionType.stNodeListChange | StateThread.StateThreadActionType.stSystemVolumeChange | StateThread.StateThreadActionType.stSystemVolumeListChange, StateDriveThreadUpdate, false);
                             _stateDrive.Start();
                         }
                     }
