@@ -5,4 +5,5 @@ cd "$(dirname "$0")"
 dotnet build WelnoRia.sln -c Release
 runner="$(dotnet nuget locals global-packages --list | sed 's/^[^:]*: *//')/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 export MONO_IOMAP=all
-xvfb-run -a mono "$runner" tests/WelnoRia.Tests/bin/Release/WelnoRia.Tests.dll -parallel none -noshadow
+# A HOME of their own keeps the tests' registry settings (~/.mono/registry) out of the user's.
+HOME="$(mktemp -d)" xvfb-run -a mono "$runner" tests/WelnoRia.Tests/bin/Release/WelnoRia.Tests.dll -parallel none -noshadow
