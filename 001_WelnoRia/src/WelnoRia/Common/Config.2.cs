@@ -14,7 +14,7 @@ namespace WelnoRia.Common
     /// The settings dialog: btnApply_Click pushes every changed option to the pool service through
     /// SetConfigValue and stores the interface choices in the registry.
     /// </summary>
-    public class Config : ShroudDialog
+    public partial class Config : ShroudDialog
     {
         /// <summary>
         /// Writes are sent one at a time with a fresh SecuritySessionId call each time, so a
@@ -36,74 +36,73 @@ namespace WelnoRia.Common
             // remaining writes.
             if (cbxNodeVolumeProtection.Tag != null)
             {
-                if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_NODE_VOLUME_PROTECTION, cbxNodeVolumeProtection.Checked ? 1 : 0))
+                if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_SIDE_CHANNEL_PROTECTION_ENABLE, cbxNodeVolumeProtection.Checked ? 1 : 0))
                     InterfaceHelper.DisplayError(this, _service.GetLastError());
             }
             if (cbxSmoothStream1.Tag != null)
             {
-                if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_START_CACHEDRIVES, cbxSmoothStream1.Checked ? 1 : 0))
+                if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_SMOOTH_STREAM, cbxSmoothStream1.Checked ? 1 : 0))
                     InterfaceHelper.DisplayError(this, _service.GetLastError());
             }
             // This writes the same key as cbxSmoothStream1, using 2 instead of 1. Because it runs
             // second, its value replaces the earlier one when both check boxes are tagged.
             if (cbxSmoothStream2.Tag != null)
             {
-                if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_START_CACHEDRIVES, cbxSmoothStream2.Checked ? 2 : 0))
+                if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_SMOOTH_STREAM, cbxSmoothStream2.Checked ? 2 : 0))
                     InterfaceHelper.DisplayError(this, _service.GetLastError());
             }
             if (cbxDriveIdle.Tag != null)
             {
-                if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_DISK_IDLE_SLEEP, cbxDriveIdle.Checked))
+                if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_RETAIN_META_CACHE_SIZE, cbxDriveIdle.Checked))
                     InterfaceHelper.DisplayError(this, _service.GetLastError());
             }
             if (cbxFirewallMountPointDebug.Tag != null)
             {
-                if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_SHOW_FOLDERWALL_FIREWALL_SERVER, cbxFirewallMountPointDebug.Checked))
+                if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_ENABLE_FIREWALL_DEBUG, cbxFirewallMountPointDebug.Checked))
                     InterfaceHelper.DisplayError(this, _service.GetLastError());
             }
             if (cbxFileBalancing.Tag != null)
             {
-                if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_ENABLE_BALANCING, cbxFileBalancing.Checked ? 1 : 0))
+                if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_MONITOR_BALANCE, cbxFileBalancing.Checked ? 1 : 0))
                     InterfaceHelper.DisplayError(this, _service.GetLastError());
             }
             if (cbxBalanceSchedule.Tag != null)
             {
-                // Each schedule index maps to one PoolFunction constant: 0 midnight, 1 morning, 2
-                // afternoon, 3 to 5 the three interleaving hours, 6 realtime, 7 no balancing. The
-                // list order in the combo box must match this mapping. An index outside 0 to 7,
-                // including -1 when nothing is selected, writes nothing.
+                // Each schedule index maps to one period in the list's order, from every 5 minutes
+                // to every day after midnight, the same mapping the constructor reads back. An
+                // index outside 0 to 7, including -1 when nothing is selected, writes nothing.
                 switch (cbxBalanceSchedule.SelectedIndex)
                 {
                     case 0:
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_BALANCING_SCHEDULE, PoolFunction.HOUR_DAILY_MIDNIGHT))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_MONITOR_BALANCE_SCHED, Const.ptEvery5Minutes))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
                         break;
                     case 1:
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_BALANCING_SCHEDULE, PoolFunction.HOUR_DAILY_MORNING))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_MONITOR_BALANCE_SCHED, Const.ptEvery15Minutes))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
                         break;
                     case 2:
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_BALANCING_SCHEDULE, PoolFunction.HOUR_DAILY_AFTERNOON))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_MONITOR_BALANCE_SCHED, Const.ptEvery30Minutes))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
                         break;
                     case 3:
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_BALANCING_SCHEDULE, PoolFunction.HOUR_INTERLIVING1))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_MONITOR_BALANCE_SCHED, Const.ptEvery1Hour))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
                         break;
                     case 4:
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_BALANCING_SCHEDULE, PoolFunction.HOUR_INTERLIVING2))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_MONITOR_BALANCE_SCHED, Const.ptEvery3Hours))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
                         break;
                     case 5:
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_BALANCING_SCHEDULE, PoolFunction.HOUR_INTERLIVING3))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_MONITOR_BALANCE_SCHED, Const.ptEvery6Hours))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
                         break;
                     case 6:
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_BALANCING_SCHEDULE, PoolFunction.HOUR_REALTIME))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_MONITOR_BALANCE_SCHED, Const.ptEvery12Hours))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
                         break;
                     case 7:
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_BALANCING_SCHEDULE, PoolFunction.BALANCING_NONE))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_MONITOR_BALANCE_SCHED, Const.ptDailyAfterMidnight))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
                         break;
                 }
@@ -111,63 +110,63 @@ namespace WelnoRia.Common
             if (cbxLandingZoneSchedule.Tag != null)
             {
                 // This uses the same index-to-constant mapping as the balancing schedule, but it
-                // writes CONFIG_BALANCING_SCHEDULE_FF. Both combo boxes must list their items in
+                // writes the landing zone schedule. Both combo boxes must list their items in
                 // the same order.
                 switch (cbxLandingZoneSchedule.SelectedIndex)
                 {
                     case 0:
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_BALANCING_SCHEDULE_FF, PoolFunction.HOUR_DAILY_MIDNIGHT))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_LANDING_ZONE_SCHED, Const.ptEvery5Minutes))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
                         break;
                     case 1:
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_BALANCING_SCHEDULE_FF, PoolFunction.HOUR_DAILY_MORNING))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_LANDING_ZONE_SCHED, Const.ptEvery15Minutes))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
                         break;
                     case 2:
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_BALANCING_SCHEDULE_FF, PoolFunction.HOUR_DAILY_AFTERNOON))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_LANDING_ZONE_SCHED, Const.ptEvery30Minutes))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
                         break;
                     case 3:
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_BALANCING_SCHEDULE_FF, PoolFunction.HOUR_INTERLIVING1))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_LANDING_ZONE_SCHED, Const.ptEvery1Hour))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
                         break;
                     case 4:
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_BALANCING_SCHEDULE_FF, PoolFunction.HOUR_INTERLIVING2))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_LANDING_ZONE_SCHED, Const.ptEvery3Hours))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
                         break;
                     case 5:
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_BALANCING_SCHEDULE_FF, PoolFunction.HOUR_INTERLIVING3))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_LANDING_ZONE_SCHED, Const.ptEvery6Hours))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
                         break;
                     case 6:
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_BALANCING_SCHEDULE_FF, PoolFunction.HOUR_REALTIME))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_LANDING_ZONE_SCHED, Const.ptEvery12Hours))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
                         break;
                     case 7:
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_BALANCING_SCHEDULE_FF, PoolFunction.BALANCING_NONE))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_LANDING_ZONE_SCHED, Const.ptDailyAfterMidnight))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
                         break;
                 }
             }
             if (cbxVolumeRename.Tag != null)
             {
-                if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_UPDATE_VOLUME_LABELS, cbxVolumeRename.Checked ? 1 : 0))
+                if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_VOLUME_RENAME, cbxVolumeRename.Checked ? 1 : 0))
                     InterfaceHelper.DisplayError(this, _service.GetLastError());
             }
             if (cbxDriveLetterManagement.Tag != null)
             {
-                if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_UPDATE_DRIVE_LETTERS, cbxDriveLetterManagement.Checked ? 1 : 0))
+                if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_DRIVE_LETTER_MGR, cbxDriveLetterManagement.Checked ? 1 : 0))
                     InterfaceHelper.DisplayError(this, _service.GetLastError());
             }
             if (cbxCrcValidation.Tag != null)
             {
-                if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_CRC_ENABLED, cbxCrcValidation.Checked ? 1 : 0))
+                if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_CRC32_VALIDATION, cbxCrcValidation.Checked ? 1 : 0))
                     InterfaceHelper.DisplayError(this, _service.GetLastError());
             }
 
             if (cbxMapNodes.Tag != null)
             {
-                if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_MAP_NODES, cbxMapNodes.Checked ? 1 : 0))
+                if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_MAP_NODES, cbxMapNodes.Checked ? 1 : 0))
                     InterfaceHelper.DisplayError(this, _service.GetLastError());
             }
             
@@ -179,47 +178,47 @@ namespace WelnoRia.Common
                 switch (cbxLogLevel.SelectedIndex)
                 {
                     case 0:
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_LOG_LEVEL, 0))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_OUTPUT_LOGLEVEL, 0))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
                         break;
                     case 1:
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_LOG_LEVEL, 7))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_OUTPUT_LOGLEVEL, 7))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
                         break;
                     case 2:
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_LOG_LEVEL, 20))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_OUTPUT_LOGLEVEL, 20))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
                         break;
                     case 3:
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_LOG_LEVEL, 21))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_OUTPUT_LOGLEVEL, 21))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
                         break;
                 }
             }
             if (tbrProvisioning.Tag != null)           
-                if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_DYNAMIC_PROVISION, (int)tbrProvisioning.Value))
+                if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_PROVISIONING_LIMIT_PER, (int)tbrProvisioning.Value))
                     InterfaceHelper.DisplayError(this, _service.GetLastError());
 
             if (cbxManageAutoplay.Tag != null)
             {
-                if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_MANAGE_AUTOPLAY, cbxManageAutoplay.Checked ? 1 : 0))
+                if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_MANAGE_AUTOPLAY, cbxManageAutoplay.Checked ? 1 : 0))
                     InterfaceHelper.DisplayError(this, _service.GetLastError());
             }
             if (cbxEnableSnapRaid.Tag != null)
             {
-                if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_SNAPRAID_ENABLE, cbxEnableSnapRaid.Checked ? 1 : 0))
+                if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_SNAPRAID_MODE, cbxEnableSnapRaid.Checked ? 1 : 0))
                     InterfaceHelper.DisplayError(this, _service.GetLastError());
             }
             if (cbxEnhancedFolderLink.Tag != null)
             {
-                if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_ENHANCED_FOLDER_LINKS, cbxEnhancedFolderLink.Checked ? 1 : 0))
+                if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_FOLDER_LINK_SUPPORT, cbxEnhancedFolderLink.Checked ? 1 : 0))
                     InterfaceHelper.DisplayError(this, _service.GetLastError());
             }
 
 
             if (cbxNotificationUpdates.Tag != null)
             {
-                if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_NOTIFICATIONS_UPDATES, cbxNotificationUpdates.Checked ? 1 : 0))
+                if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_UPDATE_AVAILABLE_NOTIFY, cbxNotificationUpdates.Checked ? 1 : 0))
                     InterfaceHelper.DisplayError(this, _service.GetLastError());
             }
 
@@ -230,16 +229,16 @@ namespace WelnoRia.Common
                 // on or both off.
                 if (cbxSmartEventsNotifications.ToggleState == ToggleState.On)
                 {
-                    if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_NOTIFICATIONS_EVENTS, PoolFunction.NOTIFICATION_PUSH_ALL))
+                    if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_SMART_EVENT_NOTIFY, 255))
                         InterfaceHelper.DisplayError(this, _service.GetLastError());
-                    if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_ENHANCED_CLIENT_AUDIT, true))
+                    if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_MONITOR_SMART, true))
                         InterfaceHelper.DisplayError(this, _service.GetLastError());
                 }
                 if (cbxSmartEventsNotifications.ToggleState == ToggleState.Off)
                 {
-                    if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_NOTIFICATIONS_EVENTS, PoolFunction.NOTIFICATION_NONE))
+                    if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_SMART_EVENT_NOTIFY, 0))
                         InterfaceHelper.DisplayError(this, _service.GetLastError());
-                    if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_ENHANCED_CLIENT_AUDIT, false))
+                    if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_MONITOR_SMART, false))
                         InterfaceHelper.DisplayError(this, _service.GetLastError());
                 }
             }
@@ -249,27 +248,27 @@ namespace WelnoRia.Common
                 // The host, port, user, password and recipient are written only when the enable
                 // flag was stored successfully and the box is checked. Unchecking only turns the
                 // flag off and leaves the stored details unchanged.
-                if (_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_EMAIL_ENABLED, cbxEmailNotifications.Checked ? 1 : 0))
+                if (_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_ACTION_EMAIL_ENABLE, cbxEmailNotifications.Checked ? 1 : 0))
                 {
                     if (cbxEmailNotifications.Checked)
                     {
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_EMAIL_HOST, txtEmailHost.Text))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_ACTION_EMAIL_HOST, txtEmailHost.Text))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
                         var port = 0;
                         // Text that does not parse as an int, including an empty box, sends port
                         // 0. A failure of that fallback write is not shown.
                         if (int.TryParse(txtEmailPort.Text, out port))
                         {
-                            if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_EMAIL_PORT, port))
+                            if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_ACTION_EMAIL_PORT, port))
                                 InterfaceHelper.DisplayError(this, _service.GetLastError());
                         }
                         else
-                            _service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_EMAIL_PORT, 0);
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_EMAIL_USER, txtEmailUserName.Text))
+                            _service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_ACTION_EMAIL_PORT, 0);
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_ACTION_EMAIL_USERNAME, txtEmailUserName.Text))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_EMAIL_PASS, txtEmailPassword.Text))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_ACTION_EMAIL_PASSWORD, txtEmailPassword.Text))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_EMAIL_TO, txtEmailToAddress.Text))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_ACTION_EMAIL_TO_ADDRESS, txtEmailToAddress.Text))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
                     }
 
@@ -486,7 +485,7 @@ namespace WelnoRia.Common
             // operation returns early.
             if (cbxDismountDuringRemoveSwap.Tag != null)
             {
-                if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_DISMOUNT_SWAPFILE_DURING_REMOVE, cbxDismountDuringRemoveSwap.Checked ? 1 : 0))
+                if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_DISMOUNT_REMOVE_SWAP, cbxDismountDuringRemoveSwap.Checked ? 1 : 0))
                     InterfaceHelper.DisplayError(this, _service.GetLastError());
             }
 
@@ -494,7 +493,7 @@ namespace WelnoRia.Common
             {
                 // The selected index is sent as is, so the item order must match the values the
                 // service expects.
-                if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_DRIVE_OFFLINE_ACTION, cbxDriveOfflineAction.SelectedIndex))
+                if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_DRIVE_OFFLINE_ACTION, cbxDriveOfflineAction.SelectedIndex))
                     InterfaceHelper.DisplayError(this, _service.GetLastError());
             }
 
@@ -503,7 +502,7 @@ namespace WelnoRia.Common
                 // Index 0 is sent as 0, and every other index is shifted up by one. For example,
                 // index 1 sends 2 and index 2 sends 3, so the value 1 is never sent from this
                 // list.
-                if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_SPACE_BALANCING_METHOD, cbxBalanceMethod.SelectedIndex != 0 ? cbxBalanceMethod.SelectedIndex + 1 : 0))
+                if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_BALANCE_METHOD, cbxBalanceMethod.SelectedIndex != 0 ? cbxBalanceMethod.SelectedIndex + 1 : 0))
                     InterfaceHelper.DisplayError(this, _service.GetLastError());
             }
 
@@ -514,15 +513,15 @@ namespace WelnoRia.Common
                 switch (cbxDelayDriveFaultNot.SelectedIndex)
                 {
                     case 0:
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_DELAY_DRIVE_FAULT_NOTIFICATION, 0))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_DELAY_DRIVE_FAULT_NOT, 0))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
                         break;
                     case 1:
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_DELAY_DRIVE_FAULT_NOTIFICATION, 10000))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_DELAY_DRIVE_FAULT_NOT, 10000))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
                         break;
                     case 2:
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_DELAY_DRIVE_FAULT_NOTIFICATION, 30000))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_DELAY_DRIVE_FAULT_NOT, 30000))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
                         break;
                 }
@@ -535,15 +534,15 @@ namespace WelnoRia.Common
                 switch (cbxBalanceLoadDetection.SelectedIndex)
                 {
                     case 0:
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_BALANCE_LOAD_DETECTION, 0))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_BALANCE_LOAD_DETECTION, 0))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
                         break;
                     case 1:
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_BALANCE_LOAD_DETECTION, 2621440))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_BALANCE_LOAD_DETECTION, 2621440))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
                         break;
                     case 2:
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_BALANCE_LOAD_DETECTION, 5242880))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_BALANCE_LOAD_DETECTION, 5242880))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
                         break;
                 }
@@ -558,45 +557,45 @@ namespace WelnoRia.Common
                 switch (cbxWriteMinLimit.SelectedIndex)
                 {
                     case 0:
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_MIN_FREE_SPACE_PERCENTAGE, 5))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_WRITE_MIN_PERCENT_FREE_SPACE, 5))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_MIN_FREE_SPACE, 0))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_WRITE_MIN_FREE_SPACE, 0))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
                         break;
                     case 1:
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_MIN_FREE_SPACE_PERCENTAGE, 10))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_WRITE_MIN_PERCENT_FREE_SPACE, 10))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_MIN_FREE_SPACE, 0))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_WRITE_MIN_FREE_SPACE, 0))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
                         break;
                     case 2:
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_MIN_FREE_SPACE_PERCENTAGE, 15))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_WRITE_MIN_PERCENT_FREE_SPACE, 15))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_MIN_FREE_SPACE, 0))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_WRITE_MIN_FREE_SPACE, 0))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
                         break;
                     case 3:
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_MIN_FREE_SPACE_PERCENTAGE, 0))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_WRITE_MIN_PERCENT_FREE_SPACE, 0))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_MIN_FREE_SPACE, 5000000000))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_WRITE_MIN_FREE_SPACE, 5000000000))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
                         break;
                     case 4:
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_MIN_FREE_SPACE_PERCENTAGE, 0))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_WRITE_MIN_PERCENT_FREE_SPACE, 0))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_MIN_FREE_SPACE, 10000000000))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_WRITE_MIN_FREE_SPACE, 10000000000))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
                         break;
                     case 5:
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_MIN_FREE_SPACE_PERCENTAGE, 0))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_WRITE_MIN_PERCENT_FREE_SPACE, 0))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_MIN_FREE_SPACE, 20000000000))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_WRITE_MIN_FREE_SPACE, 20000000000))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
                         break;
                     case 6:
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_MIN_FREE_SPACE_PERCENTAGE, 0))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_WRITE_MIN_PERCENT_FREE_SPACE, 0))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
-                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_MIN_FREE_SPACE, 40000000000))
+                        if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_WRITE_MIN_FREE_SPACE, 40000000000))
                             InterfaceHelper.DisplayError(this, _service.GetLastError());
                         break;
                 }
@@ -605,7 +604,7 @@ namespace WelnoRia.Common
             //apply folderwall
             if (cbxPoolFolderWall.Tag != null)
             {
-                _service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), PoolFunction.CONFIG_MENU_FOLDERWALL, cbxPoolFolderWall.Checked);
+                _service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_ENABLE_FOLDERWALL, cbxPoolFolderWall.Checked);
             }
 
             // This notice covers only the registry-stored interface options on the WHS path.

@@ -397,7 +397,7 @@ namespace WelnoRia.Common
             ((RadCheckBox)sender).Tag = "Clicked";
 
             //display dialog informing that the user needs to restart the server for the settings to take effect
-            InterfaceHelper.DisplayInformation(this, "Settings", "You will need to restart the server before this option takes effect.", "", "");
+            InterfaceHelper.DisplayInformation(this, "Settings", "You will need to restart the server before this option takes effect.", "", "", false);
         }
 
         private void cbxNamedStreamSupport_Click(object sender, EventArgs e)
@@ -405,7 +405,7 @@ namespace WelnoRia.Common
             ((RadCheckBox)sender).Tag = "Clicked";
 
             //display dialog informing that the user needs to restart the server for the settings to take effect
-            InterfaceHelper.DisplayInformation(this, "Settings", "You will need to restart the server before this option takes effect.", "", "");
+            InterfaceHelper.DisplayInformation(this, "Settings", "You will need to restart the server before this option takes effect.", "", "", false);
         }
 
         private void cbxEmailNotifications_ToggleStateChanged(object sender, StateChangedEventArgs args)
@@ -422,7 +422,7 @@ namespace WelnoRia.Common
         private void btnSendTestMessage_Click(object sender, EventArgs e)
         {
             //save all config settings so the test message can be sent
-            if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), ConfigType.ConfigEmailHost, txtEmailHost.Text))
+            if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_ACTION_EMAIL_HOST, txtEmailHost.Text))
             {
                 InterfaceHelper.DisplayError(this, _service.GetLastError());
             }
@@ -431,7 +431,7 @@ namespace WelnoRia.Common
             // Unparseable port text is saved as 0. The result of that save is not checked.
             if (int.TryParse(txtEmailPort.Text, out port))
             {
-                if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), ConfigType.ConfigEmailPort, port))
+                if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_ACTION_EMAIL_PORT, port))
                 {
                     InterfaceHelper.DisplayError(this, _service.GetLastError());
                 }
@@ -439,20 +439,20 @@ namespace WelnoRia.Common
             else
             {
                 //set value to default port - 0
-                _service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), ConfigType.ConfigEmailPort, 0);
+                _service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_ACTION_EMAIL_PORT, 0);
             }
 
-            if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), ConfigType.ConfigEmailUserName, txtEmailUserName.Text))
+            if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_ACTION_EMAIL_USERNAME, txtEmailUserName.Text))
             {
                 InterfaceHelper.DisplayError(this, _service.GetLastError());
             }
 
-            if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), ConfigType.ConfigEmailPassword, txtEmailPassword.Text))
+            if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_ACTION_EMAIL_PASSWORD, txtEmailPassword.Text))
             {
                 InterfaceHelper.DisplayError(this, _service.GetLastError());
             }
 
-            if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), ConfigType.ConfigEmailToAddress, txtEmailToAddress.Text))
+            if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_ACTION_EMAIL_TO_ADDRESS, txtEmailToAddress.Text))
             {
                 InterfaceHelper.DisplayError(this, _service.GetLastError());
             }            
@@ -481,7 +481,7 @@ namespace WelnoRia.Common
             ((RadCheckBox)sender).Tag = "Clicked";
 
             //display dialog informing that the user needs to restart the server for the settings to take effect
-            InterfaceHelper.DisplayInformation(this, "Settings", "You will need to restart the server before this option takes effect.", "", "");           
+            InterfaceHelper.DisplayInformation(this, "Settings", "You will need to restart the server before this option takes effect.", "", "", false);           
         }
 
         private void cbxBalanceMethod_SelectedIndexChanged(object sender, Telerik.WinControls.UI.Data.PositionChangedEventArgs e)

@@ -247,55 +247,55 @@ namespace WelnoRia.Common
             Language.GetTextOrDefault(lblProvisioning, "Provisioning limit ({0}%)");
 
             object oValue;
-            if (_service.GetConfigValue((int)ConfigFileID.GeneralPerformance, out oValue))
+            if (_service.GetConfigValue(Const.OPTION_SMOOTH_STREAM, out oValue))
             {
                 var i = Convert.ToInt32(oValue);
                 if (i == 1) cbxSmoothStream1.Checked = true;
                 if (i == 2) cbxSmoothStream2.Checked = true;
             }
 
-            if (_service.GetConfigValue((int)ConfigFileID.GeneralDriveIdle, out oValue))
+            if (_service.GetConfigValue(Const.OPTION_RETAIN_META_CACHE_SIZE, out oValue))
                 cbxDriveIdle.Checked = Convert.ToBoolean(oValue);
 
-            if (_service.GetConfigValue((int)ConfigFileID.GeneralFirewallMountPointDebug, out oValue))
+            if (_service.GetConfigValue(Const.OPTION_ENABLE_FIREWALL_DEBUG, out oValue))
                 cbxFirewallMountPointDebug.Checked = Convert.ToBoolean(oValue);
 
-            if (_service.GetConfigValue((int)ConfigFileID.GeneralBalancingInterval, out oValue)) 
+            if (_service.GetConfigValue(Const.OPTION_MONITOR_BALANCE_SCHED, out oValue)) 
             {
-                // The stored interval is matched against BalancingInterval members, and the list
+                // The stored interval is matched against the schedule periods, and the list
                 // order must follow the same sequence. An unknown value disables the list, so a
                 // setting the dialog cannot show is not overwritten.
                 switch (Convert.ToInt32(oValue))
                 {
-                    case (int)BalancingInterval.Every5_Mins:
+                    case Const.ptEvery5Minutes:
                         cbxBalanceSchedule.SelectedIndex = 0;
                         break;
 
-                    case (int)BalancingInterval.Every15_Mins:
+                    case Const.ptEvery15Minutes:
                         cbxBalanceSchedule.SelectedIndex = 1;
                         break;
 
-                    case (int)BalancingInterval.Every30_Mins:
+                    case Const.ptEvery30Minutes:
                         cbxBalanceSchedule.SelectedIndex = 2;
                         break;
 
-                    case (int)BalancingInterval.Every1_Hour:
+                    case Const.ptEvery1Hour:
                         cbxBalanceSchedule.SelectedIndex = 3;
                         break;
 
-                    case (int)BalancingInterval.Every3_Hours:
+                    case Const.ptEvery3Hours:
                         cbxBalanceSchedule.SelectedIndex = 4;
                         break;
 
-                    case (int)BalancingInterval.Every6_Hours:
+                    case Const.ptEvery6Hours:
                         cbxBalanceSchedule.SelectedIndex = 5;
                         break;
 
-                    case (int)BalancingInterval.Every12_Hours:
+                    case Const.ptEvery12Hours:
                         cbxBalanceSchedule.SelectedIndex = 6;
                         break;
 
-                    case (int)BalancingInterval.EveryDay:
+                    case Const.ptDailyAfterMidnight:
                         cbxBalanceSchedule.SelectedIndex = 7;
                         break;
 
@@ -309,39 +309,39 @@ namespace WelnoRia.Common
             // This clearing is outside the if, unlike the landing-zone one.
             cbxBalanceSchedule.Tag = null;
 
-            if (_service.GetConfigValue((int)ConfigFileID.GeneralLandingZoneInterval, out oValue)) 
+            if (_service.GetConfigValue(Const.OPTION_LANDING_ZONE_SCHED, out oValue)) 
             {
                 switch (Convert.ToInt32(oValue))
                 {
-                    case (int)BalancingInterval.Every5_Mins:
+                    case Const.ptEvery5Minutes:
                         cbxLandingZoneSchedule.SelectedIndex = 0;
                         break;
 
-                    case (int)BalancingInterval.Every15_Mins:
+                    case Const.ptEvery15Minutes:
                         cbxLandingZoneSchedule.SelectedIndex = 1;
                         break;
 
-                    case (int)BalancingInterval.Every30_Mins:
+                    case Const.ptEvery30Minutes:
                         cbxLandingZoneSchedule.SelectedIndex = 2;
                         break;
 
-                    case (int)BalancingInterval.Every1_Hour:
+                    case Const.ptEvery1Hour:
                         cbxLandingZoneSchedule.SelectedIndex = 3;
                         break;
 
-                    case (int)BalancingInterval.Every3_Hours:
+                    case Const.ptEvery3Hours:
                         cbxLandingZoneSchedule.SelectedIndex = 4;
                         break;
 
-                    case (int)BalancingInterval.Every6_Hours:
+                    case Const.ptEvery6Hours:
                         cbxLandingZoneSchedule.SelectedIndex = 5;
                         break;
 
-                    case (int)BalancingInterval.Every12_Hours:
+                    case Const.ptEvery12Hours:
                         cbxLandingZoneSchedule.SelectedIndex = 6;
                         break;
 
-                    case (int)BalancingInterval.EveryDay:
+                    case Const.ptDailyAfterMidnight:
                         cbxLandingZoneSchedule.SelectedIndex = 7;
                         break;
 
@@ -352,25 +352,25 @@ namespace WelnoRia.Common
                 cbxLandingZoneSchedule.Tag = null;
             }
 
-            if (_service.GetConfigValue((int)ConfigFileID.GeneralIsBalancingActive, out oValue))
+            if (_service.GetConfigValue(Const.OPTION_MONITOR_BALANCE, out oValue))
                 cbxFileBalancing.Checked = (bool)oValue;
             // This runs after the schedule switch, so it overrides that switch's disabling. An
             // unknown interval becomes editable again whenever balancing is on.
             cbxBalanceSchedule.Enabled = cbxFileBalancing.Checked;
 
-            if (_service.GetConfigValue((int)ConfigFileID.GeneralFollowVolumeRename, out oValue))
+            if (_service.GetConfigValue(Const.OPTION_VOLUME_RENAME, out oValue))
                 cbxVolumeRename.Checked = (bool)oValue;
 
-            if (_service.GetConfigValue((int)ConfigFileID.GeneralDriveLetterManagement, out oValue))
+            if (_service.GetConfigValue(Const.OPTION_DRIVE_LETTER_MGR, out oValue))
                 cbxDriveLetterManagement.Checked = (bool)oValue;
 
-            if (_service.GetConfigValue((int)ConfigFileID.GeneralCrcActive, out oValue))
+            if (_service.GetConfigValue(Const.OPTION_CRC32_VALIDATION, out oValue))
                 cbxCrcValidation.Checked = (bool)oValue;
 
-            if (_service.GetConfigValue((int) ConfigFileID.GeneralMappingNodeBendersEnabled, out oValue))
+            if (_service.GetConfigValue(Const.OPTION_MAP_NODES, out oValue))
                 cbxMapNodes.Checked = (bool)oValue;
 
-            if (_service.GetConfigValue((int)ConfigFileID.GeneralLoggingLevel, out oValue)) 
+            if (_service.GetConfigValue(Const.OPTION_OUTPUT_LOGLEVEL, out oValue)) 
             {
                 // Stored levels are bucketed, not matched: 0 maps to index 0, 1 to 7 to index 1, 8
                 // to 20 to index 2, and 21 to index 3. Anything above 21, or negative, skips every
@@ -388,7 +388,7 @@ namespace WelnoRia.Common
                 cbxLogLevel.Tag = null;
             }
 
-            if (_service.GetConfigValue((int)ConfigFileID.GeneralGeneralProvisioningLimit, out oValue))
+            if (_service.GetConfigValue(Const.OPTION_PROVISIONING_LIMIT_PER, out oValue))
             {
                 tbrProvisioning.Value = Convert.ToInt32(oValue);
                 // The handler is called directly so the provisioning label shows the loaded
@@ -398,19 +398,19 @@ namespace WelnoRia.Common
                 tbrProvisioning.Tag = null;
             }
 
-            if (_service.GetConfigValue((int)ConfigFileID.GeneralAutoplay, out oValue))
+            if (_service.GetConfigValue(Const.OPTION_MANAGE_AUTOPLAY, out oValue))
                 cbxManageAutoplay.Checked = (bool)oValue;
 
-            if (_service.GetConfigValue((int)ConfigFileID.GeneralEnableSnapDup, out oValue))
+            if (_service.GetConfigValue(Const.OPTION_SNAPRAID_MODE, out oValue))
                 cbxEnableSnapRaid.Checked = (bool)oValue;
 
-            if (_service.GetConfigValue((int)ConfigFileID.GeneralSymlinksForPool, out oValue))
+            if (_service.GetConfigValue(Const.OPTION_FOLDER_LINK_SUPPORT, out oValue))
                 cbxEnhancedFolderLink.Checked = (bool)oValue;
 
-            if (_service.GetConfigValue((int)ConfigFileID.GeneralNotificationUpdates, out oValue))
+            if (_service.GetConfigValue(Const.OPTION_UPDATE_AVAILABLE_NOTIFY, out oValue))
                 cbxNotificationUpdates.Checked = (bool)oValue;
 
-            if (_service.GetConfigValue((int)ConfigFileID.GeneralSmartEventsNotifications, out oValue))
+            if (_service.GetConfigValue(Const.OPTION_SMART_EVENT_NOTIFY, out oValue))
             {
                 // 255 means every event is enabled and 0 means none. Any other value is a partial
                 // mask, so it is shown as the indeterminate third state and the mask is not lost.
@@ -425,7 +425,7 @@ namespace WelnoRia.Common
             // The e-mail fields are disabled first and enabled again only when notifications are
             // on. If the setting cannot be read, the whole block, including the host, port and
             // credentials, is left untouched.
-            if (_service.GetConfigValue((int)ConfigFileID.GeneralEmailNotifications, out oValue))
+            if (_service.GetConfigValue(Const.OPTION_ACTION_EMAIL_ENABLE, out oValue))
             {
                 txtEmailHost.Enabled = false;
                 txtEmailPort.Enabled = false;
@@ -448,19 +448,19 @@ namespace WelnoRia.Common
                 else
                     cbxEmailNotifications.Checked = false;
 
-                if (_service.GetConfigValue((int)ConfigFileID.GeneralEmailNotificationsHost, out oValue))
+                if (_service.GetConfigValue(Const.OPTION_ACTION_EMAIL_HOST, out oValue))
                     txtEmailHost.Text = oValue.ToString();
 
-                if (_service.GetConfigValue((int)ConfigFileID.GeneralEmailNotificationsPort, out oValue))
+                if (_service.GetConfigValue(Const.OPTION_ACTION_EMAIL_PORT, out oValue))
                     txtEmailPort.Text = oValue.ToString();
 
-                if (_service.GetConfigValue((int)ConfigFileID.GeneralEmailNotificationsUsername, out oValue))
+                if (_service.GetConfigValue(Const.OPTION_ACTION_EMAIL_USERNAME, out oValue))
                     txtEmailUserName.Text = oValue.ToString();
 
-                if (_service.GetConfigValue((int)ConfigFileID.GeneralEmailNotificationsPassword, out oValue))
+                if (_service.GetConfigValue(Const.OPTION_ACTION_EMAIL_PASSWORD, out oValue))
                     txtEmailPassword.Text = oValue.ToString();
 
-                if (_service.GetConfigValue((int)ConfigFileID.GeneralEmailNotificationsSender, out oValue))
+                if (_service.GetConfigValue(Const.OPTION_ACTION_EMAIL_TO_ADDRESS, out oValue))
                     txtEmailToAddress.Text = oValue.ToString();
 
                 // A stored port of 0 means none was set and is shown as an empty box.
@@ -565,15 +565,15 @@ namespace WelnoRia.Common
                 catch (Exception) { }
             }
 
-            if (_service.GetConfigValue((int)ConfigFileID.GeneralDismountDuringRemoveOperation, out oValue))
+            if (_service.GetConfigValue(Const.OPTION_DISMOUNT_REMOVE_SWAP, out oValue))
                 cbxDismountDuringRemoveSwap.Checked = (bool)oValue;
 
             // The stored action value is used directly as the list index, so the list order must
             // match the service's numbering.
-            if (_service.GetConfigValue((int)ConfigFileID.GeneralDriveOfflineAction, out oValue))
+            if (_service.GetConfigValue(Const.OPTION_DRIVE_OFFLINE_ACTION, out oValue))
                 cbxDriveOfflineAction.SelectedIndex = Convert.ToInt32(oValue);
 
-            if (_service.GetConfigValue((int)ConfigFileID.GeneralBalanceAlgorithm, out oValue))
+            if (_service.GetConfigValue(Const.OPTION_BALANCE_METHOD, out oValue))
             {
                 // The stored algorithm value is one-based, while 0 is also accepted and shown as
                 // the first entry. So both 0 and 1 select index 0, and 3 selects index 2.
@@ -584,7 +584,7 @@ namespace WelnoRia.Common
             }
             cbxBalanceMethod.Tag = null;
 
-            if (_service.GetConfigValue((int)ConfigFileID.GeneralDriveFaultNotificationDelay, out oValue))
+            if (_service.GetConfigValue(Const.OPTION_DELAY_DRIVE_FAULT_NOT, out oValue))
             {
                 // Only the three delays the list offers are matched: 0, 10000 and 30000. Any other
                 // stored delay leaves the list on its designer default.
@@ -605,7 +605,7 @@ namespace WelnoRia.Common
                 cbxDelayDriveFaultNot.Tag = null;
             }
 
-            if (_service.GetConfigValue((int)ConfigFileID.GeneralBalanceAlgorithmMinimumThreshold, out oValue))
+            if (_service.GetConfigValue(Const.OPTION_BALANCE_LOAD_DETECTION, out oValue))
             {
                 // Only 0, 2621440 and 5242880 are recognised. For example, 2621440 is 2.5 times
                 // 1048576. Any other threshold leaves the list on its designer default.
@@ -626,11 +626,11 @@ namespace WelnoRia.Common
                 cbxBalanceLoadDetection.Tag = null;
             }
 
-            if (_service.GetConfigValue((int)ConfigFileID.GeneralThrottle, out oValue))
+            if (_service.GetConfigValue(Const.OPTION_WRITE_MIN_PERCENT_FREE_SPACE, out oValue))
             {
                 if (Convert.ToInt32(oValue) <= 0)
                 {
-                    if (_service.GetConfigValue((int)ConfigFileID.GeneralThrottleLimit, out oValue))
+                    if (_service.GetConfigValue(Const.OPTION_WRITE_MIN_FREE_SPACE, out oValue))
                     {
                         // Throttle of zero or less means the limit is a byte count, mapped to
                         // indices 3 to 6. The checks run smallest bound first, and each fires only
@@ -666,7 +666,7 @@ namespace WelnoRia.Common
                 cbxWriteMinLimit.Tag = null;
             }
 
-            if (_service.GetConfigValue((int)ConfigFileID.PoolEnableFirewall, out oValue))
+            if (_service.GetConfigValue(Const.OPTION_ENABLE_FOLDERWALL, out oValue))
             {
                 cbxPoolFolderWall.Checked = Convert.ToBoolean(oValue);
 
@@ -684,7 +684,7 @@ namespace WelnoRia.Common
                 }
             }
 
-            if (_service.GetConfigValue((int)ConfigFileID.GeneralNodeVolumeProtection, out oValue))
+            if (_service.GetConfigValue(Const.OPTION_SIDE_CHANNEL_PROTECTION_ENABLE, out oValue))
                 cbxNodeVolumeProtection.Checked = Convert.ToBoolean(oValue);
 
 

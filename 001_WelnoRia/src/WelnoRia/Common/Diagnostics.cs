@@ -127,7 +127,7 @@ namespace WelnoRia.Common
             if (poolInstanceId == null)
                 return;
 
-            gateway.StartSystemTask(poolInstanceId, (int)BackgroundServices.DrivePoolHealthCheck);
+            gateway.StartSystemTask(poolInstanceId, Const.TASK_HEALTH);
         }
 
         private void lnkStartBalanceMonitor_Click(object sender, EventArgs e)
@@ -140,7 +140,7 @@ namespace WelnoRia.Common
             if (poolInstanceId == null)
                 return;
 
-            gateway.StartSystemTask(poolInstanceId, (int)BackgroundServices.DrivePoolBalance);
+            gateway.StartSystemTask(poolInstanceId, Const.TASK_BALANCE);
         }
 
         #region Update method

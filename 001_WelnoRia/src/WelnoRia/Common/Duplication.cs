@@ -31,6 +31,28 @@ namespace WelnoRia.Common
         }
 
         /// <summary>
+        /// Image order of imgListDuplication; the pool node uses index 8.
+        /// </summary>
+        private enum NodeImageIndex
+        {
+            niFolder,
+            niDupFolder,
+            niFile,
+            niDupFile,
+            niMountDriveLetter,
+            niMountDriveLetterPlusDupFolder,
+            niMountNet,
+            niMountNetPlusDupFolder,
+            niPoolInstance,
+            niLoadMore,
+            niDupinProgress,
+            niDupinProgress2,
+            niMissingFileWarning,
+            niSameDiskWarning,
+            niChecked
+        }
+
+        /// <summary>
         /// Page size for folder listings. The -1 calls elsewhere read only pdf.isDuplicated and do
         /// not use the file list.
         /// </summary>
@@ -174,7 +196,7 @@ namespace WelnoRia.Common
                 poolNode.Expand();
                 RadTreeNode ntnFolder = new RadTreeNode(mp.mountName);
                 ntnFolder.Tag = mp;
-                if (mp.mountType == (int)ROMountTypeEnum.mtNetworked)
+                if (mp.mountType == Const.mtNetwork)
                 {
                     SetNodeImageIndex(ntnFolder, mp.isDuplicated ? (int)NodeImageIndex.niMountNetPlusDupFolder : (int)NodeImageIndex.niMountNet);
                 }
@@ -297,7 +319,7 @@ namespace WelnoRia.Common
                     }
                     SetRichTextBox(lblFileInfo,
                                 new RichTextBoxItem("Mount point:", mp.mountName),
-                                new RichTextBoxItem("Mount type:", mp.mountType == (int)ROMountTypeEnum.mtNetworked ? "Networked" : "Drive letter")
+                                new RichTextBoxItem("Mount type:", mp.mountType == Const.mtNetwork ? "Networked" : "Drive letter")
                                );
                 }
                 else if (tn.Tag is FolderListObject)
@@ -344,7 +366,7 @@ namespace WelnoRia.Common
             if (tn.Tag is ROMountPoint)
             {
                 ROMountPoint mp = (ROMountPoint)tn.Tag;
-                if (mp.mountType == (int)ROMountTypeEnum.mtNetworked)
+                if (mp.mountType == Const.mtNetwork)
                 {
                     SetNodeImageIndex(tn, mp.isDuplicated ? (int)NodeImageIndex.niMountNetPlusDupFolder : (int)NodeImageIndex.niMountNet);
                 }
@@ -565,7 +587,7 @@ namespace WelnoRia.Common
                     if ((folderNode != null) && (folderNode.Tag is ROMountPoint))
                     {
                         ROMountPoint mp = (ROMountPoint)folderNode.Tag;
-                        if (mp.mountType == (int)ROMountTypeEnum.mtNetworked)
+                        if (mp.mountType == Const.mtNetwork)
                         {
                             SetNodeImageIndex(folderNode, mp.isDuplicated ? (int)NodeImageIndex.niMountNetPlusDupFolder : (int)NodeImageIndex.niMountNet);
                         }
@@ -659,7 +681,7 @@ namespace WelnoRia.Common
             if (InterfaceHelper.DisplayQuestion(this, "Apply duplication",
                 "Are you sure you want to apply duplication to the mount point \"" + mpname + "\" on the folder \"" + (path.Length == 0 ? @"\" : path) + "\"" +
                 ((sender as LinkLabel).Tag != null && (sender as LinkLabel).Tag.ToString().Equals("cascade") ? " all its child folders?" : "?") +
-                "", "You are about to apply duplication to a folder. Doing so will duplicate the files in this folder across the pool.") == DialogResult.No)
+                "", "You are about to apply duplication to a folder. Doing so will duplicate the files in this folder across the pool.", "") == DialogResult.No)
             {
                 return;
             }
@@ -671,7 +693,7 @@ namespace WelnoRia.Common
                 {
                     // WaitOnTask returning false is reported as a cancel. Returning true means the
                     // task ended, and its error flag decides which message is shown.
-                    if (InterfaceHelper.WaitOnTask(this.Service, taskid))
+                    if (InterfaceHelper.WaitOnTask(this.Service, taskid, false))
                     {
                         if (InterfaceHelper.GetTaskCompleteError(this.Service, taskid))
                         {
@@ -783,7 +805,7 @@ namespace WelnoRia.Common
                 string taskid = this.Service.SetFolderDuplicationAsync(InterfaceHelper.SecuritySessionId(this.Service), mpid, path, false, (sender as LinkLabel).Tag != null && (sender as LinkLabel).Tag.ToString().Equals("cascade"));
                 if (!string.IsNullOrEmpty(taskid))
                 {
-                    if (InterfaceHelper.WaitOnTask(this.Service, taskid))
+                    if (InterfaceHelper.WaitOnTask(this.Service, taskid, false))
                     {
                         if (InterfaceHelper.GetTaskCompleteError(this.Service, taskid))
                         {
@@ -895,7 +917,7 @@ namespace WelnoRia.Common
             if (InterfaceHelper.DisplayQuestion(this, "Validate duplication",
                 "Are you sure you want to perform validation on the folder \"" + (path.Length == 0 ? @"\" : path) + "\"" +
                 ((sender as LinkLabel).Tag != null && (sender as LinkLabel).Tag.ToString().Equals("cascade") ? " all its child folders?" : "?") +
-                "", "You are about to start a duplication validation task. This operation may take some time to complete.") == DialogResult.No)
+                "", "You are about to start a duplication validation task. This operation may take some time to complete.", "") == DialogResult.No)
             {
                 return;
             }
@@ -905,7 +927,7 @@ namespace WelnoRia.Common
                 string taskid = this.Service.ValidateFolderDuplicationAsync(mpid, path, (sender as LinkLabel).Tag != null && (sender as LinkLabel).Tag.ToString().Equals("cascade"));
                 if (!string.IsNullOrEmpty(taskid))
                 {
-                    if (InterfaceHelper.WaitOnTask(this.Service, taskid))
+                    if (InterfaceHelper.WaitOnTask(this.Service, taskid, false))
                     {
                         if (InterfaceHelper.GetTaskCompleteError(this.Service, taskid))
                         {
@@ -1299,7 +1321,7 @@ namespace WelnoRia.Common
                 && (tn.Tag is FolderListObject)
                 && (!((FolderListObject)tn.Tag).Path.Equals(@"\"))
                 && (InterfaceHelper.DisplayQuestion(this, "Confirm search",
-                  "Start the search from the folder [" + ((FolderListObject)tn.Tag).Path + "] (select yes), or from the [Root] folder (select no)?")
+                  "Start the search from the folder [" + ((FolderListObject)tn.Tag).Path + "] (select yes), or from the [Root] folder (select no)?", "", "")
                   == DialogResult.Yes))
             {
                 _filterStart = ((FolderListObject)tn.Tag).Path;
@@ -1328,7 +1350,7 @@ namespace WelnoRia.Common
                 && (tn.Tag is FolderListObject)
                 && (!((FolderListObject)tn.Tag).Path.Equals(@"\"))
                 && (InterfaceHelper.DisplayQuestion(this, "Confirm search",
-                  "Start the search from the folder [" + ((FolderListObject)tn.Tag).Path + "] (select yes), or from the [Root] folder (select no)?")
+                  "Start the search from the folder [" + ((FolderListObject)tn.Tag).Path + "] (select yes), or from the [Root] folder (select no)?", "", "")
                   == DialogResult.Yes))
             {
                 _filterStart = ((FolderListObject)tn.Tag).Path;
@@ -1357,7 +1379,7 @@ namespace WelnoRia.Common
                 && (tn.Tag is FolderListObject)
                 && (!((FolderListObject)tn.Tag).Path.Equals(@"\"))
                 && (InterfaceHelper.DisplayQuestion(this, "Confirm search",
-                  "Start the search from the folder [" + ((FolderListObject)tn.Tag).Path + "] (select yes), or from the [Root] folder (select no)?")
+                  "Start the search from the folder [" + ((FolderListObject)tn.Tag).Path + "] (select yes), or from the [Root] folder (select no)?", "", "")
                   == DialogResult.Yes))
             {
                 _filterStart = ((FolderListObject)tn.Tag).Path;
@@ -1386,7 +1408,7 @@ namespace WelnoRia.Common
                 && (tn.Tag is FolderListObject)
                 && (!((FolderListObject)tn.Tag).Path.Equals(@"\"))
                 && (InterfaceHelper.DisplayQuestion(this, "Confirm search",
-                  "Start the search from the folder [" + ((FolderListObject)tn.Tag).Path + "], or from the [Root] folder?")
+                  "Start the search from the folder [" + ((FolderListObject)tn.Tag).Path + "], or from the [Root] folder?", "", "")
                   == DialogResult.Yes))
             {
                 _filterStart = ((FolderListObject)tn.Tag).Path;
@@ -1474,7 +1496,7 @@ namespace WelnoRia.Common
             // This node stands for the mount point in the result view and receives every result
             // folder.
             _scanParentNode = new RadTreeNode(mp.mountName);
-            if (mp.mountType == (int)ROMountTypeEnum.mtNetworked)
+            if (mp.mountType == Const.mtNetwork)
             {
                 if (mp.isDuplicated)
                 {

@@ -3,9 +3,7 @@ using System.Collections;
 using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using WelnoRia.Properties;
 using WelnoRiaLibrary;
-using WelnoRia.Common.Dialogs;
 
 namespace WelnoRia.Common
 {

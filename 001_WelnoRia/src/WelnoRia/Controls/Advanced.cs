@@ -263,7 +263,7 @@ namespace WelnoRia.Controls
         return;
       }
 
-      var diagnosticsDialog = new Diagnostics(connection);
+      var diagnosticsDialog = new Diagnostics();
       diagnosticsDialog.Show();
     }
 

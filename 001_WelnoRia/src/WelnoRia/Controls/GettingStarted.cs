@@ -173,7 +173,7 @@ namespace WelnoRia.Controls
 
     public void UpdateLicenseText()
     {
-      IWelnoRia welnoRia = InterfaceHelper.CreateConnectionInstance();
+      IWelnoRiaInterface welnoRia = InterfaceHelper.CreateConnectionInstance();
       if (welnoRia != null)
       {
         string licenseState;
@@ -205,7 +205,7 @@ namespace WelnoRia.Controls
         // refreshed.
         if (_connectionUpdateDelegate != null)
         {
-          IWelnoRia welnoRia = InterfaceHelper.CreateConnectionInstance();
+          IWelnoRiaInterface welnoRia = InterfaceHelper.CreateConnectionInstance();
           // Without a connection instance this returns before either label is refreshed.
           if (welnoRia == null) return;
 
@@ -226,7 +226,7 @@ namespace WelnoRia.Controls
 
     private void btnStartWizard_Click(object sender, EventArgs e)
     {
-      IWelnoRia welnoRia = InterfaceHelper.CreateConnectionInstance();
+      IWelnoRiaInterface welnoRia = InterfaceHelper.CreateConnectionInstance();
       if (welnoRia == null) return;
 
       var configWizard = new ConfigWizard(welnoRia, _defaultPoolId, false);
@@ -235,7 +235,7 @@ namespace WelnoRia.Controls
 
     private void btnCreateDrive_Click(object sender, EventArgs e)
     {
-      IWelnoRia welnoRia = InterfaceHelper.CreateConnectionInstance();
+      IWelnoRiaInterface welnoRia = InterfaceHelper.CreateConnectionInstance();
       if (welnoRia == null) return;
 
       ROPoolInstance poolInstance = welnoRia.GetPoolInstance(_defaultPoolId, false);
@@ -245,7 +245,7 @@ namespace WelnoRia.Controls
 
     private void btnLicense_Click(object sender, EventArgs e)
     {
-      IWelnoRia welnoRia = InterfaceHelper.CreateConnectionInstance();
+      IWelnoRiaInterface welnoRia = InterfaceHelper.CreateConnectionInstance();
       if (welnoRia == null) return;
 
       var activate = new Activate(welnoRia);
@@ -262,7 +262,7 @@ namespace WelnoRia.Controls
 
     public void ShowHelpSystem()
     {
-      IWelnoRia welnoRia = InterfaceHelper.CreateConnectionInstance();
+      IWelnoRiaInterface welnoRia = InterfaceHelper.CreateConnectionInstance();
       if (welnoRia == null) return;
 
       InterfaceHelper.ShowHelp(welnoRia, "1");

@@ -58,7 +58,7 @@ namespace WelnoRia.Controls
 
         private void MountControl_Load(object sender, EventArgs e)
         {
-            IWelnoRia idb = InterfaceHelper.CreateConnectionInstance();
+            IWelnoRiaInterface idb = InterfaceHelper.CreateConnectionInstance();
             ROMountPoint rommp = idb.GetMountPoint(_mountPointId);
             _poolInstanceId = rommp.idPoolInstance;
             _mountName = rommp.mountName;
@@ -70,7 +70,7 @@ namespace WelnoRia.Controls
             // "..." fills the heading until the first update from the thread object.
             Language.GetTextOrDefault(lblMountNameHeading, 0, true, "...");
 
-            if (rommp.networkShare)
+            if (rommp.mountType == Const.mtNetwork)
             {
                 // network share title
 
@@ -103,8 +103,8 @@ namespace WelnoRia.Controls
                 cbxMountName.Text = _mountName;
 
                 _dpbMountName = new DropDownObjectPropertyBinding(cbxMountName, 0, cbxMountNameSaved);
-                new TextBoxObjectPropertyBinding(tbxVolumeLabel, _mountPointId, rommp.volumeName, WelnoRia.Common.Enums.MountPoint.VolumeName);
-                new TextBoxObjectPropertyBinding(tbxMountDescription, _mountPointId, rommp.description, WelnoRia.Common.Enums.MountPoint.Description);
+                new TextBoxObjectPropertyBinding(tbxVolumeLabel, _mountPointId, rommp.volumeName, Const.OBJPROP_MOUNT_VOL_LABEL);
+                new TextBoxObjectPropertyBinding(tbxMountDescription, _mountPointId, rommp.description, Const.OBJPROP_MOUNT_DESC);
             }
 
             Language.GetTextOrDefault(btnDuplication, "Manage duplication");
@@ -118,7 +118,7 @@ namespace WelnoRia.Controls
             object o;
             // The default percentage only fills the info text and stays 0 if the config value
             // cannot be read.
-            if (idb.GetConfigValue((int)WelnoRia.Common.Enums.Config.Key.DefaultProvisioningPercentage, out o))
+            if (idb.GetConfigValue(Const.OPTION_PROVISIONING_LIMIT_PER, out o))
                 percentProvision = Convert.ToInt32(o);
 
             Language.GetTextOrDefault(cbxProvisioning, "Enable thin provisioning");
@@ -181,7 +181,7 @@ namespace WelnoRia.Controls
 
         private void ProvisioningSave(object sender, EventArgs e)
         {
-            IWelnoRia idb = InterfaceHelper.CreateConnectionInstance();
+            IWelnoRiaInterface idb = InterfaceHelper.CreateConnectionInstance();
 
             long provisioning = 0;
 
@@ -281,7 +281,7 @@ namespace WelnoRia.Controls
                 _onActionStart();
             try
             {
-                IWelnoRia idb = InterfaceHelper.CreateConnectionInstance();
+                IWelnoRiaInterface idb = InterfaceHelper.CreateConnectionInstance();
 
                 ROMountPoint rommp = idb.GetMountPoint(_mountPointId);
 
@@ -301,7 +301,7 @@ namespace WelnoRia.Controls
 
         private void btnDuplication_Click(object sender, EventArgs e)
         {
-            IWelnoRia idb = InterfaceHelper.CreateConnectionInstance();
+            IWelnoRiaInterface idb = InterfaceHelper.CreateConnectionInstance();
             Duplication d = new Duplication(idb, _poolInstanceId, _mountPointId);
             d.Show();
         }
@@ -318,7 +318,7 @@ namespace WelnoRia.Controls
                 tbxProvisioning.Enabled = true;
             else
             {
-                IWelnoRia idb = InterfaceHelper.CreateConnectionInstance();
+                IWelnoRiaInterface idb = InterfaceHelper.CreateConnectionInstance();
                 ROMountPoint rommp = idb.GetMountPoint(_mountPointId);
 
                 // existing value, confirm they want to remove the provisioning value
@@ -351,7 +351,7 @@ namespace WelnoRia.Controls
             // keeps the present value.
             if (cbxMountName.Items.Count == 0)
             {
-                IWelnoRia idb = InterfaceHelper.CreateConnectionInstance();
+                IWelnoRiaInterface idb = InterfaceHelper.CreateConnectionInstance();
 
                 Cursor.Current = Cursors.WaitCursor;
 
@@ -387,13 +387,13 @@ namespace WelnoRia.Controls
         {
             // update the database with this new mount name and
             // actually mount it via the service
-            IWelnoRia idb = InterfaceHelper.CreateConnectionInstance();
+            IWelnoRiaInterface idb = InterfaceHelper.CreateConnectionInstance();
 
             // The chosen text is read before Items is cleared and written back after it, so the
             // new name stays shown.
             string driveLetter = cbxMountName.Text;
 
-            idb.UpdateObjectProperty(InterfaceHelper.SecuritySessionId(idb), _mountPointId, WelnoRia.Common.Enums.MountPoint.Name, driveLetter);
+            idb.UpdateObjectProperty(InterfaceHelper.SecuritySessionId(idb), _mountPointId, Const.OBJPROP_MOUNT_NAME, driveLetter);
             cbxMountName.Items.Clear();
 
             cbxMountName.Text = driveLetter;

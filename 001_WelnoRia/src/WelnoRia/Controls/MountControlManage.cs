@@ -44,7 +44,7 @@ namespace WelnoRia.Controls
 		/// </summary>
 		private void btnAddMount_Click(object sender, EventArgs e)
 		{
-			IWelnoRia conn = InterfaceHelper.CreateConnectionInstance();
+			IWelnoRiaInterface conn = InterfaceHelper.CreateConnectionInstance();
 			if (conn == null) return;
 
 			ROPoolInstance poolInstance = conn.GetPoolInstance(_poolId, false);

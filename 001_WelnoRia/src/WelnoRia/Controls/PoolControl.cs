@@ -50,7 +50,7 @@ using WelnoRia.Common;
         /// </summary>
         private void PoolControl_Load(object sender, EventArgs e) {
             // Find the pool's instance name
-            IWelnoRia srv = InterfaceHelper.CreateConnectionInstance();
+            IWelnoRiaInterface srv = InterfaceHelper.CreateConnectionInstance();
             ROPoolInstance poolConfiguration = srv.GetPoolInstance(_poolInstanceId, false);
             // A missing configuration shows "No Pool", and the description binding below falls
             // back to an empty string.
@@ -80,11 +80,11 @@ using WelnoRia.Common;
 
             // Init this pool so it gets the total/free space and other initial pool data
             new TextBoxObjectPropertyBinding(tbxPoolName, _poolInstanceId, _poolName, 
-                                             TextBoxObjectPropertyBinding.PoolInstanceFields.name);
+                                             Const.OBJPROP_POOL_NAME);
 
             new TextBoxObjectPropertyBinding(tbxPoolDescription, _poolInstanceId, 
                                              (poolConfiguration==null) ? "" : poolConfiguration.description,
-                                             TextBoxObjectPropertyBinding.PoolInstanceFields.description);
+                                             Const.OBJPROP_POOL_DESC);
 
             Language.GetTextOrDefault(btnRepairPool, "Repair pool");
             Language.GetTextOrDefault(lblRepairPool, "The repair pool option will remove any hard drive(s) not marked as healthy and scan the pool for files "
@@ -171,13 +171,13 @@ using WelnoRia.Common;
         }
 
         private void btnRepairPool_Click(object sender, EventArgs e) {
-            IWelnoRia srv = InterfaceHelper.CreateConnectionInstance();
+            IWelnoRiaInterface srv = InterfaceHelper.CreateConnectionInstance();
             Maintenance mtn = new Maintenance(srv, _poolInstanceId);
             mtn.RepairPool();
         }
 
         private void btnRestorePool_Click(object sender, EventArgs e) {
-            IWelnoRia srv = InterfaceHelper.CreateConnectionInstance();
+            IWelnoRiaInterface srv = InterfaceHelper.CreateConnectionInstance();
             Maintenance mtn = new Maintenance(srv, _poolInstanceId);
             mtn.RestorePool();
         }
@@ -199,7 +199,7 @@ using WelnoRia.Common;
                     // DeletePoolInstance isn't able to determine an instance id to display most drives connected to
                     // this server this pool is being deleted on, in the method call below we will trigger the UI to
                     // display the first pool on this server, if there is one.
-                    IWelnoRia srv = InterfaceHelper.CreateConnectionInstance();
+                    IWelnoRiaInterface srv = InterfaceHelper.CreateConnectionInstance();
                     string[] pools = srv.GetPoolInstanceList();
                     // With more than one pool, any pool other than this one becomes the one to
                     // show next. With only this pool, or none, nothing is left to show, so the id
@@ -241,7 +241,7 @@ using WelnoRia.Common;
                                                 Language.GetTextOrDefault(this, "msgRestartWelnoRiaWarn", "Note that due to the nature of I/O activity, a restart may take some time to complete."))
                             ==DialogResult.No) return;
 
-            IWelnoRia srv = InterfaceHelper.CreateConnectionInstance();
+            IWelnoRiaInterface srv = InterfaceHelper.CreateConnectionInstance();
             if ( ! srv.RestartInstances() )
                 InterfaceHelper.DisplayError( ResolveParentForm(this), srv.GetLastError() );
         }
@@ -253,7 +253,7 @@ using WelnoRia.Common;
                                                 "")
                             ==DialogResult.No) return;
 
-            IWelnoRia srv = InterfaceHelper.CreateConnectionInstance();
+            IWelnoRiaInterface srv = InterfaceHelper.CreateConnectionInstance();
             if ( ! srv.RebootServer() )
                 InterfaceHelper.DisplayError( ResolveParentForm(this), srv.GetLastError() );
         }

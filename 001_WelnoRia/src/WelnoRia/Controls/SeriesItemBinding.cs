@@ -14,9 +14,9 @@ namespace WelnoRia.Controls
         private Telerik.Charting.ChartSeriesItem _duplicateSeriesItem = null;
 
         /// <summary>
-        /// Defaults to None, but the constructor always overwrites it with the passed category.
+        /// Defaults to null, but the constructor always overwrites it with the passed category.
         /// </summary>
-        private WelnoRia.Common.FileType _fileType = WelnoRia.Common.FileType.None;
+        private WelnoRia.Common.FileType _fileType = null;
 
         public SeriesItemBinding(Telerik.Charting.ChartSeriesItem primarySeriesItem, Telerik.Charting.ChartSeriesItem duplicateSeriesItem, WelnoRia.Common.FileType fileType)
         {

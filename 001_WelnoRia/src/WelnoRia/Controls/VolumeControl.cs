@@ -441,7 +441,7 @@ namespace WelnoRia.Controls
             var edge = InterfaceHelper.CreateConnectionInstance();
             var driveNode = edge.GetDriveNode(_volumeId);
 
-            CheckDisk dlg = new CheckDisk(edge, driveNode.volumeId);
+            CheckDisk dlg = new CheckDisk(edge, driveNode.volumeGuid);
             dlg.ShowDialog();
 
             // The wait happens only when the dialog produced a task id.
@@ -492,7 +492,7 @@ namespace WelnoRia.Controls
 
                 // The final false requests a normal removal that copies data off first. The forced
                 // variant below passes true.
-                var taskId = edge.RemoveVolumeFromExistingPoolAsync(InterfaceHelper.SecuritySessionId(edge), drive.idPoolInstance, drive.volumeId, false);
+                var taskId = edge.RemoveVolumeFromExistingPoolAsync(InterfaceHelper.SecuritySessionId(edge), drive.idPoolInstance, drive.volumeGuid, false);
 
                 // Wait for task to complete
                 if (String.IsNullOrEmpty(taskId))
@@ -506,7 +506,7 @@ namespace WelnoRia.Controls
                     {
                         if (InterfaceHelper.DisplayQuestion(ResolveParentForm(this), Language.GetTextOrDefault(this, "msgRemoveDrive", "Remove a drive"), Language.GetTextOrDefault(this, "msgRemoveDriveForceConfirmAgain", "Are you sure you want to perform a forced removal of this drive?"), "", Language.GetTextOrDefault(this, "msgRemoveDriveForceWarning", "You are about to perform a forced removal.")) == DialogResult.Yes)
                         {
-                            taskId = edge.RemoveVolumeFromExistingPoolAsync(InterfaceHelper.SecuritySessionId(edge), drive.idPoolInstance, drive.volumeId, true);
+                            taskId = edge.RemoveVolumeFromExistingPoolAsync(InterfaceHelper.SecuritySessionId(edge), drive.idPoolInstance, drive.volumeGuid, true);
                         }
                     }
                 }
@@ -525,7 +525,7 @@ namespace WelnoRia.Controls
 						}
 						else
 						{
-							InterfaceHelper.DisplayInformation(ResolveParentForm(this), Language.GetTextOrDefault(this, "msgRemoveDrive", "Remove a drive"), Language.GetTextOrDefault(this, "msgRemoveDriveComplete", "The drive removal process has completed successfully."));
+							InterfaceHelper.DisplayInformation(ResolveParentForm(this), Language.GetTextOrDefault(this, "msgRemoveDrive", "Remove a drive"), Language.GetTextOrDefault(this, "msgRemoveDriveComplete", "The drive removal process has completed successfully."), "", "", false);
 						}
                     }
                     else
@@ -574,7 +574,7 @@ namespace WelnoRia.Controls
                         }
                         else
                         {
-                            InterfaceHelper.DisplayInformation(ResolveParentForm(this), Language.GetTextOrDefault(this, "msgSwapDrive", "Swap a drive"), Language.GetTextOrDefault(this, "msgSwapDriveComplete", "The drive swap process has completed successfully."));
+                            InterfaceHelper.DisplayInformation(ResolveParentForm(this), Language.GetTextOrDefault(this, "msgSwapDrive", "Swap a drive"), Language.GetTextOrDefault(this, "msgSwapDriveComplete", "The drive swap process has completed successfully."), "", "", false);
                         }
                     }
                     else
@@ -727,7 +727,7 @@ namespace WelnoRia.Controls
                     InterfaceHelper.DisplayError(ResolveParentForm(this), Language.GetTextOrDefault(this, "msgPingVolume", "Ping volume"), InterfaceHelper.GetTaskCompleteMessage(edge, taskId));
                 }
                 else
-                    InterfaceHelper.DisplayInformation(ResolveParentForm(this), Language.GetTextOrDefault(this, "msgPingVolume", "Ping volume"), Language.GetTextOrDefault(this, "msgPingVolumeComplete", "Have completed the hard drive ping!"));   
+                    InterfaceHelper.DisplayInformation(ResolveParentForm(this), Language.GetTextOrDefault(this, "msgPingVolume", "Ping volume"), Language.GetTextOrDefault(this, "msgPingVolumeComplete", "Have completed the hard drive ping!"), "", "", false);   
             }
         }
 

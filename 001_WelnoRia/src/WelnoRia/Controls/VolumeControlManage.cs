@@ -82,7 +82,7 @@ namespace WelnoRia.Controls
 
         private void btnAddDrive_Click(object sender, EventArgs e)
         {
-            IWelnoRia WelnoRiaService = InterfaceHelper.CreateConnectionInstance();
+            IWelnoRiaInterface WelnoRiaService = InterfaceHelper.CreateConnectionInstance();
             // With no service connection the click does nothing and shows no message.
             if (WelnoRiaService == null) return;
 

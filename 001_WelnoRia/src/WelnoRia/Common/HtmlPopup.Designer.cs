@@ -1,0 +1,178 @@
+namespace WelnoRia.Common
+{
+	partial class HtmlPopup
+	{
+		/// <summary>
+		/// Required designer variable.
+		/// </summary>
+		private System.ComponentModel.IContainer components = null;
+
+		/// <summary>
+		/// Clean up any resources being used.
+		/// </summary>
+		/// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && (components != null))
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		#region Windows Form Designer generated code
+
+		/// <summary>
+		/// Required method for Designer support - do not modify
+		/// the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			this.panel1 = new System.Windows.Forms.Panel();
+			this.tbxHtml = new System.Windows.Forms.TextBox();
+			this.btnClose = new Telerik.WinControls.UI.RadButton();
+			this.pnlBorder = new System.Windows.Forms.Panel();
+			this.pnlWindowHeader = new System.Windows.Forms.Panel();
+			this.lblBrandOwner = new System.Windows.Forms.Label();
+			this.lblTitle = new System.Windows.Forms.Label();
+			this.picLogo = new System.Windows.Forms.PictureBox();
+			this.panel1.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.btnClose)).BeginInit();
+			this.pnlBorder.SuspendLayout();
+			this.pnlWindowHeader.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.picLogo)).BeginInit();
+			this.SuspendLayout();
+			// 
+			// panel1
+			// 
+			this.panel1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+						| System.Windows.Forms.AnchorStyles.Left)
+						| System.Windows.Forms.AnchorStyles.Right)));
+			this.panel1.BackColor = System.Drawing.Color.White;
+			this.panel1.Controls.Add(this.tbxHtml);
+			this.panel1.Location = new System.Drawing.Point(-1, 67);
+			this.panel1.Name = "panel1";
+			this.panel1.Size = new System.Drawing.Size(666, 400);
+			this.panel1.TabIndex = 0;
+			// 
+			// tbxHtml
+			// 
+			this.tbxHtml.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+						| System.Windows.Forms.AnchorStyles.Left)
+						| System.Windows.Forms.AnchorStyles.Right)));
+			this.tbxHtml.BackColor = System.Drawing.Color.White;
+			this.tbxHtml.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbxHtml.Location = new System.Drawing.Point(13, 12);
+			this.tbxHtml.Multiline = true;
+			this.tbxHtml.Name = "tbxHtml";
+			this.tbxHtml.ReadOnly = true;
+			this.tbxHtml.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+			this.tbxHtml.Size = new System.Drawing.Size(640, 376);
+			this.tbxHtml.TabIndex = 0;
+			this.tbxHtml.WordWrap = false;
+			// 
+			// btnClose
+			// 
+			this.btnClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+			this.btnClose.Location = new System.Drawing.Point(560, 479);
+			this.btnClose.Name = "btnClose";
+			this.btnClose.Size = new System.Drawing.Size(92, 26);
+			this.btnClose.TabIndex = 4;
+			this.btnClose.Text = "Close";
+			this.btnClose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+			this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
+			// 
+			// pnlBorder
+			// 
+			this.pnlBorder.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+						| System.Windows.Forms.AnchorStyles.Right)));
+			this.pnlBorder.BackColor = System.Drawing.Color.DarkGray;
+			this.pnlBorder.Controls.Add(this.pnlWindowHeader);
+			this.pnlBorder.Location = new System.Drawing.Point(-1, 0);
+			this.pnlBorder.Name = "pnlBorder";
+			this.pnlBorder.Size = new System.Drawing.Size(666, 73);
+			this.pnlBorder.TabIndex = 36;
+			// 
+			// pnlWindowHeader
+			// 
+			this.pnlWindowHeader.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+						| System.Windows.Forms.AnchorStyles.Left)
+						| System.Windows.Forms.AnchorStyles.Right)));
+			this.pnlWindowHeader.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.pnlWindowHeader.Controls.Add(this.lblBrandOwner);
+			this.pnlWindowHeader.Controls.Add(this.lblTitle);
+			this.pnlWindowHeader.Controls.Add(this.picLogo);
+			this.pnlWindowHeader.Location = new System.Drawing.Point(0, 0);
+			this.pnlWindowHeader.Name = "pnlWindowHeader";
+			this.pnlWindowHeader.Size = new System.Drawing.Size(666, 72);
+			this.pnlWindowHeader.TabIndex = 6;
+			// 
+			// lblBrandOwner
+			// 
+			this.lblBrandOwner.AutoSize = true;
+			this.lblBrandOwner.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblBrandOwner.Location = new System.Drawing.Point(69, 17);
+			this.lblBrandOwner.Name = "lblBrandOwner";
+			this.lblBrandOwner.Size = new System.Drawing.Size(86, 21);
+			this.lblBrandOwner.TabIndex = 7;
+			this.lblBrandOwner.Text = "WelnoRia";
+			// 
+			// lblTitle
+			// 
+			this.lblTitle.AutoSize = true;
+			this.lblTitle.Font = new System.Drawing.Font("Segoe UI", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblTitle.Location = new System.Drawing.Point(70, 38);
+			this.lblTitle.Name = "lblTitle";
+			this.lblTitle.Size = new System.Drawing.Size(150, 19);
+			this.lblTitle.TabIndex = 6;
+			this.lblTitle.Text = "S.M.A.R.T. attributes";
+			// 
+			// picLogo
+			// 
+			this.picLogo.Location = new System.Drawing.Point(13, 12);
+			this.picLogo.Name = "picLogo";
+			this.picLogo.Size = new System.Drawing.Size(48, 48);
+			this.picLogo.TabIndex = 5;
+			this.picLogo.TabStop = false;
+			// 
+			// HtmlPopup
+			// 
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+			this.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.ClientSize = new System.Drawing.Size(664, 516);
+			this.ControlBox = false;
+			this.Controls.Add(this.pnlBorder);
+			this.Controls.Add(this.btnClose);
+			this.Controls.Add(this.panel1);
+			this.CancelButton = this.btnClose;
+			this.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+			this.MaximizeBox = false;
+			this.MinimizeBox = false;
+			this.Name = "HtmlPopup";
+			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+			this.Text = "WelnoRia";
+			this.panel1.ResumeLayout(false);
+			this.panel1.PerformLayout();
+			((System.ComponentModel.ISupportInitialize)(this.btnClose)).EndInit();
+			this.pnlBorder.ResumeLayout(false);
+			this.pnlBorder.PerformLayout();
+			this.pnlWindowHeader.ResumeLayout(false);
+			this.pnlWindowHeader.PerformLayout();
+			((System.ComponentModel.ISupportInitialize)(this.picLogo)).EndInit();
+			this.ResumeLayout(false);
+
+		}
+
+		#endregion
+
+		private System.Windows.Forms.Panel panel1;
+		private System.Windows.Forms.TextBox tbxHtml;
+		private Telerik.WinControls.UI.RadButton btnClose;
+		private System.Windows.Forms.Panel pnlBorder;
+		private System.Windows.Forms.Panel pnlWindowHeader;
+		private System.Windows.Forms.Label lblBrandOwner;
+		private System.Windows.Forms.Label lblTitle;
+		private System.Windows.Forms.PictureBox picLogo;
+	}
+}

@@ -1,0 +1,113 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using WelnoRia.Common;
+using Xunit;
+
+namespace WelnoRia.Tests
+{
+    /// <summary>
+    /// The shared client jobs of WelnoRia.Common against the stand-in service: connection test, default pool, the
+    /// pool dialog and the task progress dialog.
+    /// </summary>
+    public class CommonTests
+    {
+        public CommonTests()
+        {
+            // The program's main window sets the theme the dialogs draw with.
+            if (InterfaceHelper.Theme == null)
+                InterfaceHelper.Theme = new Theme(null, "WelnoRiaMetroBlue");
+        }
+
+        private static bool Click(Form form, string button)
+        {
+            ((Button)form.Controls.Find(button, true).Single()).PerformClick();
+            return true;
+        }
+
+        [Fact]
+        public void ConnectionTest_AnsweringService_True()
+        {
+            InterfaceHelper.ServerPort = StandIn.Port;
+            Assert.True(InterfaceHelper.ConnectionTest(false));
+        }
+
+        [Fact]
+        public void ConnectionTest_NothingListening_FalseWithoutDialog()
+        {
+            InterfaceHelper.ServerPort = StandIn.FreePort();
+            try
+            {
+                Assert.False(InterfaceHelper.ConnectionTest(false));
+            }
+            finally
+            {
+                InterfaceHelper.ServerPort = StandIn.Port;
+            }
+        }
+
+        [Fact]
+        public void ServerPoolId_StoredPoolGone_ChoosesAndStoresAPoolThatExists()
+        {
+            var service = StandIn.Connect();
+            if (service.GetPoolInstanceList().Length == 0)
+                StandIn.Service.CommitPool("*", StandIn.Service.CreatePool("*", "Common pool", ""), "", true);
+            InterfaceHelper.ServerPoolId = null;
+            InterfaceHelper.GetRegistryKey().SetValue("Default Pool Instance", "{no-such-pool}");
+
+            string poolId = InterfaceHelper.ServerPoolId;
+
+            Assert.Equal(service.GetPoolInstanceList()[0], poolId);
+            Assert.Equal(poolId, InterfaceHelper.GetRegistryKey().GetValue("Default Pool Instance"));
+        }
+
+        [Fact]
+        public void AddPool_NameAndDescription_CreatesACommittedPool()
+        {
+            var service = StandIn.Connect();
+            string name = "Added pool " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            string poolId;
+            using (Ui.Answer(f =>
+            {
+                if (!(f is AddPool)) return false;
+                f.Controls.Find("tbxPoolName", true).Single().Text = name;
+                f.Controls.Find("tbxPoolDescription", true).Single().Text = "Made by a test";
+                return Click(f, "btnCreate");
+            }))
+                poolId = Ui.Run(() =>
+                {
+                    var dialog = new AddPool(service);
+                    dialog.ShowDialog();
+                    return dialog.PoolId;
+                });
+
+            Assert.Contains(poolId, service.GetPoolInstanceList());
+            Assert.Equal(name, service.GetPoolInstance(poolId, false).name);
+        }
+
+        [Fact]
+        public void WaitOnTask_TaskRunsToItsEnd_ProgressClosesAndReportsCompleted()
+        {
+            var service = StandIn.Connect();
+            string taskId = InterfaceHelper.TestModeSimulateAction(service, 2);
+
+            Assert.True(Ui.Run(() => InterfaceHelper.WaitOnTask(service, taskId, false)));
+            Assert.Null(service.GetRunningTask(taskId));
+            Assert.False(InterfaceHelper.GetTaskCompleteError(service, taskId));
+        }
+
+        [Fact]
+        public void WaitOnTask_CancelClicked_CancelsTheTaskAndReportsNotCompleted()
+        {
+            var service = StandIn.Connect();
+            string taskId = InterfaceHelper.TestModeSimulateAction(service, 30);
+            bool completed;
+            using (Ui.Answer(f => f is Progress && Click(f, "btnCancel")))
+                completed = Ui.Run(() => InterfaceHelper.WaitOnTask(service, taskId, false));
+
+            Assert.False(completed);
+            Assert.Null(service.GetRunningTask(taskId));
+            Assert.Contains("cancelled", InterfaceHelper.GetTaskCompleteMessage(service, taskId));
+        }
+    }
+}

@@ -1,0 +1,336 @@
+using System;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Telerik.WinControls.UI;
+using WelnoRia.Common;
+using WelnoRia.Controls;
+using WelnoRiaLibrary;
+using Xunit;
+
+namespace WelnoRia.Tests
+{
+    /// <summary>
+    /// The drive jobs of the drives dashboard against the stand-in service: add, remove, swap, check disk, drive
+    /// letter, S.M.A.R.T. report, and the tile of a volume outside the pool.
+    /// </summary>
+    public class DriveJobsTests
+    {
+        public DriveJobsTests()
+        {
+            // The program's main window sets the theme the screens draw with.
+            if (InterfaceHelper.Theme == null)
+                InterfaceHelper.Theme = new Theme(null, "WelnoRiaMetroBlue");
+            InterfaceHelper.ServerPort = StandIn.Port;
+        }
+
+        private static bool Click(Control parent, string button)
+        {
+            ((Button)parent.Controls.Find(button, true).Single()).PerformClick();
+            return true;
+        }
+
+        // Answers the task dialog boxes (questions, information, errors) with their first button: Yes or OK.
+        private static bool Confirm(Form form)
+        {
+            if (form.Name != "cTaskDialog") return false;
+            var yes = form.Controls.Find("Yes", true).Concat(form.Controls.Find("OK", true)).First();
+            ((Button)yes).PerformClick();
+            return true;
+        }
+
+        private static void Select(Form form, string list, Func<object, bool> match)
+        {
+            var ddl = (RadDropDownList)form.Controls.Find(list, true).Single();
+            ddl.SelectedIndex = ddl.Items.IndexOf(ddl.Items.First(i => match(i.Value)));
+        }
+
+        // Hosts the control on a shown form, runs the action on it, and closes the form.
+        private static void OnForm(Func<Control> create, Action<Control> action)
+        {
+            Ui.Run(() =>
+            {
+                using (var form = new Form { Width = 700, Height = 600 })
+                {
+                    var control = create();
+                    form.Controls.Add(control);
+                    form.Show();
+                    action(control);
+                    form.Close();
+                }
+            });
+        }
+
+        private static string NewPool()
+        {
+            string poolId = StandIn.Service.CreatePool(null, "Drive jobs " + Guid.NewGuid().ToString("N").Substring(0, 6), "");
+            StandIn.Service.CommitPool(null, poolId, "", false);
+            return poolId;
+        }
+
+        private static ROSystemVolume FreeVolume(string except = null)
+        {
+            return StandIn.Service.GetSystemVolumeList(false).Where(v => !v.isSystemDrive && v.volumeGuid != except).OrderBy(v => v.mountPath.Length).First();
+        }
+
+        private static void WaitTask(string taskId)
+        {
+            Assert.False(string.IsNullOrEmpty(taskId), StandIn.Service.GetLastError());
+            for (int i = 0; i < 200 && StandIn.Service.GetRunningTask(taskId) != null; i++)
+                Thread.Sleep(50);
+        }
+
+        private static string PooledVolume(string poolId)
+        {
+            string guid = FreeVolume().volumeGuid;
+            WaitTask(StandIn.Service.AddVolumeToExistingPoolAsync(null, poolId, guid, false));
+            return guid;
+        }
+
+        private static bool InPool(string guid, string poolId)
+        {
+            return StandIn.Service.GetSystemVolume(guid).idPoolInstance == poolId;
+        }
+
+        // Takes the pool's drives out again and deletes it, so that it leaves nothing to restore.
+        private static void DropPool(string poolId, ROSystemVolume renamed = null)
+        {
+            foreach (var drive in StandIn.Service.GetPoolInstance(poolId, true).driveNodeList)
+                WaitTask(StandIn.Service.RemoveVolumeFromExistingPoolAsync(null, poolId, drive.volumeGuid, true));
+            StandIn.Service.DeletePoolInstance(null, poolId, false);
+            // Adding through the dialog names the drive after the pool; the other tests see the old name again.
+            if (renamed != null)
+                StandIn.Service.UpdateObjectProperty(null, renamed.volumeGuid, Const.OBJPROP_VOLUME_NAME, renamed.volumeName);
+        }
+
+        [Fact]
+        public void AddDrive_VolumeChosen_JoinsThePool()
+        {
+            string poolId = NewPool();
+            var volume = FreeVolume();
+            string guid = volume.volumeGuid;
+            try
+            {
+                using (Ui.Answer(f => f is AddDriveSelect && Answered(() => Select(f, "cbxDriveToAdd", v => ((ROSystemVolume)v).volumeGuid == guid)) && Click(f, "btnAdd")))
+                    OnForm(() => new VolumeControlManage { PoolId = poolId }, c => Click(c, "btnAddDrive"));
+
+                Assert.True(InPool(guid, poolId));
+            }
+            finally
+            {
+                DropPool(poolId, volume);
+            }
+        }
+
+        [Fact]
+        public void AddDrive_MergeChecked_MovesTheDriveDataIntoTheMountPoint()
+        {
+            string poolId = NewPool();
+            var volume = StandIn.Service.GetSystemVolumeList(false).Where(v => !v.isSystemDrive).OrderByDescending(v => v.totalSpace - v.freeSpace).First();
+            try
+            {
+                WaitTask(StandIn.Service.AddMountPointAsync(null, poolId, StandIn.Service.GetAvailableDriveLetters().Last() + "\\", "Merge target", false, false, "", false));
+                long filesBefore = StandIn.Service.GetPoolInstance(poolId, false).priFileBytes;
+                using (Ui.Answer(f => f is AddDriveSelect && Answered(() =>
+                {
+                    Select(f, "cbxDriveToAdd", v => ((ROSystemVolume)v).volumeGuid == volume.volumeGuid);
+                    ((RadCheckBox)f.Controls.Find("cbxMergeData", true).Single()).Checked = true;
+                }) && Click(f, "btnAdd")))
+                    OnForm(() => new VolumeControlManage { PoolId = poolId }, c => Click(c, "btnAddDrive"));
+
+                Assert.True(InPool(volume.volumeGuid, poolId));
+                Assert.Equal(filesBefore + volume.totalSpace - volume.freeSpace, StandIn.Service.GetPoolInstance(poolId, false).priFileBytes);
+            }
+            finally
+            {
+                DropPool(poolId, volume);
+            }
+        }
+
+        [Fact]
+        public void RemoveDrive_Confirmed_LeavesThePool()
+        {
+            string poolId = NewPool();
+            try
+            {
+                string guid = PooledVolume(poolId);
+                using (Ui.Answer(Confirm))
+                    OnForm(() => new VolumeControl(guid), c => Click(c, "btnRemove"));
+
+                Assert.False(StandIn.Service.GetSystemVolume(guid).isInPool);
+            }
+            finally
+            {
+                DropPool(poolId);
+            }
+        }
+
+        [Fact]
+        public void RemoveDrive_LastDriveHoldingFiles_ForcedRemovalTakesItOut()
+        {
+            string poolId = NewPool();
+            try
+            {
+                string guid = PooledVolume(poolId);
+                WaitTask(StandIn.Service.AddMountPointAsync(null, poolId, StandIn.Service.GetAvailableDriveLetters().Last() + "\\", "Files", false, false, "", false));
+                int boxes = 0;
+                using (Ui.Answer(f => Confirm(f) && ++boxes > 0))
+                    OnForm(() => new VolumeControl(guid), c => Click(c, "btnRemove"));
+
+                // Two confirmations, the refusal of the normal removal, then the two forced-removal confirmations.
+                Assert.Equal(5, boxes);
+                Assert.True(Ui.WaitFor(() => !StandIn.Service.GetSystemVolume(guid).isInPool));
+            }
+            finally
+            {
+                DropPool(poolId);
+            }
+        }
+
+        [Fact]
+        public void SwapDrive_ReplacementChosen_TakesThePlaceOfTheDrive()
+        {
+            string poolId = NewPool();
+            try
+            {
+                string oldGuid = PooledVolume(poolId);
+                string newGuid = FreeVolume(oldGuid).volumeGuid;
+                using (Ui.Answer(f => f is SwapDriveSelect && Answered(() => Select(f, "cbxDriveToSwapIn", v => ((ROSystemVolume)v).volumeGuid == newGuid)) && Click(f, "btnSwap")))
+                using (Ui.Answer(Confirm))
+                    OnForm(() => new VolumeControl(oldGuid), c => Click(c, "btnSwap"));
+
+                Assert.True(InPool(newGuid, poolId));
+                Assert.False(StandIn.Service.GetSystemVolume(oldGuid).isInPool);
+            }
+            finally
+            {
+                DropPool(poolId);
+            }
+        }
+
+        [Fact]
+        public void CheckDisk_ScanChecked_RunsTheCheckWithTheScan()
+        {
+            string poolId = NewPool();
+            try
+            {
+                string guid = PooledVolume(poolId);
+                string taskId = null;
+                using (Ui.Answer(f => f is CheckDisk && Answered(() =>
+                {
+                    ((RadCheckBox)f.Controls.Find("cbxScanDrive", true).Single()).Checked = true;
+                    Click(f, "btnCheck");
+                    taskId = ((CheckDisk)f).TaskId;
+                })))
+                // The progress window stays open once the check has finished, until it is closed.
+                using (Ui.Answer(f => f is Progress && f.Controls.Find("btnCancel", true).Single().Text == "Close" && Click(f, "btnCancel")))
+                    OnForm(() => new VolumeControl(guid), c => Click(c, "btnCheckDisk"));
+
+                Assert.Null(StandIn.Service.GetRunningTask(taskId));
+                Assert.Contains("surface scanned", InterfaceHelper.GetTaskCompleteMessage(StandIn.Service, taskId));
+            }
+            finally
+            {
+                DropPool(poolId);
+            }
+        }
+
+        [Fact]
+        public void DriveLetter_PickedThenRemoved_IsGivenToTheDriveAndTakenBack()
+        {
+            string poolId = NewPool();
+            string guid = null, oldLetter = "";
+            try
+            {
+                guid = PooledVolume(poolId);
+                oldLetter = StandIn.Service.GetDriveNode(guid).mountPath;
+                if (oldLetter.Length > 0)
+                    StandIn.Service.RemoveDriveLetterFromVolume(guid, oldLetter);
+                string letter = StandIn.Service.GetAvailableDriveLetters().First();
+
+                using (Ui.Answer(f => f is DriveLetterPicker && Click(f, "btnOk")))
+                using (Ui.Answer(Confirm))
+                    OnForm(() => new VolumeControl(guid), c =>
+                    {
+                        Click(c, "btnAddRemoveDriveLetter");
+                        Assert.Equal(letter + "\\", StandIn.Service.GetDriveNode(guid).mountPath);
+
+                        Click(c, "btnAddRemoveDriveLetter");
+                        Assert.Equal("", StandIn.Service.GetDriveNode(guid).mountPath);
+                    });
+            }
+            finally
+            {
+                if (oldLetter.Length > 0)
+                    StandIn.Service.AddDriveLetterToVolume(guid, oldLetter);
+                DropPool(poolId);
+            }
+        }
+
+        [Fact]
+        public void SmartReport_Shown_ReachesThePopupAsText()
+        {
+            string poolId = NewPool();
+            try
+            {
+                string guid = PooledVolume(poolId);
+                string shown = null;
+                using (Ui.Answer(f => f is HtmlPopup && Answered(() => shown = f.Controls.Find("tbxHtml", true).Single().Text) && Click(f, "btnClose")))
+                    OnForm(() => new VolumeControl(guid), c => Click(c, "btnShowSmartAttrs"));
+
+                Assert.Contains("Reallocated sectors count\t0\tOK", shown);
+                Assert.Contains("Overall status: Good", shown);
+                Assert.DoesNotContain("<", shown);
+            }
+            finally
+            {
+                DropPool(poolId);
+            }
+        }
+
+        [Fact]
+        public void SystemVolumeControl_Shown_ShowsTheVolumeFigures()
+        {
+            var volume = StandIn.Service.GetSystemVolumeList(false).First(v => v.isSystemDrive);
+            var form = Ui.Run(() => new Form { Width = 700, Height = 300 });
+            try
+            {
+                var control = Ui.Run(() =>
+                {
+                    var c = new SystemVolumeControl(volume.name, null);
+                    form.Controls.Add(c);
+                    form.Show();
+                    return c;
+                });
+                // The tile is filled by its polling thread, and the meter shows figures once it has calibrated.
+                Func<string> texts = () => string.Join("|", Descendants(control).Where(x => x.Visible).Select(x => x.Text));
+                Assert.True(Ui.WaitFor(() => texts().Contains(InterfaceHelper.FormatSpace(volume.totalSpace))), Ui.Run(texts));
+                string shown = Ui.Run(texts);
+                Assert.Contains(InterfaceHelper.FormatSpace(volume.freeSpace), shown);
+                Assert.Contains("[" + volume.mountPath + "] - ", shown);
+                Assert.Contains(volume.volumeName, shown);
+                Assert.False(Ui.Run(() => control.Controls.Find("btnAddToPool", true).Single().Visible));
+            }
+            finally
+            {
+                Ui.Run(() => form.Close());
+            }
+        }
+
+        private static bool Answered(Action action)
+        {
+            action();
+            return true;
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control c)
+        {
+            foreach (Control child in c.Controls)
+            {
+                yield return child;
+                foreach (Control grandChild in Descendants(child))
+                    yield return grandChild;
+            }
+        }
+    }
+}

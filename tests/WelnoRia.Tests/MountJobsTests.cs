@@ -1,0 +1,175 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Telerik.WinControls.UI;
+using WelnoRia.Common;
+using WelnoRia.Controls;
+using WelnoRiaLibrary;
+using Xunit;
+
+namespace WelnoRia.Tests
+{
+    /// <summary>
+    /// The mount point jobs: add and remove a mount point, edit it and manage the duplication of its folders, each
+    /// through its screen against the stand-in service.
+    /// </summary>
+    public class MountJobsTests
+    {
+        public MountJobsTests()
+        {
+            if (InterfaceHelper.Theme == null)
+                InterfaceHelper.Theme = new Theme(null, "WelnoRiaMetroBlue");
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        private static string Unique(string prefix)
+        {
+            return prefix + " " + Guid.NewGuid().ToString("N").Substring(0, 6);
+        }
+
+        // Clicks the named button ("Yes", "OK", ...) of a task dialog box.
+        private static bool TaskDialog(Form form, string button)
+        {
+            if (form.Name != "cTaskDialog") return false;
+            ((Button)form.Controls.Find(button, true).Single()).PerformClick();
+            return true;
+        }
+
+        // Raises a control's Click as a user click does, through the handler its designer wired.
+        private static void Click(Control control)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        private static string NewPool(IWelnoRiaInterface svc)
+        {
+            string poolId = svc.CreatePool(InterfaceHelper.SecuritySessionId(svc), Unique("Mounts"), "");
+            svc.CommitPool(InterfaceHelper.SecuritySessionId(svc), poolId, "", true);
+            return poolId;
+        }
+
+        // Arranges a drive letter mount point on the first free letter.
+        private static ROMountPoint NewMount(IWelnoRiaInterface svc, string poolId, string description)
+        {
+            string name = svc.GetAvailableDriveLetters()[0] + "\\";
+            InterfaceHelper.TaskComplete(svc, svc.AddMountPointAsync(InterfaceHelper.SecuritySessionId(svc), poolId, name, "Label", false, false, description, false), true);
+            return svc.GetPoolInstance(poolId, true).mountPointList.Single(m => m.description == description);
+        }
+
+        // Shows a control on a form of its own, as the dashboard tabs host it; the form is returned for closing.
+        private static Form Host(Control control)
+        {
+            var form = new Form { Width = 700, Height = 760 };
+            form.Controls.Add(control);
+            form.Show();
+            return form;
+        }
+
+        [Fact]
+        public void AddMountFromTheMountsHeaderAddsAMountPointToThePool()
+        {
+            var svc = StandIn.Connect();
+            string poolId = NewPool(svc);
+            string description = Unique("Added");
+            using (Ui.Answer(f =>
+            {
+                var dialog = f as AddMount;
+                if (dialog == null) return false;
+                Field<RadTextBox>(dialog, "tbxVolumeLabel").Text = "Media";
+                Field<RadTextBox>(dialog, "tbxDescription").Text = description;
+                Field<RadButton>(dialog, "btnAdd").PerformClick();
+                return true;
+            }))
+                Ui.Run(() =>
+                {
+                    var header = new MountControlManage { PoolId = poolId };
+                    using (Host(header))
+                        Field<RadButton>(header, "btnAddMount").PerformClick();
+                });
+
+            var mount = svc.GetPoolInstance(poolId, true).mountPointList.Single(m => m.description == description);
+            Assert.Equal("Media", mount.volumeName);
+        }
+
+        [Fact]
+        public void RemoveMountFromTheMountControlRemovesTheMountPoint()
+        {
+            var svc = StandIn.Connect();
+            string poolId = NewPool(svc);
+            var mount = NewMount(svc, poolId, Unique("Remove"));
+            using (Ui.Answer(f =>
+            {
+                if (!(f is RemoveMount)) return false;
+                Field<RadButton>(f, "btnRemove").PerformClick();
+                return true;
+            }))
+                Ui.Run(() =>
+                {
+                    var control = new MountControl(mount.id);
+                    using (Host(control))
+                        Field<RadButton>(control, "btnRemoveMount").PerformClick();
+                });
+
+            Assert.Null(svc.GetMountPoint(mount.id));
+            Assert.Empty(svc.GetPoolInstance(poolId, true).mountPointList ?? new ROMountPoint[0]);
+        }
+
+        [Fact]
+        public void MountControlSavesAnEditedVolumeLabel()
+        {
+            var svc = StandIn.Connect();
+            var mount = NewMount(svc, NewPool(svc), Unique("Label"));
+            Ui.Run(() =>
+            {
+                var control = new MountControl(mount.id);
+                using (Host(control))
+                {
+                    var label = Field<RadTextBox>(control, "tbxVolumeLabel");
+                    label.Text = "Renamed";
+                    label.Parent.Controls.OfType<RadButton>().Single(b => b.Text == "Save").PerformClick();
+                }
+            });
+
+            Assert.Equal("Renamed", svc.GetMountPoint(mount.id).volumeName);
+        }
+
+        [Fact]
+        public void DuplicationEnablesDuplicationOnAFolder()
+        {
+            var svc = StandIn.Connect();
+            string poolId = NewPool(svc);
+            var mount = NewMount(svc, poolId, Unique("Duplicate"));
+            Duplication window = null;
+            RadTreeNode music = null;
+            Ui.Run(() =>
+            {
+                window = new Duplication(svc, poolId, mount.id);
+                window.Show();
+            });
+            var tree = Field<RadTreeView>(window, "tvwDuplication");
+            RadTreeNode mountNode = null;
+            Assert.True(Ui.WaitFor(() => (mountNode = tree.Nodes.SelectMany(p => p.Nodes).FirstOrDefault(m => m.Nodes.Count > 0)) != null));
+            // Expanding the mount point reloads its folders, as a user's click on the expander does.
+            Ui.Run(() => mountNode.Expand());
+            music = Ui.Run(() => mountNode.Nodes.Single(n => n.Text == "Music"));
+
+            using (Ui.Answer(f => TaskDialog(f, f.Controls.Find("Yes", true).Any() ? "Yes" : "OK")))
+                Ui.Run(() =>
+                {
+                    tree.SelectedNode = music;
+                    Click(Field<LinkLabel>(window, "btnDuplicationEnable"));
+                });
+
+            bool more;
+            string context = "";
+            Assert.True(svc.GetPoolFolder(mount.id, @"\Music", -1, ROFileFilterType.AllFiles, out more, ref context).isDuplicated);
+            Assert.True(Ui.Run(() => ((FolderListObject)music.Tag).Duplicated));
+            Ui.Run(() => window.Close());
+        }
+    }
+}
