@@ -76,16 +76,16 @@ namespace WelnoRia.Tests
         {
             var svc = StandIn.Connect();
             string name = Unique("Wizard");
-            using (Ui.Answer(f =>
+            Ui.Run(() =>
             {
-                var wizard = f as ConfigWizard;
-                if (wizard == null) return false;
-                Field<RadTextBox>(wizard, "tbxPoolName").Text = name;
-                Field<CheckedListBox>(wizard, "clbVolumes").SetItemChecked(0, true);
-                Field<RadButton>(wizard, "btnCreate").PerformClick();
-                return true;
-            }))
-                Ui.Run(() => new ConfigWizard(svc).ShowDialog());
+                using (var wizard = new ConfigWizard(svc))
+                {
+                    wizard.Show();
+                    Field<RadTextBox>(wizard, "tbxPoolName").Text = name;
+                    Field<CheckedListBox>(wizard, "clbVolumes").SetItemChecked(0, true);
+                    Field<RadButton>(wizard, "btnCreate").PerformClick();
+                }
+            });
 
             var pool = svc.GetPoolInstanceList().Select(id => svc.GetPoolInstance(id, true)).Single(p => p.name == name);
             Assert.Single(pool.driveNodeList);
@@ -207,10 +207,18 @@ namespace WelnoRia.Tests
             InterfaceHelper.ServerPoolId = shown;
         }
 
+        // The settings dialog's provisioning limit slider offers 5 to 50%.
+        private static IWelnoRiaInterface ConfigService()
+        {
+            var svc = StandIn.Connect();
+            svc.SetConfigValue(InterfaceHelper.SecuritySessionId(svc), Const.OPTION_PROVISIONING_LIMIT_PER, 10);
+            return svc;
+        }
+
         [Fact]
         public void ConfigAppliesAChangedSetting()
         {
-            var svc = StandIn.Connect();
+            var svc = ConfigService();
             object value;
             svc.GetConfigValue(Const.OPTION_CRC32_VALIDATION, out value);
             bool before = (bool)value;
@@ -232,7 +240,7 @@ namespace WelnoRia.Tests
         [Fact]
         public void ConfigAddsASecurityUserThenLogsIn()
         {
-            var svc = StandIn.Connect();
+            var svc = ConfigService();
             string user = "pooluser" + Guid.NewGuid().ToString("N").Substring(0, 4);
             using (Ui.Answer(f =>
             {
@@ -271,21 +279,17 @@ namespace WelnoRia.Tests
             var svc = StandIn.Connect();
             string refusal = null;
             bool stillOpen = false;
-            using (Ui.Answer(f => { Console.Error.WriteLine("DBG offered " + f.Name + " " + f.GetType().Name); return TaskDialog(f, "OK", t => refusal = t); }))
-            using (Ui.Answer(f =>
-            {
-                var activate = f as Activate;
-                if (activate == null) return false;
-                Console.Error.WriteLine("DBG activate shown " + Field<RadButton>(activate, "btnActivate").CanSelect + " " + activate.Enabled);
-                Field<RadTextBox>(activate, "tbxLicenseKey").Text = "AAAAA-BBBBB-CCCCC";
-                Field<RadButton>(activate, "btnActivate").PerformClick();
-                Console.Error.WriteLine("DBG clicked " + refusal);
-                stillOpen = activate.Visible;
-                activate.Close();
-                Console.Error.WriteLine("DBG closed");
-                return true;
-            }))
-                Ui.Run(() => new Activate(svc).ShowDialog());
+            using (Ui.Answer(f => TaskDialog(f, "OK", t => refusal = t)))
+                Ui.Run(() =>
+                {
+                    using (var activate = new Activate(svc))
+                    {
+                        activate.Show();
+                        Field<RadTextBox>(activate, "tbxLicenseKey").Text = "AAAAA-BBBBB-CCCCC";
+                        Field<RadButton>(activate, "btnActivate").PerformClick();
+                        stillOpen = activate.Visible;
+                    }
+                });
 
             int type;
             string key, id, machine, email;
