@@ -15,10 +15,10 @@ namespace WelnoRiaService
         // SetConfigValue converts what it receives to that type, e.g. a check box sent as 1/0 is kept as a bool.
         private readonly Dictionary<int, object> _config = new Dictionary<int, object>
         {
-            { 1, true }, { 2, true }, { 3, true }, { 4, false }, { 5, 0 }, { 6, false }, { 7, false }, { 8, 7 }, { 9, false }, { 10, 90 },
+            { 1, true }, { 2, true }, { 3, true }, { 4, false }, { 5, 0 }, { 6, false }, { 7, false }, { 8, 7 }, { 9, false }, { 10, 20 },
             { 11, 24 }, { 12, 1010 }, { 13, false }, { 14, false }, { 15, 255 }, { 16, true }, { 17, false }, { 18, true }, { 19, false },
             { 20, "" }, { 21, 25 }, { 22, "" }, { 23, "" }, { 24, "" }, { 25, false }, { 26, true }, { 27, "en" }, { 28, 0 }, { 29, true },
-            { 30, 0 }, { 31, 10001 }, { 32, 10000 }, { 33, 2621440 }, { 34, "" }, { 35, 0L }, { 36, 10 }, { 37, false }, { 38, 0 },
+            { 30, 0 }, { 31, 10005 }, { 32, 10000 }, { 33, 2621440 }, { 34, "" }, { 35, 0L }, { 36, 10 }, { 37, false }, { 38, 0 },
             { 39, 0L }, { 40, 0 }, { 41, 0 }, { 42, 0 }, { 43, 3600000 }, { 44, false }, { 45, false }, { 46, false }, { 47, false },
             { 48, false }, { 49, false }, { 50, false },
             { CONFIG_CALL_TRACE_MODE, CALL_TRACE_DISABLED }, { CONFIG_SMART_NOTIFY_DRIVES, 0 }, { CONFIG_SMART_ENABLED, true }

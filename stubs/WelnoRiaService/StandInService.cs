@@ -9,6 +9,8 @@ using System.Linq;
 using System.Threading;
 using WelnoRiaLibrary;
 
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("WelnoRia.Tests")]
+
 namespace WelnoRiaService
 {
     public partial class StandInService : IWelnoRiaInterface
@@ -94,7 +96,7 @@ namespace WelnoRiaService
             });
         }
 
-        // ---- helpers (call with _lock held) ----
+        // ---- helpers (call with _lock held; Log and AddAction also let the tests arrange notifications and log lines) ----
 
         private T Fail<T>(T result, string message)
         {
@@ -102,20 +104,26 @@ namespace WelnoRiaService
             return result;
         }
 
-        private void Log(int level, string message)
+        internal void Log(int level, string message)
         {
-            _logs.Add(new ROLogItem { incId = _nextLogId++, time = DateTime.Now, logLevel = level, message = message });
-            _newLogs = true;
+            lock (_lock)
+            {
+                _logs.Add(new ROLogItem { incId = _nextLogId++, time = DateTime.Now, logLevel = level, message = message });
+                _newLogs = true;
+            }
         }
 
-        private void AddAction(string heading, string description, string resolution, int severity, bool canAutoFix, string fixText)
+        internal void AddAction(string heading, string description, string resolution, int severity, bool canAutoFix, string fixText)
         {
-            _actions.Add(new ROActionItem
+            lock (_lock)
             {
-                id = Guid.NewGuid().ToString("B"), typeName = "Notification", heading = heading, description = description, resolution = resolution,
-                severity = severity, mountPath = "", folder = "", fileName = "", canAutoFix = canAutoFix, fixOptionText = fixText, dateCreated = DateTime.Now
-            });
-            _newActions = true;
+                _actions.Add(new ROActionItem
+                {
+                    id = Guid.NewGuid().ToString("B"), typeName = "Notification", heading = heading, description = description, resolution = resolution,
+                    severity = severity, mountPath = "", folder = "", fileName = "", canAutoFix = canAutoFix, fixOptionText = fixText, dateCreated = DateTime.Now
+                });
+                _newActions = true;
+            }
         }
 
         private Volume FindVolume(string volumeGuid)

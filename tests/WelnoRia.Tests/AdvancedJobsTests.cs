@@ -43,15 +43,6 @@ namespace WelnoRia.Tests
             return text + " " + Guid.NewGuid().ToString("N").Substring(0, 6);
         }
 
-        // The stand-in adds notifications and log lines only on its own events; a test adds its own through the same
-        // private helpers, under the service's lock.
-        private static void Arrange(string method, params object[] args)
-        {
-            const BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
-            lock (typeof(StandInService).GetField("_lock", flags).GetValue(StandIn.Service))
-                typeof(StandInService).GetMethod(method, flags).Invoke(StandIn.Service, args);
-        }
-
         private static string CreatePool(string name)
         {
             string poolId = StandIn.Service.CreatePool("*", name, "");
@@ -83,7 +74,7 @@ namespace WelnoRia.Tests
         public void Notifications_ListedThenDeleted_GoneFromListAndServiceAndAlertCleared()
         {
             string heading = Unique("Drive missing");
-            Arrange("AddAction", heading, "A drive went missing.", "Reconnect it.", 3, false, "");
+            StandIn.Service.AddAction(heading, "A drive went missing.", "Reconnect it.", 3, false, "");
             bool cleared = false;
 
             var window = OpenFromAdvanced<StatusNotification>("btnNotification", a => a.ClearNotification += () => cleared = true);
@@ -111,7 +102,7 @@ namespace WelnoRia.Tests
         public void Notifications_AutoFix_RunsTheFixOfferedAndDropsTheItem()
         {
             string heading = Unique("Folder unreadable");
-            Arrange("AddAction", heading, "A folder could not be read.", "", 2, true, "Repair folder");
+            StandIn.Service.AddAction(heading, "A folder could not be read.", "", 2, true, "Repair folder");
 
             Ui.Run(() =>
             {
@@ -168,13 +159,13 @@ namespace WelnoRia.Tests
         {
             string before = Unique("Logged before");
             string after = Unique("Logged after");
-            Arrange("Log", Const.LOGLEVEL_INFO, before);
+            StandIn.Service.Log(Const.LOGLEVEL_INFO, before);
 
             var window = OpenFromAdvanced<StatusLogs>("btnLogs");
             try
             {
                 Assert.True(Ui.Run(() => Row(window, "lvwLogs", i => i.SubItems[2].Text == before) != null));
-                Arrange("Log", Const.LOGLEVEL_WARN, after);
+                StandIn.Service.Log(Const.LOGLEVEL_WARN, after);
                 Assert.True(Ui.WaitFor(() => Row(window, "lvwLogs", i => i.SubItems[2].Text == after) != null, 5000));
             }
             finally

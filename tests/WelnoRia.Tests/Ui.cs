@@ -51,7 +51,7 @@ namespace WelnoRia.Tests
 
             if (!done.Wait(RunTimeoutMs))
             {
-                string open = string.Join(", ", OpenForms().Select(f => f.GetType().Name + " \"" + f.Text + "\""));
+                string open = string.Join(", ", Application.OpenForms.Cast<Form>().Where(f => f != _host).Select(f => f.GetType().Name + " \"" + f.Text + "\""));
                 CloseAll();
                 done.Wait(5000);
                 throw new TimeoutException("Ui.Run did not finish in " + RunTimeoutMs / 1000 + " s; open forms: " + open +
@@ -110,7 +110,9 @@ namespace WelnoRia.Tests
                     IntPtr handle = _host.Handle; // a handle, so BeginInvoke works, without showing the form
 
                     var timer = new System.Windows.Forms.Timer { Interval = 50 };
-                    timer.Tick += (s, e) => Offer();
+                    // Posted rather than run in Tick: Mono does not fire a timer again while its Tick runs, and an
+                    // answer may open a modal box (from within the dialog it answers) that needs answering too.
+                    timer.Tick += (s, e) => _host.BeginInvoke(new MethodInvoker(Offer));
                     timer.Start();
 
                     ready.Set();
