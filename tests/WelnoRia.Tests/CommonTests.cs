@@ -89,7 +89,7 @@ namespace WelnoRia.Tests
         public void WaitOnTask_TaskRunsToItsEnd_ProgressClosesAndReportsCompleted()
         {
             var service = StandIn.Connect();
-            string taskId = InterfaceHelper.TestModeSimulateAction(service, 2);
+            string taskId = InterfaceHelper.TestModeSimulateAction(service, 2, InterfaceHelper.TestModeResult.tmNoError);
 
             Assert.True(Ui.Run(() => InterfaceHelper.WaitOnTask(service, taskId, false)));
             Assert.Null(service.GetRunningTask(taskId));
@@ -100,7 +100,7 @@ namespace WelnoRia.Tests
         public void WaitOnTask_CancelClicked_CancelsTheTaskAndReportsNotCompleted()
         {
             var service = StandIn.Connect();
-            string taskId = InterfaceHelper.TestModeSimulateAction(service, 30);
+            string taskId = InterfaceHelper.TestModeSimulateAction(service, 30, InterfaceHelper.TestModeResult.tmNoError);
             bool completed;
             using (Ui.Answer(f => f is Progress && Click(f, "btnCancel")))
                 completed = Ui.Run(() => InterfaceHelper.WaitOnTask(service, taskId, false));
