@@ -1,0 +1,10 @@
+#!/usr/bin/env bash
+# Starts the stand-in pool service on 127.0.0.1:9885 and the program against it (inside Xvfb when there is no
+# display); the service stops when the program closes. Build first: dotnet build WelnoRia.sln -c Release
+set -euo pipefail
+cd "$(dirname "$0")"
+export MONO_IOMAP=all
+mono stubs/WelnoRiaService/bin/Release/WelnoRiaService.exe 9885 &
+service=$!
+trap 'kill $service' EXIT
+if [ -n "${DISPLAY:-}" ]; then mono 002_MiraRix/bin/Release/MiraRix.exe; else xvfb-run -a mono 002_MiraRix/bin/Release/MiraRix.exe; fi
