@@ -1,11 +1,8 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using WelnoRia.Common;
 using WelnoRia.Controls;
-using WelnoRiaService;
 using Xunit;
 
 namespace WelnoRia.Tests
@@ -16,38 +13,9 @@ namespace WelnoRia.Tests
     /// </summary>
     public class AdvancedJobsTests
     {
-        public AdvancedJobsTests()
-        {
-            if (InterfaceHelper.Theme == null)
-                InterfaceHelper.Theme = new Theme(null, "WelnoRiaMetroBlue");
-        }
-
         private static T Find<T>(Control root, string name) where T : Control
         {
             return (T)root.Controls.Find(name, true).Single();
-        }
-
-        private static bool Click(Form form, string button)
-        {
-            Find<Button>(form, button).PerformClick();
-            return true;
-        }
-
-        private static IEnumerable<Control> All(Control root)
-        {
-            return root.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
-        }
-
-        private static string Unique(string text)
-        {
-            return text + " " + Guid.NewGuid().ToString("N").Substring(0, 6);
-        }
-
-        private static string CreatePool(string name)
-        {
-            string poolId = StandIn.Service.CreatePool("*", name, "");
-            StandIn.Service.CommitPool("*", poolId, "", true);
-            return poolId;
         }
 
         // Opens the Advanced tab in its window, clicks the button and returns the window the button opened.
@@ -59,7 +27,7 @@ namespace WelnoRia.Tests
                 window.Show();
                 if (arrange != null)
                     arrange(Find<Advanced>(window, "Advanced"));
-                Click(window, button);
+                Ui.Click(window, button);
                 window.Close();
                 return Application.OpenForms.OfType<T>().Last();
             });
@@ -73,7 +41,7 @@ namespace WelnoRia.Tests
         [Fact]
         public void Notifications_ListedThenDeleted_GoneFromListAndServiceAndAlertCleared()
         {
-            string heading = Unique("Drive missing");
+            string heading = StandIn.Unique("Drive missing");
             StandIn.Service.AddAction(heading, "A drive went missing.", "Reconnect it.", 3, false, "");
             bool cleared = false;
 
@@ -84,7 +52,7 @@ namespace WelnoRia.Tests
                 {
                     Assert.Equal("Reconnect it.", Row(window, "lvwNotifications", i => i.SubItems[1].Text == heading).SubItems[3].Text);
                     Row(window, "lvwNotifications", i => i.SubItems[1].Text == heading).Selected = true;
-                    Click(window, "btnDelete");
+                    Ui.Click(window, "btnDelete");
                     Assert.Null(Row(window, "lvwNotifications", i => i.SubItems[1].Text == heading));
                 });
             }
@@ -101,7 +69,7 @@ namespace WelnoRia.Tests
         [Fact]
         public void Notifications_AutoFix_RunsTheFixOfferedAndDropsTheItem()
         {
-            string heading = Unique("Folder unreadable");
+            string heading = StandIn.Unique("Folder unreadable");
             StandIn.Service.AddAction(heading, "A folder could not be read.", "", 2, true, "Repair folder");
 
             Ui.Run(() =>
@@ -112,7 +80,7 @@ namespace WelnoRia.Tests
                 {
                     Row(window, "lvwNotifications", i => i.SubItems[1].Text == heading).Selected = true;
                     Assert.Equal("Repair folder", Find<Button>(window, "btnAutoFix").Text);
-                    Click(window, "btnAutoFix");
+                    Ui.Click(window, "btnAutoFix");
                     Assert.Null(Row(window, "lvwNotifications", i => i.SubItems[1].Text == heading));
                 }
                 finally
@@ -128,8 +96,8 @@ namespace WelnoRia.Tests
         [Fact]
         public void RunningTasks_ListedThenCancelled_GoneFromListAndService()
         {
-            string name = Unique("Tasks pool");
-            string poolId = CreatePool(name);
+            string name = StandIn.Unique("Tasks pool");
+            string poolId = StandIn.NewPool(name);
             StandIn.Service.StartSystemTask(poolId, Const.TASK_BALANCE);
             StandIn.Service.SetSystemTaskState(poolId, Const.TASK_BALANCE, true);
             string taskId = StandIn.Service.GetRunningTaskList().Single(t => t.description.EndsWith(name)).id;
@@ -142,7 +110,7 @@ namespace WelnoRia.Tests
                     ListViewItem row = Row(window, "lvwTasks", i => (string)i.Tag == taskId);
                     Assert.EndsWith("%", row.SubItems[2].Text);
                     row.Selected = true;
-                    Click(window, "btnCancelTask");
+                    Ui.Click(window, "btnCancelTask");
                     Assert.Null(Row(window, "lvwTasks", i => (string)i.Tag == taskId));
                 });
             }
@@ -157,8 +125,8 @@ namespace WelnoRia.Tests
         [Fact]
         public void Logs_ShowsLoggedLines_AndAddsLinesLoggedLater()
         {
-            string before = Unique("Logged before");
-            string after = Unique("Logged after");
+            string before = StandIn.Unique("Logged before");
+            string after = StandIn.Unique("Logged after");
             StandIn.Service.Log(Const.LOGLEVEL_INFO, before);
 
             var window = OpenFromAdvanced<StatusLogs>("btnLogs");
@@ -177,8 +145,8 @@ namespace WelnoRia.Tests
         [Fact]
         public void Diagnostics_MonitorShowsTheServiceReport_AndStartsAHealthCheck()
         {
-            string name = Unique("Monitored pool");
-            CreatePool(name);
+            string name = StandIn.Unique("Monitored pool");
+            StandIn.NewPool(name);
 
             var window = OpenFromAdvanced<Diagnostics>("btnDiagnostics");
             try
@@ -186,12 +154,11 @@ namespace WelnoRia.Tests
                 Assert.True(Ui.WaitFor(() => Find<Label>(window, "lblReport").Text.Contains("Pool " + name + ":"), 5000));
 
                 // The pool chooser lists every pool as a command button.
-                using (Ui.Answer(f => f.Name == "cTaskDialog" && Click(f, All(f).OfType<Button>().Single(b => b.Text == name).Name)))
+                using (Ui.Answer(f => f.Name == "cTaskDialog" && Ui.Click(f, Ui.All(f).OfType<Button>().Single(b => b.Text == name).Name)))
                     Ui.Run(() =>
                     {
                         window.TaskLinksVisible = true;
-                        typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                                       .Invoke(Find<LinkLabel>(window, "lnkStartHealthMonitor"), new object[] { EventArgs.Empty });
+                        Ui.Click(Find<LinkLabel>(window, "lnkStartHealthMonitor"));
                     });
             }
             finally
@@ -213,17 +180,17 @@ namespace WelnoRia.Tests
             object mode = null;
             string textOn = null, textOff = null;
 
-            using (Ui.Answer(f => f.Name == "cTaskDialog" && Click(f, "Yes")))
+            using (Ui.Answer(f => Ui.TaskDialog(f, "Yes")))
                 Ui.Run(() =>
                 {
                     var window = new AdvancedFeatures();
                     window.Show();
                     try
                     {
-                        Click(window, "btnCallTraceMode");
+                        Ui.Click(window, "btnCallTraceMode");
                         StandIn.Service.GetConfigValue(128, out mode);
                         textOn = Find<Button>(window, "btnCallTraceMode").Text;
-                        Click(window, "btnCallTraceMode");
+                        Ui.Click(window, "btnCallTraceMode");
                         textOff = Find<Button>(window, "btnCallTraceMode").Text;
                     }
                     finally

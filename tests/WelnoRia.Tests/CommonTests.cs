@@ -1,6 +1,4 @@
-using System;
 using System.Linq;
-using System.Windows.Forms;
 using WelnoRia.Common;
 using Xunit;
 
@@ -12,19 +10,6 @@ namespace WelnoRia.Tests
     /// </summary>
     public class CommonTests
     {
-        public CommonTests()
-        {
-            // The program's main window sets the theme the dialogs draw with.
-            if (InterfaceHelper.Theme == null)
-                InterfaceHelper.Theme = new Theme(null, "WelnoRiaMetroBlue");
-        }
-
-        private static bool Click(Form form, string button)
-        {
-            ((Button)form.Controls.Find(button, true).Single()).PerformClick();
-            return true;
-        }
-
         [Fact]
         public void ConnectionTest_AnsweringService_True()
         {
@@ -51,7 +36,7 @@ namespace WelnoRia.Tests
         {
             var service = StandIn.Connect();
             if (service.GetPoolInstanceList().Length == 0)
-                StandIn.Service.CommitPool("*", StandIn.Service.CreatePool("*", "Common pool", ""), "", true);
+                StandIn.NewPool("Common pool");
             InterfaceHelper.ServerPoolId = null;
             InterfaceHelper.GetRegistryKey().SetValue("Default Pool Instance", "{no-such-pool}");
 
@@ -65,14 +50,14 @@ namespace WelnoRia.Tests
         public void AddPool_NameAndDescription_CreatesACommittedPool()
         {
             var service = StandIn.Connect();
-            string name = "Added pool " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            string name = StandIn.Unique("Added pool");
             string poolId;
             using (Ui.Answer(f =>
             {
                 if (!(f is AddPool)) return false;
                 f.Controls.Find("tbxPoolName", true).Single().Text = name;
                 f.Controls.Find("tbxPoolDescription", true).Single().Text = "Made by a test";
-                return Click(f, "btnCreate");
+                return Ui.Click(f, "btnCreate");
             }))
                 poolId = Ui.Run(() =>
                 {
@@ -102,7 +87,7 @@ namespace WelnoRia.Tests
             var service = StandIn.Connect();
             string taskId = InterfaceHelper.TestModeSimulateAction(service, 30, InterfaceHelper.TestModeResult.tmNoError);
             bool completed;
-            using (Ui.Answer(f => f is Progress && Click(f, "btnCancel")))
+            using (Ui.Answer(f => f is Progress && Ui.Click(f, "btnCancel")))
                 completed = Ui.Run(() => InterfaceHelper.WaitOnTask(service, taskId, false));
 
             Assert.False(completed);

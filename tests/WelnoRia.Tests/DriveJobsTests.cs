@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using WelnoRia.Common;
@@ -18,25 +17,7 @@ namespace WelnoRia.Tests
     {
         public DriveJobsTests()
         {
-            // The program's main window sets the theme the screens draw with.
-            if (InterfaceHelper.Theme == null)
-                InterfaceHelper.Theme = new Theme(null, "WelnoRiaMetroBlue");
             InterfaceHelper.ServerPort = StandIn.Port;
-        }
-
-        private static bool Click(Control parent, string button)
-        {
-            ((Button)parent.Controls.Find(button, true).Single()).PerformClick();
-            return true;
-        }
-
-        // Answers the task dialog boxes (questions, information, errors) with their first button: Yes or OK.
-        private static bool Confirm(Form form)
-        {
-            if (form.Name != "cTaskDialog") return false;
-            var yes = form.Controls.Find("Yes", true).Concat(form.Controls.Find("OK", true)).First();
-            ((Button)yes).PerformClick();
-            return true;
         }
 
         private static void Select(Form form, string list, Func<object, bool> match)
@@ -61,29 +42,15 @@ namespace WelnoRia.Tests
             });
         }
 
-        private static string NewPool()
-        {
-            string poolId = StandIn.Service.CreatePool(null, "Drive jobs " + Guid.NewGuid().ToString("N").Substring(0, 6), "");
-            StandIn.Service.CommitPool(null, poolId, "", false);
-            return poolId;
-        }
-
         private static ROSystemVolume FreeVolume(string except = null)
         {
             return StandIn.Service.GetSystemVolumeList(false).Where(v => !v.isSystemDrive && v.volumeGuid != except).OrderBy(v => v.mountPath.Length).First();
         }
 
-        private static void WaitTask(string taskId)
-        {
-            Assert.False(string.IsNullOrEmpty(taskId), StandIn.Service.GetLastError());
-            for (int i = 0; i < 200 && StandIn.Service.GetRunningTask(taskId) != null; i++)
-                Thread.Sleep(50);
-        }
-
         private static string PooledVolume(string poolId)
         {
             string guid = FreeVolume().volumeGuid;
-            WaitTask(StandIn.Service.AddVolumeToExistingPoolAsync(null, poolId, guid, false));
+            StandIn.WaitTask(StandIn.Service.AddVolumeToExistingPoolAsync(null, poolId, guid, false));
             return guid;
         }
 
@@ -92,27 +59,23 @@ namespace WelnoRia.Tests
             return StandIn.Service.GetSystemVolume(guid).idPoolInstance == poolId;
         }
 
-        // Takes the pool's drives out again and deletes it, so that it leaves nothing to restore.
-        private static void DropPool(string poolId, ROSystemVolume renamed = null)
+        // Adding through the dialog names the drive after the pool; the other tests see the old name again.
+        private static void DropPool(string poolId, ROSystemVolume renamed)
         {
-            foreach (var drive in StandIn.Service.GetPoolInstance(poolId, true).driveNodeList)
-                WaitTask(StandIn.Service.RemoveVolumeFromExistingPoolAsync(null, poolId, drive.volumeGuid, true));
-            StandIn.Service.DeletePoolInstance(null, poolId, false);
-            // Adding through the dialog names the drive after the pool; the other tests see the old name again.
-            if (renamed != null)
-                StandIn.Service.UpdateObjectProperty(null, renamed.volumeGuid, Const.OBJPROP_VOLUME_NAME, renamed.volumeName);
+            StandIn.DropPool(poolId);
+            StandIn.Service.UpdateObjectProperty(null, renamed.volumeGuid, Const.OBJPROP_VOLUME_NAME, renamed.volumeName);
         }
 
         [Fact]
         public void AddDrive_VolumeChosen_JoinsThePool()
         {
-            string poolId = NewPool();
+            string poolId = StandIn.NewPool(StandIn.Unique("Drive jobs"));
             var volume = FreeVolume();
             string guid = volume.volumeGuid;
             try
             {
-                using (Ui.Answer(f => f is AddDriveSelect && Answered(() => Select(f, "cbxDriveToAdd", v => ((ROSystemVolume)v).volumeGuid == guid)) && Click(f, "btnAdd")))
-                    OnForm(() => new VolumeControlManage { PoolId = poolId }, c => Click(c, "btnAddDrive"));
+                using (Ui.Answer(f => f is AddDriveSelect && Answered(() => Select(f, "cbxDriveToAdd", v => ((ROSystemVolume)v).volumeGuid == guid)) && Ui.Click(f, "btnAdd")))
+                    OnForm(() => new VolumeControlManage { PoolId = poolId }, c => Ui.Click(c, "btnAddDrive"));
 
                 Assert.True(InPool(guid, poolId));
             }
@@ -125,18 +88,18 @@ namespace WelnoRia.Tests
         [Fact]
         public void AddDrive_MergeChecked_MovesTheDriveDataIntoTheMountPoint()
         {
-            string poolId = NewPool();
+            string poolId = StandIn.NewPool(StandIn.Unique("Drive jobs"));
             var volume = StandIn.Service.GetSystemVolumeList(false).Where(v => !v.isSystemDrive).OrderByDescending(v => v.totalSpace - v.freeSpace).First();
             try
             {
-                WaitTask(StandIn.Service.AddMountPointAsync(null, poolId, StandIn.Service.GetAvailableDriveLetters().Last() + "\\", "Merge target", false, false, "", false));
+                StandIn.WaitTask(StandIn.Service.AddMountPointAsync(null, poolId, StandIn.Service.GetAvailableDriveLetters().Last() + "\\", "Merge target", false, false, "", false));
                 long filesBefore = StandIn.Service.GetPoolInstance(poolId, false).priFileBytes;
                 using (Ui.Answer(f => f is AddDriveSelect && Answered(() =>
                 {
                     Select(f, "cbxDriveToAdd", v => ((ROSystemVolume)v).volumeGuid == volume.volumeGuid);
                     ((RadCheckBox)f.Controls.Find("cbxMergeData", true).Single()).Checked = true;
-                }) && Click(f, "btnAdd")))
-                    OnForm(() => new VolumeControlManage { PoolId = poolId }, c => Click(c, "btnAddDrive"));
+                }) && Ui.Click(f, "btnAdd")))
+                    OnForm(() => new VolumeControlManage { PoolId = poolId }, c => Ui.Click(c, "btnAddDrive"));
 
                 Assert.True(InPool(volume.volumeGuid, poolId));
                 Assert.Equal(filesBefore + volume.totalSpace - volume.freeSpace, StandIn.Service.GetPoolInstance(poolId, false).priFileBytes);
@@ -150,32 +113,32 @@ namespace WelnoRia.Tests
         [Fact]
         public void RemoveDrive_Confirmed_LeavesThePool()
         {
-            string poolId = NewPool();
+            string poolId = StandIn.NewPool(StandIn.Unique("Drive jobs"));
             try
             {
                 string guid = PooledVolume(poolId);
-                using (Ui.Answer(Confirm))
-                    OnForm(() => new VolumeControl(guid), c => Click(c, "btnRemove"));
+                using (Ui.Answer(Ui.Confirm))
+                    OnForm(() => new VolumeControl(guid), c => Ui.Click(c, "btnRemove"));
 
                 Assert.False(StandIn.Service.GetSystemVolume(guid).isInPool);
             }
             finally
             {
-                DropPool(poolId);
+                StandIn.DropPool(poolId);
             }
         }
 
         [Fact]
         public void RemoveDrive_LastDriveHoldingFiles_ForcedRemovalTakesItOut()
         {
-            string poolId = NewPool();
+            string poolId = StandIn.NewPool(StandIn.Unique("Drive jobs"));
             try
             {
                 string guid = PooledVolume(poolId);
-                WaitTask(StandIn.Service.AddMountPointAsync(null, poolId, StandIn.Service.GetAvailableDriveLetters().Last() + "\\", "Files", false, false, "", false));
+                StandIn.WaitTask(StandIn.Service.AddMountPointAsync(null, poolId, StandIn.Service.GetAvailableDriveLetters().Last() + "\\", "Files", false, false, "", false));
                 int boxes = 0;
-                using (Ui.Answer(f => Confirm(f) && ++boxes > 0))
-                    OnForm(() => new VolumeControl(guid), c => Click(c, "btnRemove"));
+                using (Ui.Answer(f => Ui.Confirm(f) && ++boxes > 0))
+                    OnForm(() => new VolumeControl(guid), c => Ui.Click(c, "btnRemove"));
 
                 // Two confirmations, the refusal of the normal removal, then the two forced-removal confirmations.
                 Assert.Equal(5, boxes);
@@ -183,35 +146,35 @@ namespace WelnoRia.Tests
             }
             finally
             {
-                DropPool(poolId);
+                StandIn.DropPool(poolId);
             }
         }
 
         [Fact]
         public void SwapDrive_ReplacementChosen_TakesThePlaceOfTheDrive()
         {
-            string poolId = NewPool();
+            string poolId = StandIn.NewPool(StandIn.Unique("Drive jobs"));
             try
             {
                 string oldGuid = PooledVolume(poolId);
                 string newGuid = FreeVolume(oldGuid).volumeGuid;
-                using (Ui.Answer(f => f is SwapDriveSelect && Answered(() => Select(f, "cbxDriveToSwapIn", v => ((ROSystemVolume)v).volumeGuid == newGuid)) && Click(f, "btnSwap")))
-                using (Ui.Answer(Confirm))
-                    OnForm(() => new VolumeControl(oldGuid), c => Click(c, "btnSwap"));
+                using (Ui.Answer(f => f is SwapDriveSelect && Answered(() => Select(f, "cbxDriveToSwapIn", v => ((ROSystemVolume)v).volumeGuid == newGuid)) && Ui.Click(f, "btnSwap")))
+                using (Ui.Answer(Ui.Confirm))
+                    OnForm(() => new VolumeControl(oldGuid), c => Ui.Click(c, "btnSwap"));
 
                 Assert.True(InPool(newGuid, poolId));
                 Assert.False(StandIn.Service.GetSystemVolume(oldGuid).isInPool);
             }
             finally
             {
-                DropPool(poolId);
+                StandIn.DropPool(poolId);
             }
         }
 
         [Fact]
         public void CheckDisk_ScanChecked_RunsTheCheckWithTheScan()
         {
-            string poolId = NewPool();
+            string poolId = StandIn.NewPool(StandIn.Unique("Drive jobs"));
             try
             {
                 string guid = PooledVolume(poolId);
@@ -219,26 +182,26 @@ namespace WelnoRia.Tests
                 using (Ui.Answer(f => f is CheckDisk && Answered(() =>
                 {
                     ((RadCheckBox)f.Controls.Find("cbxScanDrive", true).Single()).Checked = true;
-                    Click(f, "btnCheck");
+                    Ui.Click(f, "btnCheck");
                     taskId = ((CheckDisk)f).TaskId;
                 })))
                 // The progress window stays open once the check has finished, until it is closed.
-                using (Ui.Answer(f => f is Progress && f.Controls.Find("btnCancel", true).Single().Text == "Close" && Click(f, "btnCancel")))
-                    OnForm(() => new VolumeControl(guid), c => Click(c, "btnCheckDisk"));
+                using (Ui.Answer(f => f is Progress && f.Controls.Find("btnCancel", true).Single().Text == "Close" && Ui.Click(f, "btnCancel")))
+                    OnForm(() => new VolumeControl(guid), c => Ui.Click(c, "btnCheckDisk"));
 
                 Assert.Null(StandIn.Service.GetRunningTask(taskId));
                 Assert.Contains("surface scanned", InterfaceHelper.GetTaskCompleteMessage(StandIn.Service, taskId));
             }
             finally
             {
-                DropPool(poolId);
+                StandIn.DropPool(poolId);
             }
         }
 
         [Fact]
         public void DriveLetter_PickedThenRemoved_IsGivenToTheDriveAndTakenBack()
         {
-            string poolId = NewPool();
+            string poolId = StandIn.NewPool(StandIn.Unique("Drive jobs"));
             string guid = null, oldLetter = "";
             try
             {
@@ -248,14 +211,14 @@ namespace WelnoRia.Tests
                     StandIn.Service.RemoveDriveLetterFromVolume(guid, oldLetter);
                 string letter = StandIn.Service.GetAvailableDriveLetters().First();
 
-                using (Ui.Answer(f => f is DriveLetterPicker && Click(f, "btnOk")))
-                using (Ui.Answer(Confirm))
+                using (Ui.Answer(f => f is DriveLetterPicker && Ui.Click(f, "btnOk")))
+                using (Ui.Answer(Ui.Confirm))
                     OnForm(() => new VolumeControl(guid), c =>
                     {
-                        Click(c, "btnAddRemoveDriveLetter");
+                        Ui.Click(c, "btnAddRemoveDriveLetter");
                         Assert.Equal(letter + "\\", StandIn.Service.GetDriveNode(guid).mountPath);
 
-                        Click(c, "btnAddRemoveDriveLetter");
+                        Ui.Click(c, "btnAddRemoveDriveLetter");
                         Assert.Equal("", StandIn.Service.GetDriveNode(guid).mountPath);
                     });
             }
@@ -263,20 +226,20 @@ namespace WelnoRia.Tests
             {
                 if (oldLetter.Length > 0)
                     StandIn.Service.AddDriveLetterToVolume(guid, oldLetter);
-                DropPool(poolId);
+                StandIn.DropPool(poolId);
             }
         }
 
         [Fact]
         public void SmartReport_Shown_ReachesThePopupAsText()
         {
-            string poolId = NewPool();
+            string poolId = StandIn.NewPool(StandIn.Unique("Drive jobs"));
             try
             {
                 string guid = PooledVolume(poolId);
                 string shown = null;
-                using (Ui.Answer(f => f is HtmlPopup && Answered(() => shown = f.Controls.Find("tbxHtml", true).Single().Text) && Click(f, "btnClose")))
-                    OnForm(() => new VolumeControl(guid), c => Click(c, "btnShowSmartAttrs"));
+                using (Ui.Answer(f => f is HtmlPopup && Answered(() => shown = f.Controls.Find("tbxHtml", true).Single().Text) && Ui.Click(f, "btnClose")))
+                    OnForm(() => new VolumeControl(guid), c => Ui.Click(c, "btnShowSmartAttrs"));
 
                 Assert.Contains("Reallocated sectors count\t0\tOK", shown);
                 Assert.Contains("Overall status: Good", shown);
@@ -284,7 +247,7 @@ namespace WelnoRia.Tests
             }
             finally
             {
-                DropPool(poolId);
+                StandIn.DropPool(poolId);
             }
         }
 
@@ -303,7 +266,7 @@ namespace WelnoRia.Tests
                     return c;
                 });
                 // The tile is filled by its polling thread, and the meter shows figures once it has calibrated.
-                Func<string> texts = () => string.Join("|", Descendants(control).Where(x => x.Visible).Select(x => x.Text));
+                Func<string> texts = () => string.Join("|", Ui.All(control).Where(x => x.Visible).Select(x => x.Text));
                 Assert.True(Ui.WaitFor(() => texts().Contains(InterfaceHelper.FormatSpace(volume.totalSpace))), Ui.Run(texts));
                 string shown = Ui.Run(texts);
                 Assert.Contains(InterfaceHelper.FormatSpace(volume.freeSpace), shown);
@@ -321,16 +284,6 @@ namespace WelnoRia.Tests
         {
             action();
             return true;
-        }
-
-        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control c)
-        {
-            foreach (Control child in c.Controls)
-            {
-                yield return child;
-                foreach (Control grandChild in Descendants(child))
-                    yield return grandChild;
-            }
         }
     }
 }

@@ -1,6 +1,4 @@
-using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using WelnoRia.Common;
@@ -16,43 +14,6 @@ namespace WelnoRia.Tests
     /// </summary>
     public class MountJobsTests
     {
-        public MountJobsTests()
-        {
-            if (InterfaceHelper.Theme == null)
-                InterfaceHelper.Theme = new Theme(null, "WelnoRiaMetroBlue");
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-        }
-
-        private static string Unique(string prefix)
-        {
-            return prefix + " " + Guid.NewGuid().ToString("N").Substring(0, 6);
-        }
-
-        // Clicks the named button ("Yes", "OK", ...) of a task dialog box.
-        private static bool TaskDialog(Form form, string button)
-        {
-            if (form.Name != "cTaskDialog") return false;
-            ((Button)form.Controls.Find(button, true).Single()).PerformClick();
-            return true;
-        }
-
-        // Raises a control's Click as a user click does, through the handler its designer wired.
-        private static void Click(Control control)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
-        }
-
-        private static string NewPool(IWelnoRiaInterface svc)
-        {
-            string poolId = svc.CreatePool(InterfaceHelper.SecuritySessionId(svc), Unique("Mounts"), "");
-            svc.CommitPool(InterfaceHelper.SecuritySessionId(svc), poolId, "", true);
-            return poolId;
-        }
-
         // Arranges a drive letter mount point on the first free letter.
         private static ROMountPoint NewMount(IWelnoRiaInterface svc, string poolId, string description)
         {
@@ -74,22 +35,22 @@ namespace WelnoRia.Tests
         public void AddMountFromTheMountsHeaderAddsAMountPointToThePool()
         {
             var svc = StandIn.Connect();
-            string poolId = NewPool(svc);
-            string description = Unique("Added");
+            string poolId = StandIn.NewPool(StandIn.Unique("Mounts"));
+            string description = StandIn.Unique("Added");
             using (Ui.Answer(f =>
             {
                 var dialog = f as AddMount;
                 if (dialog == null) return false;
-                Field<RadTextBox>(dialog, "tbxVolumeLabel").Text = "Media";
-                Field<RadTextBox>(dialog, "tbxDescription").Text = description;
-                Field<RadButton>(dialog, "btnAdd").PerformClick();
+                Ui.Field<RadTextBox>(dialog, "tbxVolumeLabel").Text = "Media";
+                Ui.Field<RadTextBox>(dialog, "tbxDescription").Text = description;
+                Ui.Field<RadButton>(dialog, "btnAdd").PerformClick();
                 return true;
             }))
                 Ui.Run(() =>
                 {
                     var header = new MountControlManage { PoolId = poolId };
                     using (Host(header))
-                        Field<RadButton>(header, "btnAddMount").PerformClick();
+                        Ui.Field<RadButton>(header, "btnAddMount").PerformClick();
                 });
 
             var mount = svc.GetPoolInstance(poolId, true).mountPointList.Single(m => m.description == description);
@@ -100,19 +61,19 @@ namespace WelnoRia.Tests
         public void RemoveMountFromTheMountControlRemovesTheMountPoint()
         {
             var svc = StandIn.Connect();
-            string poolId = NewPool(svc);
-            var mount = NewMount(svc, poolId, Unique("Remove"));
+            string poolId = StandIn.NewPool(StandIn.Unique("Mounts"));
+            var mount = NewMount(svc, poolId, StandIn.Unique("Remove"));
             using (Ui.Answer(f =>
             {
                 if (!(f is RemoveMount)) return false;
-                Field<RadButton>(f, "btnRemove").PerformClick();
+                Ui.Field<RadButton>(f, "btnRemove").PerformClick();
                 return true;
             }))
                 Ui.Run(() =>
                 {
                     var control = new MountControl(mount.id);
                     using (Host(control))
-                        Field<RadButton>(control, "btnRemoveMount").PerformClick();
+                        Ui.Field<RadButton>(control, "btnRemoveMount").PerformClick();
                 });
 
             Assert.Null(svc.GetMountPoint(mount.id));
@@ -123,13 +84,13 @@ namespace WelnoRia.Tests
         public void MountControlSavesAnEditedVolumeLabel()
         {
             var svc = StandIn.Connect();
-            var mount = NewMount(svc, NewPool(svc), Unique("Label"));
+            var mount = NewMount(svc, StandIn.NewPool(StandIn.Unique("Mounts")), StandIn.Unique("Label"));
             Ui.Run(() =>
             {
                 var control = new MountControl(mount.id);
                 using (Host(control))
                 {
-                    var label = Field<RadTextBox>(control, "tbxVolumeLabel");
+                    var label = Ui.Field<RadTextBox>(control, "tbxVolumeLabel");
                     label.Text = "Renamed";
                     label.Parent.Controls.OfType<RadButton>().Single(b => b.Text == "Save").PerformClick();
                 }
@@ -142,8 +103,8 @@ namespace WelnoRia.Tests
         public void DuplicationEnablesDuplicationOnAFolder()
         {
             var svc = StandIn.Connect();
-            string poolId = NewPool(svc);
-            var mount = NewMount(svc, poolId, Unique("Duplicate"));
+            string poolId = StandIn.NewPool(StandIn.Unique("Mounts"));
+            var mount = NewMount(svc, poolId, StandIn.Unique("Duplicate"));
             Duplication window = null;
             RadTreeNode music = null;
             Ui.Run(() =>
@@ -151,18 +112,18 @@ namespace WelnoRia.Tests
                 window = new Duplication(svc, poolId, mount.id);
                 window.Show();
             });
-            var tree = Field<RadTreeView>(window, "tvwDuplication");
+            var tree = Ui.Field<RadTreeView>(window, "tvwDuplication");
             RadTreeNode mountNode = null;
             Assert.True(Ui.WaitFor(() => (mountNode = tree.Nodes.SelectMany(p => p.Nodes).FirstOrDefault(m => m.Nodes.Count > 0)) != null));
             // Expanding the mount point reloads its folders, as a user's click on the expander does.
             Ui.Run(() => mountNode.Expand());
             music = Ui.Run(() => mountNode.Nodes.Single(n => n.Text == "Music"));
 
-            using (Ui.Answer(f => TaskDialog(f, f.Controls.Find("Yes", true).Any() ? "Yes" : "OK")))
+            using (Ui.Answer(Ui.Confirm))
                 Ui.Run(() =>
                 {
                     tree.SelectedNode = music;
-                    Click(Field<LinkLabel>(window, "btnDuplicationEnable"));
+                    Ui.Click(Ui.Field<LinkLabel>(window, "btnDuplicationEnable"));
                 });
 
             bool more;

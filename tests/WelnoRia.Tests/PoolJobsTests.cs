@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using WelnoRia.Common;
@@ -16,56 +15,6 @@ namespace WelnoRia.Tests
     /// </summary>
     public class PoolJobsTests
     {
-        public PoolJobsTests()
-        {
-            // The program's main window sets the theme the dialogs draw with.
-            if (InterfaceHelper.Theme == null)
-                InterfaceHelper.Theme = new Theme(null, "WelnoRiaMetroBlue");
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-        }
-
-        // A user's click on a control that has no PerformClick (check box, link label).
-        private static void Click(Control control)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
-        }
-
-        private static string Unique(string prefix)
-        {
-            return prefix + " " + Guid.NewGuid().ToString("N").Substring(0, 6);
-        }
-
-        // Clicks the named button ("Yes", "OK", ...) of a task dialog box, and keeps its text.
-        private static bool TaskDialog(Form form, string button, Action<string> text = null)
-        {
-            if (form.Name != "cTaskDialog") return false;
-            if (text != null) text(AllText(form));
-            ((Button)form.Controls.Find(button, true).Single()).PerformClick();
-            return true;
-        }
-
-        private static string AllText(Control control)
-        {
-            return control.Text + " " + string.Join(" ", control.Controls.Cast<Control>().Select(AllText));
-        }
-
-        // Arranges a committed pool, with one free drive in it when asked.
-        private static string NewPool(IWelnoRiaInterface svc, string name, bool withDrive)
-        {
-            string poolId = svc.CreatePool(InterfaceHelper.SecuritySessionId(svc), name, "");
-            svc.CommitPool(InterfaceHelper.SecuritySessionId(svc), poolId, "", true);
-            if (withDrive)
-            {
-                var volume = svc.GetSystemVolumeList(false).First(v => !v.isInPool && !v.isSystemDrive);
-                InterfaceHelper.TaskComplete(svc, svc.AddVolumeToExistingPoolAsync(InterfaceHelper.SecuritySessionId(svc), poolId, volume.volumeGuid, false), true);
-            }
-            return poolId;
-        }
-
         private static void DeletePool(IWelnoRiaInterface svc, string poolId)
         {
             svc.DeletePoolInstance(InterfaceHelper.SecuritySessionId(svc), poolId, false);
@@ -75,15 +24,15 @@ namespace WelnoRia.Tests
         public void WizardCreatesPoolWithDriveAndMountPoint()
         {
             var svc = StandIn.Connect();
-            string name = Unique("Wizard");
+            string name = StandIn.Unique("Wizard");
             Ui.Run(() =>
             {
                 using (var wizard = new ConfigWizard(svc))
                 {
                     wizard.Show();
-                    Field<RadTextBox>(wizard, "tbxPoolName").Text = name;
-                    Field<CheckedListBox>(wizard, "clbVolumes").SetItemChecked(0, true);
-                    Field<RadButton>(wizard, "btnCreate").PerformClick();
+                    Ui.Field<RadTextBox>(wizard, "tbxPoolName").Text = name;
+                    Ui.Field<CheckedListBox>(wizard, "clbVolumes").SetItemChecked(0, true);
+                    Ui.Field<RadButton>(wizard, "btnCreate").PerformClick();
                 }
             });
 
@@ -97,10 +46,10 @@ namespace WelnoRia.Tests
         public void RepairPoolAsksThenRunsTheRepairTask()
         {
             var svc = StandIn.Connect();
-            string name = Unique("Repair");
-            string poolId = NewPool(svc, name, false);
+            string name = StandIn.Unique("Repair");
+            string poolId = StandIn.NewPool(name);
             string question = null;
-            using (Ui.Answer(f => TaskDialog(f, "Yes", t => question = t)))
+            using (Ui.Answer(f => Ui.TaskDialog(f, "Yes", t => question = t)))
                 Ui.Run(() => new Maintenance(svc, poolId).RepairPool());
 
             int total;
@@ -113,11 +62,11 @@ namespace WelnoRia.Tests
         public void RestorePoolBringsBackAPoolFromItsDrives()
         {
             var svc = StandIn.Connect();
-            string poolId = NewPool(svc, Unique("Restore"), true);
+            string poolId = StandIn.NewPool(StandIn.Unique("Restore"), true);
             DeletePool(svc, poolId);
             var before = svc.GetPoolInstanceList();
 
-            using (Ui.Answer(f => TaskDialog(f, "OK")))
+            using (Ui.Answer(f => Ui.TaskDialog(f, "OK")))
                 Ui.Run(() => new Maintenance(svc, null) { ConfirmOperations = false }.RestorePool());
 
             var restored = svc.GetPoolInstanceList().Except(before).ToArray();
@@ -131,15 +80,15 @@ namespace WelnoRia.Tests
         public void PoolHeaderRaisesPoolChangeAfterAddingAPool()
         {
             var svc = StandIn.Connect();
-            string name = Unique("Added");
+            string name = StandIn.Unique("Added");
             string changed = null;
             string shown = InterfaceHelper.ServerPoolId;
             using (Ui.Answer(f =>
             {
                 var add = f as AddPool;
                 if (add == null) return false;
-                Field<RadTextBox>(add, "tbxPoolName").Text = name;
-                Field<RadButton>(add, "btnCreate").PerformClick();
+                Ui.Field<RadTextBox>(add, "tbxPoolName").Text = name;
+                Ui.Field<RadButton>(add, "btnCreate").PerformClick();
                 return true;
             }))
                 Ui.Run(() =>
@@ -150,7 +99,7 @@ namespace WelnoRia.Tests
                         header.PoolChange += id => changed = id;
                         host.Controls.Add(header);
                         host.Show();
-                        Field<RadButton>(header, "btnAddPool").PerformClick();
+                        Ui.Field<RadButton>(header, "btnAddPool").PerformClick();
                     }
                 });
 
@@ -179,12 +128,12 @@ namespace WelnoRia.Tests
         public void PoolControlRenamesThePool()
         {
             var svc = StandIn.Connect();
-            string poolId = NewPool(svc, Unique("Rename"), false);
-            string name = Unique("Renamed");
+            string poolId = StandIn.NewPool(StandIn.Unique("Rename"));
+            string name = StandIn.Unique("Renamed");
 
             OnPoolControl(poolId, control =>
             {
-                var tbxPoolName = Field<RadTextBox>(control, "tbxPoolName");
+                var tbxPoolName = Ui.Field<RadTextBox>(control, "tbxPoolName");
                 tbxPoolName.Text = name;
                 tbxPoolName.Parent.Controls.OfType<RadButton>().Single(b => b.Text == "Save").PerformClick();
             });
@@ -197,11 +146,11 @@ namespace WelnoRia.Tests
         public void PoolControlDeletesThePoolAfterAsking()
         {
             var svc = StandIn.Connect();
-            string poolId = NewPool(svc, Unique("Delete"), false);
+            string poolId = StandIn.NewPool(StandIn.Unique("Delete"));
             string shown = InterfaceHelper.ServerPoolId;
 
-            using (Ui.Answer(f => TaskDialog(f, "Yes")))
-                OnPoolControl(poolId, control => Field<RadButton>(control, "btnDeletePool").PerformClick());
+            using (Ui.Answer(f => Ui.TaskDialog(f, "Yes")))
+                OnPoolControl(poolId, control => Ui.Field<RadButton>(control, "btnDeletePool").PerformClick());
 
             Assert.DoesNotContain(poolId, svc.GetPoolInstanceList());
             InterfaceHelper.ServerPoolId = shown;
@@ -226,10 +175,10 @@ namespace WelnoRia.Tests
             Ui.Run(() =>
             {
                 var config = new Config(svc);
-                var cbxCrcValidation = Field<RadCheckBox>(config, "cbxCrcValidation");
+                var cbxCrcValidation = Ui.Field<RadCheckBox>(config, "cbxCrcValidation");
                 config.Show();
-                Click(cbxCrcValidation);
-                Field<RadButton>(config, "btnApply").PerformClick();
+                Ui.Click(cbxCrcValidation);
+                Ui.Field<RadButton>(config, "btnApply").PerformClick();
             });
 
             svc.GetConfigValue(Const.OPTION_CRC32_VALIDATION, out value);
@@ -246,19 +195,19 @@ namespace WelnoRia.Tests
             {
                 var login = f as UserLogin;
                 if (login == null) return false;
-                Field<RadTextBox>(login, "tbxUserName").Text = user;
-                Field<RadTextBox>(login, "tbxPassword").Text = "secret";
-                Field<RadButton>(login, "btnLogin").PerformClick();
+                Ui.Field<RadTextBox>(login, "tbxUserName").Text = user;
+                Ui.Field<RadTextBox>(login, "tbxPassword").Text = "secret";
+                Ui.Field<RadButton>(login, "btnLogin").PerformClick();
                 return true;
             }))
                 Ui.Run(() =>
                 {
                     var config = new Config(svc);
                     config.Show();
-                    Field<RadCheckBox>(config, "cbxSecurity").Checked = true;
-                    Field<RadTextBox>(config, "tbxAddUser").Text = user;
-                    Click(Field<LinkLabel>(config, "lnkAddUser"));
-                    Field<RadButton>(config, "btnApply").PerformClick();
+                    Ui.Field<RadCheckBox>(config, "cbxSecurity").Checked = true;
+                    Ui.Field<RadTextBox>(config, "tbxAddUser").Text = user;
+                    Ui.Click(Ui.Field<LinkLabel>(config, "lnkAddUser"));
+                    Ui.Field<RadButton>(config, "btnApply").PerformClick();
                 });
 
             try
@@ -279,14 +228,14 @@ namespace WelnoRia.Tests
             var svc = StandIn.Connect();
             string refusal = null;
             bool stillOpen = false;
-            using (Ui.Answer(f => TaskDialog(f, "OK", t => refusal = t)))
+            using (Ui.Answer(f => Ui.TaskDialog(f, "OK", t => refusal = t)))
                 Ui.Run(() =>
                 {
                     using (var activate = new Activate(svc))
                     {
                         activate.Show();
-                        Field<RadTextBox>(activate, "tbxLicenseKey").Text = "AAAAA-BBBBB-CCCCC";
-                        Field<RadButton>(activate, "btnActivate").PerformClick();
+                        Ui.Field<RadTextBox>(activate, "tbxLicenseKey").Text = "AAAAA-BBBBB-CCCCC";
+                        Ui.Field<RadButton>(activate, "btnActivate").PerformClick();
                         stillOpen = activate.Visible;
                     }
                 });

@@ -1,6 +1,4 @@
-using System;
 using System.Linq;
-using System.Windows.Forms;
 using WelnoRia.Common;
 using WelnoRiaLibrary;
 using Xunit;
@@ -12,13 +10,6 @@ namespace WelnoRia.Tests
     /// </summary>
     public class ServiceTests
     {
-        public ServiceTests()
-        {
-            // As MainForm does at startup; the task progress window takes its colours from it.
-            if (InterfaceHelper.Theme == null)
-                InterfaceHelper.Theme = new Theme(null, "WelnoRiaMetroBlue");
-        }
-
         private static string UnpooledDrive(IWelnoRiaInterface service)
         {
             return service.GetSystemVolumeList(false).First(v => !v.isSystemDrive).volumeGuid;
@@ -28,14 +19,6 @@ namespace WelnoRia.Tests
         private static bool Wait(IWelnoRiaInterface service, string taskId)
         {
             return Ui.Run(() => InterfaceHelper.WaitOnTask(service, taskId, false));
-        }
-
-        // Leaves the shared service as it was: the drives forced out of the pool, then the pool deleted.
-        private static void DeletePool(IWelnoRiaInterface service, string poolId)
-        {
-            foreach (var drive in service.GetPoolInstance(poolId, true).driveNodeList)
-                Wait(service, service.RemoveVolumeFromExistingPoolAsync("*", poolId, drive.volumeGuid, true));
-            service.DeletePoolInstance("*", poolId, false);
         }
 
         [Fact]
@@ -60,7 +43,7 @@ namespace WelnoRia.Tests
             }
             finally
             {
-                DeletePool(service, poolId);
+                StandIn.DropPool(poolId);
             }
         }
 
@@ -83,7 +66,7 @@ namespace WelnoRia.Tests
             }
             finally
             {
-                DeletePool(service, poolId);
+                StandIn.DropPool(poolId);
             }
         }
 
@@ -105,7 +88,7 @@ namespace WelnoRia.Tests
             }
             finally
             {
-                DeletePool(service, poolId);
+                StandIn.DropPool(poolId);
             }
         }
 
@@ -119,7 +102,7 @@ namespace WelnoRia.Tests
                 string drive = UnpooledDrive(service);
                 string taskId = service.AddVolumeToExistingPoolAsync("*", poolId, drive, false);
                 bool completed;
-                using (Ui.Answer(f => f is Progress && Click(f, "btnCancel")))
+                using (Ui.Answer(f => f is Progress && Ui.Click(f, "btnCancel")))
                     completed = Wait(service, taskId);
                 System.Threading.Thread.Sleep(2000);   // past the time the task would have taken
 
@@ -129,14 +112,8 @@ namespace WelnoRia.Tests
             }
             finally
             {
-                DeletePool(service, poolId);
+                StandIn.DropPool(poolId);
             }
-        }
-
-        private static bool Click(Form form, string button)
-        {
-            ((Button)form.Controls.Find(button, true)[0]).PerformClick();
-            return true;
         }
 
         [Fact]

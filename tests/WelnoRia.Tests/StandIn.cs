@@ -1,8 +1,12 @@
+using System;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Threading;
 using WelnoRia.Common;
 using WelnoRiaLibrary;
 using WelnoRiaService;
+using Xunit;
 
 namespace WelnoRia.Tests
 {
@@ -45,6 +49,41 @@ namespace WelnoRia.Tests
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
             return port;
+        }
+
+        /// <summary>The prefix made unique, for names of things the tests add to the shared service.</summary>
+        public static string Unique(string prefix)
+        {
+            return prefix + " " + Guid.NewGuid().ToString("N").Substring(0, 6);
+        }
+
+        /// <summary>Arranges a committed pool, with one free drive in it when asked.</summary>
+        public static string NewPool(string name, bool withDrive = false)
+        {
+            string poolId = Service.CreatePool("*", name, "");
+            Service.CommitPool("*", poolId, "", true);
+            if (withDrive)
+            {
+                var volume = Service.GetSystemVolumeList(false).First(v => !v.isInPool && !v.isSystemDrive);
+                WaitTask(Service.AddVolumeToExistingPoolAsync("*", poolId, volume.volumeGuid, false));
+            }
+            return poolId;
+        }
+
+        /// <summary>Waits up to 10 s for a task the service started.</summary>
+        public static void WaitTask(string taskId)
+        {
+            Assert.False(string.IsNullOrEmpty(taskId), Service.GetLastError());
+            for (int i = 0; i < 200 && Service.GetRunningTask(taskId) != null; i++)
+                Thread.Sleep(50);
+        }
+
+        /// <summary>Takes the pool's drives out again and deletes it, so that it leaves nothing to restore.</summary>
+        public static void DropPool(string poolId)
+        {
+            foreach (var drive in Service.GetPoolInstance(poolId, true).driveNodeList)
+                WaitTask(Service.RemoveVolumeFromExistingPoolAsync("*", poolId, drive.volumeGuid, true));
+            Service.DeletePoolInstance("*", poolId, false);
         }
     }
 }

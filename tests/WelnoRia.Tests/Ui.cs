@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
+using WelnoRia.Common;
 
 namespace WelnoRia.Tests
 {
@@ -21,6 +23,13 @@ namespace WelnoRia.Tests
         private static Thread _thread;
         private static Form _host;
         private static Exception _threadException;
+
+        static Ui()
+        {
+            // The program's main window sets the theme the screens and dialogs draw with.
+            if (InterfaceHelper.Theme == null)
+                InterfaceHelper.Theme = new Theme(null, "WelnoRiaMetroBlue");
+        }
 
         /// <summary>
         /// Runs the action on the Windows Forms thread and waits for it; an exception thrown by the action, or left
@@ -91,6 +100,50 @@ namespace WelnoRia.Tests
                     return value;
                 Thread.Sleep(50);
             }
+        }
+
+        /// <summary>Clicks the button of that name below parent; true, to serve as an answer.</summary>
+        public static bool Click(Control parent, string button)
+        {
+            ((Button)parent.Controls.Find(button, true).Single()).PerformClick();
+            return true;
+        }
+
+        /// <summary>A user's click on a control that has no PerformClick (check box, link label), through the handler its designer wired.</summary>
+        public static void Click(Control control)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>The private field of that name (a control the designer made).</summary>
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        /// <summary>Clicks the named button ("Yes", "OK", ...) of a task dialog box, and keeps its text when asked.</summary>
+        public static bool TaskDialog(Form form, string button, Action<string> text = null)
+        {
+            if (form.Name != "cTaskDialog") return false;
+            if (text != null) text(AllText(form));
+            return Click(form, button);
+        }
+
+        /// <summary>Answers a task dialog box (question, information, error) with its first button: Yes or OK.</summary>
+        public static bool Confirm(Form form)
+        {
+            return TaskDialog(form, form.Controls.Find("Yes", true).Any() ? "Yes" : "OK");
+        }
+
+        /// <summary>Every control below root, depth first.</summary>
+        public static IEnumerable<Control> All(Control root)
+        {
+            return root.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+        }
+
+        private static string AllText(Control control)
+        {
+            return control.Text + " " + string.Join(" ", control.Controls.Cast<Control>().Select(AllText));
         }
 
         private static void Start()
