@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace PSTaskDialog
 {
-    public enum eTaskDialogButtons { YesNo, YesNoCancel, OKCancel, OK, Close, Cancel, None }
+    public enum eTaskDialogButtons { YesNo, OK }
     public enum eSysIcons { Information, Question, Warning, Error }
 
     public static class cTaskDialog
@@ -26,16 +26,7 @@ namespace PSTaskDialog
         public static DialogResult MessageBox(IWin32Window owner, string title, string mainInstruction, string content, string expandedInfo,
             string footer, string verificationText, eTaskDialogButtons buttons, eSysIcons mainIcon, eSysIcons footerIcon)
         {
-            DialogResult[] results;
-            switch (buttons)
-            {
-                case eTaskDialogButtons.YesNo: results = new[] { DialogResult.Yes, DialogResult.No }; break;
-                case eTaskDialogButtons.YesNoCancel: results = new[] { DialogResult.Yes, DialogResult.No, DialogResult.Cancel }; break;
-                case eTaskDialogButtons.OKCancel: results = new[] { DialogResult.OK, DialogResult.Cancel }; break;
-                case eTaskDialogButtons.OK: results = new[] { DialogResult.OK }; break;
-                case eTaskDialogButtons.None: results = new DialogResult[0]; break;
-                default: results = new[] { DialogResult.Cancel }; break;
-            }
+            DialogResult[] results = buttons == eTaskDialogButtons.YesNo ? new[] { DialogResult.Yes, DialogResult.No } : new[] { DialogResult.OK };
             int command;
             DialogResult result = Show(owner, title, mainInstruction, content, expandedInfo, footer, verificationText, null, results, mainIcon, footerIcon, out command);
             return buttons == eTaskDialogButtons.YesNo && result != DialogResult.Yes ? DialogResult.No : result;

@@ -14,8 +14,6 @@ namespace RemObjects.SDK
 
         public bool RecordStrictOrder { get { return true; } }
 
-        internal bool Has(string name) { return Values.FindIndex(v => v.Key == name) >= 0; }
-
         public object Read(string name, Type type, StreamingFormat format)
         {
             int i = Values.FindIndex(v => v.Key == name);

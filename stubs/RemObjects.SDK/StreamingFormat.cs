@@ -4,7 +4,6 @@ namespace RemObjects.SDK
 {
     public enum StreamingFormat
     {
-        Default, AnsiString, WideString, String, Variant, DWS, NetString, None, SOAP,
-        ComplexType, TStrings, Native, DWideString, Delphi
+        Default, AnsiString, WideString, String, Variant, DWS, NetString, None, SOAP, Native
     }
 }

@@ -28,7 +28,7 @@ namespace Telerik.WinControls.UI
     using Telerik.Charting;
 
     public enum ChartAreaType { Cartesian, Pie }
-    public enum TitlePosition { Top, Right, Bottom, Left }
+    public enum TitlePosition { Top }
 
     public class UIChartElement : LightVisualElement
     {

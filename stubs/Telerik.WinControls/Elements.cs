@@ -11,8 +11,8 @@ namespace Telerik.WinControls
 {
     public enum ElementVisibility { Visible, Hidden, Collapsed }
     public enum RadDropDownStyle { DropDown, DropDownList }
-    public enum RadAutoSizeMode { Auto, FitToAvailableSize, WrapAroundChildren }
-    public enum BorderBoxStyle { SingleBorder, FourBorders, OuterInnerBorders }
+    public enum RadAutoSizeMode { WrapAroundChildren }
+    public enum BorderBoxStyle { SingleBorder }
 
     /// <summary>An element of a control's element tree; GetChildAt creates missing children on demand.</summary>
     public class RadElement
@@ -57,12 +57,7 @@ namespace Telerik.WinControls
         public Color BorderColor { get; set; }
     }
 
-    public class TextChangingEventArgs : CancelEventArgs
-    {
-        public TextChangingEventArgs(string oldValue, string newValue) { OldValue = oldValue; NewValue = newValue; }
-        public string OldValue { get; }
-        public string NewValue { get; }
-    }
+    public class TextChangingEventArgs : CancelEventArgs { }
     public delegate void TextChangingEventHandler(object sender, TextChangingEventArgs e);
 
     public class ToolTipTextNeededEventArgs : EventArgs
@@ -104,5 +99,5 @@ namespace Telerik.WinControls.Data
 
 namespace System.Windows.Forms
 {
-    public enum ItemBorderDrawModes { RenderBorders, DoNotRenderBorders }
+    public enum ItemBorderDrawModes { RenderBorders }
 }

@@ -11,12 +11,12 @@ using System.Windows.Forms;
 
 namespace Telerik.Charting.Styles
 {
-    public enum FillType { Solid, Gradient, ComplexGradient, Image, Hatch }
-    public enum GradientFillStyle { Linear, Vertical, Horizontal }
-    public enum ImageDrawMode { Stretch, Flip, Align }
-    public enum AlignedPositions { None, Top, Bottom, Left, Right, Center }
-    public enum ChartAxisVisibility { Auto, True, False }
-    public enum CornerType { Round, Rectangle, Cut }
+    public enum FillType { Solid, ComplexGradient }
+    public enum GradientFillStyle { Vertical, Horizontal }
+    public enum ImageDrawMode { Flip }
+    public enum AlignedPositions { Top, Bottom }
+    public enum ChartAxisVisibility { False }
+    public enum CornerType { Round }
 
     public class Unit { }
 
@@ -113,8 +113,8 @@ namespace Telerik.Charting
 {
     using Telerik.Charting.Styles;
 
-    public enum ChartSeriesType { Bar, StackedBar, StackedBar100, Line, Pie }
-    public enum ChartSeriesOrientation { Vertical, Horizontal }
+    public enum ChartSeriesType { StackedBar100 }
+    public enum ChartSeriesOrientation { Horizontal }
 
     public class GradientElement
     {

@@ -77,19 +77,19 @@ namespace WelnoRiaService
 
         public bool RestartInstances()
         {
-            lock (_lock) Log(LOGLEVEL_INFO, "Pool instances restarted on request.");
+            Log(LOGLEVEL_INFO, "Pool instances restarted on request.");
             return true;
         }
 
         public bool RebootServer()
         {
-            lock (_lock) Log(LOGLEVEL_WARN, "Server reboot requested (the stand-in does not reboot the machine).");
+            Log(LOGLEVEL_WARN, "Server reboot requested (the stand-in does not reboot the machine).");
             return true;
         }
 
         public void RecycleLoggingConnection()
         {
-            lock (_lock) Log(LOGLEVEL_INFO, "Logging connection recycled.");
+            Log(LOGLEVEL_INFO, "Logging connection recycled.");
         }
 
         public bool StartSystemTask(string poolId, int taskType)

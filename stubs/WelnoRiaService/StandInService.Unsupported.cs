@@ -1,5 +1,6 @@
-// Stand-in for the pool service: the operations no screen of the client calls (cloud sync, one-touch backup, remote
-// drives, sleep modes and the like). They refuse with NotSupportedException, which the client receives as an error reply.
+// Stand-in for the pool service: the operations no screen reachable from the main window calls (cloud sync, one-touch
+// backup, remote drives, the synchronous forms of the pool and mount point calls and the like). They refuse with
+// NotSupportedException, which the client receives as an error reply.
 using System;
 using WelnoRiaLibrary;
 

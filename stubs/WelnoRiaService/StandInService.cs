@@ -17,7 +17,7 @@ namespace WelnoRiaService
     {
         // Values shared with the client's Const class (WelnoRia.Common), which this assembly does not reference.
         private const int nsOk = 0, ntPhysicalDrive = 0, mtDriveLetter = 1, mtNetwork = 2, pcOk = 0, pcNoNodes = 10;
-        private const int asNone = 0, asNormal = 1, asWarning = 2, asCritical = 4;
+        private const int asNormal = 1, asWarning = 2;
         private const int LOGLEVEL_ERROR = 1, LOGLEVEL_WARN = 2, LOGLEVEL_INFO = 8;
         private const long GB = 1073741824L;
 

@@ -23,7 +23,7 @@ namespace WelnoRia.Common
             pnlWindowHeader.BackColor = InterfaceHelper.Theme.WindowHeaderColor;
             InterfaceHelper.GetThemedImage(picLogo, "mount_edit");
 
-            Language.GetTextOrDefault(lblAddDriveLetterIntro, "Give a mount point of the pool a Windows drive letter, so the pooled drive can be reached through Windows Explorer.");
+            Language.GetTextOrDefault(lblAddDriveLetterIntro, "Give a mount point of the pool a drive letter, so the pooled drive can be reached under that letter.");
             Language.GetTextOrDefault(lblMountPoint, "Mount point");
             Language.GetTextOrDefault(lblDriveLetter, "Drive letter");
             Language.GetTextOrDefault(btnAdd, "Add");
