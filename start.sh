@@ -4,6 +4,8 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
+# The program opens web links with explorer.exe; the stand-in in stubs/explorer takes its place.
+export PATH="$PWD/stubs/explorer:$PATH"
 mono stubs/WelnoRiaService/bin/Release/WelnoRiaService.exe 9885 &
 service=$!
 trap 'kill $service' EXIT

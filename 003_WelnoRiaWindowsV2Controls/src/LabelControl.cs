@@ -155,6 +155,50 @@ namespace WelnoRiaWindowsV2.Controls
             this.AutoScaleMode = AutoScaleMode.None;
         }
 
+        public LabelControl(string text) : this()
+        {
+            this.Text = text;
+        }
+
+        #endregion
+
+
+        #region Property types (object properties the value saves to).
+
+        public static class PropertyTypes
+        {
+            public const int none = Const.OBJPROP_NONE;
+            public const int None = Const.OBJPROP_NONE;
+            public const int mapped_id = Const.OBJPROP_VOLUME_NAME;
+            public const int mapped_description = Const.OBJPROP_VOLUME_DESC;
+        }
+
+        public static class StringValueType
+        {
+            public const int None = Const.OBJPROP_NONE;
+            public const int Volume_Name = Const.OBJPROP_VOLUME_NAME;
+            public const int Volume_Description = Const.OBJPROP_VOLUME_DESC;
+        }
+
+        public static class ValuePropertyType
+        {
+            public const int String = Const.OBJPROP_NONE;
+        }
+
+        public static class ComponentType
+        {
+            public const int Unknown = Const.OBJPROP_NONE;
+        }
+
+        public static class LocalLabelControl
+        {
+            public static class ControlPropertyType
+            {
+                public const int PoolName = Const.OBJPROP_POOL_NAME;
+                public const int PoolDescription = Const.OBJPROP_POOL_DESC;
+            }
+        }
+
         #endregion
 
         public override void ThemeLoad( Theme theme)
@@ -280,6 +324,30 @@ namespace WelnoRiaWindowsV2.Controls
                 this._font = base.Font = value;
                 RefreshFont();
             }
+        }
+
+        public Font HeadingFont
+        {
+            get { return this.lblTitle.Font; }
+            set { this.lblTitle.Font = value; }
+        }
+
+        public Color HeadingForeColor
+        {
+            get { return this.lblTitle.ForeColor; }
+            set { this.lblTitle.ForeColor = value; }
+        }
+
+        public Font ValueFont
+        {
+            get { return this.lblValue.Font; }
+            set { this.lblValue.Font = value; }
+        }
+
+        public Color ValueForeColor
+        {
+            get { return this.lblValue.ForeColor; }
+            set { this.lblValue.ForeColor = value; }
         }
 
         /// <summary>

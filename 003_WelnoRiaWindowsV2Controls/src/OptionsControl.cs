@@ -1,4 +1,5 @@
 using WelnoRia.Common;
+using WelnoRiaWindowsV2.Windows;
 using System;
 using System.ComponentModel;
 using System.Linq;

@@ -74,7 +74,7 @@ namespace WelnoRiaWindowsV2.Controls
             this.lbcPoolHealth.ValueFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbcPoolHealth.ValueForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(44)))), ((int)(((byte)(62)))), ((int)(((byte)(80)))));
             this.lbcPoolHealth.Visible = false;
-            this.lbcPoolHealth.Action += new LabelControl.ActionHandler(this.lbcPoolHealth_Action);
+            this.lbcPoolHealth.Action += new LabelControl.OnAction(this.lbcPoolHealth_Action);
             // 
             // lbcDriveHealthPerformance
             // 
@@ -90,7 +90,7 @@ namespace WelnoRiaWindowsV2.Controls
             this.lbcDriveHealthPerformance.ValueFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbcDriveHealthPerformance.ValueForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(44)))), ((int)(((byte)(62)))), ((int)(((byte)(80)))));
             this.lbcDriveHealthPerformance.Visible = false;
-            this.lbcDriveHealthPerformance.Action += new LabelControl.ActionHandler(this.lbcDriveHealthPerformance_Action);
+            this.lbcDriveHealthPerformance.Action += new LabelControl.OnAction(this.lbcDriveHealthPerformance_Action);
             // 
             // lbcSmartHealth
             // 
@@ -106,7 +106,7 @@ namespace WelnoRiaWindowsV2.Controls
             this.lbcSmartHealth.ValueFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbcSmartHealth.ValueForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(44)))), ((int)(((byte)(62)))), ((int)(((byte)(80)))));
             this.lbcSmartHealth.Visible = false;
-            this.lbcSmartHealth.Action += new LabelControl.ActionHandler(this.lbcSmartHealth_Action);
+            this.lbcSmartHealth.Action += new LabelControl.OnAction(this.lbcSmartHealth_Action);
             // 
             // lbcRunHealthCheck
             // 
@@ -121,7 +121,7 @@ namespace WelnoRiaWindowsV2.Controls
             this.lbcRunHealthCheck.ValueFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbcRunHealthCheck.ValueForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(44)))), ((int)(((byte)(62)))), ((int)(((byte)(80)))));
             this.lbcRunHealthCheck.Visible = false;
-            this.lbcRunHealthCheck.Action += new LabelControl.ActionHandler(this.lbcRunHealthCheck_Action);
+            this.lbcRunHealthCheck.Action += new LabelControl.OnAction(this.lbcRunHealthCheck_Action);
             // 
             // lbcRunBalance
             // 
@@ -136,7 +136,7 @@ namespace WelnoRiaWindowsV2.Controls
             this.lbcRunBalance.ValueFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbcRunBalance.ValueForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(44)))), ((int)(((byte)(62)))), ((int)(((byte)(80)))));
             this.lbcRunBalance.Visible = false;
-            this.lbcRunBalance.Action += new LabelControl.ActionHandler(this.lbcRunBalance_Action);
+            this.lbcRunBalance.Action += new LabelControl.OnAction(this.lbcRunBalance_Action);
             // 
             // lbcRunValidation
             // 
@@ -151,7 +151,7 @@ namespace WelnoRiaWindowsV2.Controls
             this.lbcRunValidation.ValueFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbcRunValidation.ValueForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(44)))), ((int)(((byte)(62)))), ((int)(((byte)(80)))));
             this.lbcRunValidation.Visible = false;
-            this.lbcRunValidation.Action += new LabelControl.ActionHandler(this.lbcValidateDuplication_Action);
+            this.lbcRunValidation.Action += new LabelControl.OnAction(this.lbcValidateDuplication_Action);
             // 
             // lblHealthStatus
             // 
@@ -349,7 +349,7 @@ namespace WelnoRiaWindowsV2.Controls
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
-            this.AutoScaleSize = new System.Drawing.Size(7, 15);
+            //this.AutoScaleSize = new System.Drawing.Size(7, 15);
             this.BackColor = System.Drawing.Color.Transparent;
             this.Controls.Add(this.wbrRunValidation);
             this.Controls.Add(this.wbrRunBalance);

@@ -6,7 +6,7 @@ using System.Linq;
 using Telerik.WinControls;
 using WelnoRiaLibrary;
 using WelnoRia.Common;
-using WelnoRia.Common.Instrumentation;
+using WelnoRiaWindowsV2.Windows;
 using Telerik.WinControls.UI;
 using WelnoRia.Common.Controls;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using WelnoRia.Common;
-using WelnoRia.Common.Provider;
 using WelnoRiaWindowsV2.Windows;
 
 namespace WelnoRiaWindowsV2.Controls
@@ -715,7 +714,7 @@ namespace WelnoRiaWindowsV2.Controls
                     else
                     {
                         // Task succeeded
-                        WelnoRiaLibrary.ROTask taskDetails = service.GetRunningTask(removeTaskId);
+                        WelnoRiaLibrary.RORunningTaskItem taskDetails = service.GetRunningTask(removeTaskId);
                         if (taskDetails != null)
                         {
                             //Task succeeded but is still running

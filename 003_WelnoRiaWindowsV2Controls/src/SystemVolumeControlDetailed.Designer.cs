@@ -21,10 +21,14 @@ namespace WelnoRiaWindowsV2.Controls
             this.lblUsedSpace = new Telerik.WinControls.UI.RadLabel();
             this.pbrUsedSpace = new Telerik.WinControls.UI.RadProgressBar();
             this.lbcVolumeName = new LabelControl();
+            this.btnAddToPool = new Telerik.WinControls.UI.RadButton();
+            this.btnConvert = new Telerik.WinControls.UI.RadButton();
             ((System.ComponentModel.ISupportInitialize)(this.pnlVolumeControl)).BeginInit();
             this.pnlVolumeControl.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.lblUsedSpace)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbrUsedSpace)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnAddToPool)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnConvert)).BeginInit();
             this.SuspendLayout();
             // 
             // pnlVolumeControl
@@ -35,6 +39,8 @@ namespace WelnoRiaWindowsV2.Controls
             this.pnlVolumeControl.Controls.Add(this.lblUsedSpace);
             this.pnlVolumeControl.Controls.Add(this.pbrUsedSpace);
             this.pnlVolumeControl.Controls.Add(this.lbcVolumeName);
+            this.pnlVolumeControl.Controls.Add(this.btnAddToPool);
+            this.pnlVolumeControl.Controls.Add(this.btnConvert);
             this.pnlVolumeControl.Location = new System.Drawing.Point(3, 3);
             this.pnlVolumeControl.Name = "pnlVolumeControl";
             this.pnlVolumeControl.Size = new System.Drawing.Size(494, 109);
@@ -79,6 +85,26 @@ namespace WelnoRiaWindowsV2.Controls
             this.lbcVolumeName.ValueHeightOffset = 0;
             this.lbcVolumeName.ValueImage = null;
             // 
+            // btnAddToPool
+            // 
+            this.btnAddToPool.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnAddToPool.Location = new System.Drawing.Point(292, 10);
+            this.btnAddToPool.Name = "btnAddToPool";
+            this.btnAddToPool.Size = new System.Drawing.Size(85, 24);
+            this.btnAddToPool.TabIndex = 161;
+            this.btnAddToPool.Text = "Add to pool";
+            this.btnAddToPool.Click += new System.EventHandler(this.btnAddToPool_Click);
+            // 
+            // btnConvert
+            // 
+            this.btnConvert.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnConvert.Location = new System.Drawing.Point(383, 10);
+            this.btnConvert.Name = "btnConvert";
+            this.btnConvert.Size = new System.Drawing.Size(85, 24);
+            this.btnConvert.TabIndex = 162;
+            this.btnConvert.Text = "Convert";
+            this.btnConvert.Click += new System.EventHandler(this.btnConvert_Click);
+            // 
             // SystemVolumeControlDetailed
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
@@ -93,6 +119,8 @@ namespace WelnoRiaWindowsV2.Controls
             this.pnlVolumeControl.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.lblUsedSpace)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbrUsedSpace)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnAddToPool)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnConvert)).EndInit();
             this.ResumeLayout(false);
 
         }
@@ -103,5 +131,7 @@ namespace WelnoRiaWindowsV2.Controls
         private LabelControl lbcVolumeName;
         private Telerik.WinControls.UI.RadLabel lblUsedSpace;
         private Telerik.WinControls.UI.RadProgressBar pbrUsedSpace;
+        private Telerik.WinControls.UI.RadButton btnAddToPool;
+        private Telerik.WinControls.UI.RadButton btnConvert;
     }
 }

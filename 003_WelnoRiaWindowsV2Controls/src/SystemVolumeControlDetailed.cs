@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using WelnoRia.Common;
+using WelnoRiaWindowsV2.Windows;
 using WelnoRiaLibrary;
 
 namespace WelnoRiaWindowsV2.Controls
@@ -156,9 +157,9 @@ namespace WelnoRiaWindowsV2.Controls
                 var connection = InterfaceHelper.CreateConnectionInstance();
                 if (connection == null) return;
                 var poolInstance = connection.GetPoolInstance(_poolInstanceId, false);
-                // Assumes this control sits exactly two levels below a PooledVolumeControls; any
-                // other parent chain makes this cast throw.
-                var mountPoint = connection.GetMountPoint(((PooledVolumeControls)Parent.Parent).MountPointId);
+                // The mount point selected in a PooledVolumeControls two levels up; in another host
+                // (the Drives window) there is none and AddDrive offers the pool's first one.
+                var mountPoint = connection.GetMountPoint((Parent.Parent as PooledVolumeControls)?.MountPointId);
 
                 AddDrive dialog = new AddDrive(ParentForm, connection, poolInstance, mountPoint, _volumeGuid, false);
                 if (dialog.ShowDialog() == DialogResult.Cancel)

@@ -78,7 +78,9 @@ namespace WelnoRiaWindows
             // 
             this.pnlGettingStarted.Controls.Add(this.GettingStarted);
             this.pnlGettingStarted.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlGettingStarted.Location = new System.Drawing.Point(0, 0);
             this.pnlGettingStarted.Name = "pnlGettingStarted";
+            this.pnlGettingStarted.Size = new System.Drawing.Size(712, 735);
             this.pnlGettingStarted.TabIndex = 0;
             // 
             // GettingStarted
@@ -167,7 +169,9 @@ namespace WelnoRiaWindows
             // 
             this.pnlAdvanced.Controls.Add(this.Advanced);
             this.pnlAdvanced.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlAdvanced.Location = new System.Drawing.Point(0, 0);
             this.pnlAdvanced.Name = "pnlAdvanced";
+            this.pnlAdvanced.Size = new System.Drawing.Size(712, 735);
             this.pnlAdvanced.TabIndex = 0;
             // 
             // Advanced

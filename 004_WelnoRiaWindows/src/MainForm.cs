@@ -1053,6 +1053,43 @@ namespace WelnoRiaWindows
         }
 
 
+        /// <summary>
+        /// The state images: 1 not connected, TrayIconAvailable healthy, TrayIconWarning warning.
+        /// </summary>
+        public static class TOTrayIconIndex
+        {
+            public const int TrayIconAvailable = 2;
+            public const int TrayIconWarning = 3;
+        }
+
+        /// <summary>
+        /// Shows the state's image on a picture box, or as the text image of a control that has
+        /// one (the V2 label controls).
+        /// </summary>
+        public static void SetImageState(int state, Control c)
+        {
+            Image image = state == TOTrayIconIndex.TrayIconAvailable ? WelnoRia.Common.Properties.Resources.v3_ok_16x16
+                : state == TOTrayIconIndex.TrayIconWarning ? WelnoRia.Common.Properties.Resources.v3_warning_16x16
+                : WelnoRia.Common.Properties.Resources.v3_error_16x16;
+
+            if (c is PictureBox)
+                ((PictureBox)c).Image = image;
+            else
+                c.GetType().GetProperty("TextImage")?.SetValue(c, image, null);
+        }
+
+        /// <summary>
+        /// Applies the theme to every themed control; reload first reads the theme the settings
+        /// saved.
+        /// </summary>
+        public void ApplyTheme(bool reload)
+        {
+            if (reload)
+                InterfaceHelper.Theme = new Theme(this, InterfaceHelper.GetRegistryKey().GetValue("Interface", "WelnoRiaMetroBlue").ToString());
+
+            InterfaceHelper.Theme.LoadTheme();
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))

@@ -1,4 +1,4 @@
-// Stand-in for the pool service: the folder tree of each mount point, folder duplication, file types.
+// Stand-in for the pool service: the folder tree of each mount point, folder duplication, open files, file types.
 // A file's copies sit on the pool's drives by its slot: the primary on drive (slot mod n), the duplicate on the next one.
 using System;
 using System.Collections.Generic;
@@ -161,26 +161,33 @@ namespace WelnoRiaService
                         entries.AddRange(folder.Files);
                 }
 
-                ListingContext ctx;
-                if (string.IsNullOrEmpty(contextId) || !_contexts.TryGetValue(contextId, out ctx) || ctx.MountPointId != mount.Id || ctx.Path != folderPath || ctx.Filter != fileFilter)
-                {
-                    ctx = new ListingContext { MountPointId = mount.Id, Path = folderPath, Filter = fileFilter };
-                    contextId = Guid.NewGuid().ToString("N");
-                    _contexts[contextId] = ctx;
-                }
-                var page = entries.Skip(ctx.Offset).Take(maxItems).ToList();
-                ctx.Offset += page.Count;
-                moreItemsAvailable = ctx.Offset < entries.Count;
-                if (!moreItemsAvailable)
-                {
-                    _contexts.Remove(contextId);
-                    contextId = "";
-                }
+                var page = NextPage(entries, mount.Id, folderPath, fileFilter, maxItems, ref contextId, out moreItemsAvailable);
                 result.fileList = page.Select(e => ToPoolFile(mount, folder, folderPath, e, drives)).ToArray();
                 result.folderCount = page.Count(e => e is Folder);
                 result.fileCount = page.Count - result.folderCount;
                 return result;
             }
+        }
+
+        // The next page of a listing; contextId carries the listing on while more entries remain and is emptied at its end.
+        private List<T> NextPage<T>(List<T> entries, string mountPointId, string path, ROFileFilterType filter, int maxItems, ref string contextId, out bool more)
+        {
+            ListingContext ctx;
+            if (string.IsNullOrEmpty(contextId) || !_contexts.TryGetValue(contextId, out ctx) || ctx.MountPointId != mountPointId || ctx.Path != path || ctx.Filter != filter)
+            {
+                ctx = new ListingContext { MountPointId = mountPointId, Path = path, Filter = filter };
+                contextId = Guid.NewGuid().ToString("N");
+                _contexts[contextId] = ctx;
+            }
+            var page = entries.Skip(ctx.Offset).Take(maxItems).ToList();
+            ctx.Offset += page.Count;
+            more = ctx.Offset < entries.Count;
+            if (!more)
+            {
+                _contexts.Remove(contextId);
+                contextId = "";
+            }
+            return page;
         }
 
         public bool KeepAliveContext(string contextId)
@@ -298,18 +305,131 @@ namespace WelnoRiaService
             }
         }
 
+        // ---- open files: the largest files of a mount point are held open, read and written at a pace that swings with time ----
+
+        private class OpenFile
+        {
+            public string Id, Path;
+            public Folder Folder;
+            public PoolFile File;
+            public string FolderPath { get { return Path.Substring(0, Path.LastIndexOf('\\')); } }
+        }
+
+        private static IEnumerable<Tuple<string, Folder, PoolFile>> FilesWithPaths(Folder folder, string path)
+        {
+            foreach (var file in folder.Files) yield return Tuple.Create(path + @"\" + file.Name, folder, file);
+            foreach (var sub in folder.Folders)
+                foreach (var entry in FilesWithPaths(sub, path + @"\" + sub.Name)) yield return entry;
+        }
+
+        // None while the pool is offline, asleep or without drives.
+        private List<OpenFile> OpenFiles(Mount m)
+        {
+            var pool = FindPool(m.PoolId);
+            if (pool == null || pool.OperationMode == omOffline || pool.SleepMode || PoolDrives(pool.Id).Count == 0) return new List<OpenFile>();
+            return FilesWithPaths(m.Root, "").OrderByDescending(e => e.Item3.Size).ThenBy(e => e.Item3.Slot).Take(3)
+                .Select(e => new OpenFile { Id = m.Id + e.Item1, Path = e.Item1, Folder = e.Item2, File = e.Item3 }).ToList();
+        }
+
+        // Bytes read (written: a quarter of that pace) in the first s seconds the file is open; the pace, set by the file's size,
+        // swings between half and one and a half times its base.
+        private static long BytesMoved(PoolFile f, bool write, double s)
+        {
+            double pace = Math.Min(f.Size / 8.0, 4.0 * 1048576) / (write ? 4 : 1);
+            return (long)(pace * (s + 2 * (Math.Cos(f.Slot) - Math.Cos(s / 4 + f.Slot))));
+        }
+
+        private static double OpenSeconds(PoolFile f)
+        {
+            return (DateTime.Now - f.Created).TotalSeconds;
+        }
+
+        // Bytes moved in the last second.
+        private static long Rate(PoolFile f, bool write)
+        {
+            double s = OpenSeconds(f);
+            return BytesMoved(f, write, s) - BytesMoved(f, write, Math.Max(0, s - 1));
+        }
+
+        private static string ProcessId(PoolFile f)
+        {
+            return (1000 + 4 * f.Slot).ToString();
+        }
+
+        // The rates of a pool's open files: all of them, or those one drive of the pool serves (reads from the primary copy,
+        // writes to both copies).
+        private void Rates(string poolId, Volume drive, out long read, out long write)
+        {
+            read = 0; write = 0;
+            var drives = PoolDrives(poolId);
+            int index = drives.IndexOf(drive);
+            foreach (var mount in FindPool(poolId).Mounts)
+                foreach (var open in OpenFiles(mount))
+                {
+                    bool primary = drive == null || open.File.Slot % drives.Count == index;
+                    bool duplicate = drive != null && open.Folder.Duplicated && drives.Count > 1 && (open.File.Slot + 1) % drives.Count == index;
+                    if (primary) read += Rate(open.File, false);
+                    if (primary || duplicate) write += Rate(open.File, true);
+                }
+        }
+
+        // objectId is a mount point. Each row: id, path, read and write bytes/s (empty for a folder), process ids, 1 for a folder
+        // else 0. The folders listed are those holding an open file.
+        public string[] GetOpenedFilesFolders(string objectId, bool getFiles, bool getFolders, string fieldDelimiter, int maxItems, out bool moreItemsAvailable, ref string contextId)
+        {
+            lock (_lock)
+            {
+                moreItemsAvailable = false;
+                var mount = FindMount(objectId);
+                if (mount == null) return Fail<string[]>(null, "Unknown mount point " + objectId + ".");
+                var open = OpenFiles(mount);
+                var rows = new List<string[]>();
+                if (getFiles)
+                    rows.AddRange(open.Select(o => new[] { o.Id, At(mount, o.Path), Rate(o.File, false).ToString(), Rate(o.File, true).ToString(), ProcessId(o.File), "0" }));
+                if (getFolders)
+                    rows.AddRange(open.GroupBy(o => o.FolderPath).Select(g => new[]
+                        { mount.Id + g.Key, At(mount, g.Key == "" ? @"\" : g.Key), "", "", string.Join(",", g.Select(o => ProcessId(o.File))), "1" }));
+                var page = NextPage(rows, mount.Id, "opened " + getFiles + " " + getFolders, ROFileFilterType.AllFiles, maxItems, ref contextId, out moreItemsAvailable);
+                return page.Select(r => string.Join(fieldDelimiter, r)).ToArray();
+            }
+        }
+
+        // The bytes read and written since the file was opened (0 for a folder) and the ids of the processes holding it.
+        public bool GetOpenedFileFolder(string id, out long readBytes, out long writeBytes, out string processes)
+        {
+            lock (_lock)
+            {
+                readBytes = 0; writeBytes = 0; processes = "";
+                var mount = _pools.SelectMany(p => p.Mounts).FirstOrDefault(m => id != null && id.StartsWith(m.Id));
+                var open = mount == null ? new List<OpenFile>() : OpenFiles(mount);
+                var file = open.FirstOrDefault(o => o.Id == id);
+                var inFolder = open.Where(o => mount.Id + o.FolderPath == id).ToList();
+                if (file == null && inFolder.Count == 0) return Fail(false, "Nothing is open under " + id + ".");
+                if (file != null)
+                {
+                    readBytes = BytesMoved(file.File, false, OpenSeconds(file.File));
+                    writeBytes = BytesMoved(file.File, true, OpenSeconds(file.File));
+                    processes = ProcessId(file.File);
+                }
+                else processes = string.Join(",", inFolder.Select(o => ProcessId(o.File)));
+                return true;
+            }
+        }
+
         // ---- file types ----
 
-        private static readonly string[] FileTypes = { "Documents", "Music", "Pictures", "Videos", "Other" };
+        private static readonly string[] FileTypes = { "Document", "Music", "Picture", "Video", "Compressed", "Web", "Other" };
 
         private static string TypeOf(string fileName)
         {
             switch (Path.GetExtension(fileName).ToLowerInvariant())
             {
-                case ".doc": case ".docx": case ".xls": case ".xlsx": case ".pdf": case ".txt": return "Documents";
+                case ".doc": case ".docx": case ".xls": case ".xlsx": case ".pdf": case ".txt": return "Document";
                 case ".mp3": case ".flac": case ".wav": return "Music";
-                case ".jpg": case ".png": case ".gif": return "Pictures";
-                case ".mp4": case ".mkv": case ".avi": return "Videos";
+                case ".jpg": case ".png": case ".gif": return "Picture";
+                case ".mp4": case ".mkv": case ".avi": return "Video";
+                case ".zip": case ".7z": case ".rar": return "Compressed";
+                case ".htm": case ".html": return "Web";
                 default: return "Other";
             }
         }

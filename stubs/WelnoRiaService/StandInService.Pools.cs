@@ -1,4 +1,4 @@
-// Stand-in for the pool service: pools, mount points, pooled drives and the machine's volumes.
+// Stand-in for the pool service: pools, mount points, pooled drives (local volumes and network shares) and the machine's volumes.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -47,9 +47,11 @@ namespace WelnoRiaService
                     if (entry.Item2.Slot % drives.Count == index) { pri++; priBytes += entry.Item2.Size; }
                     if (entry.Item1.Duplicated && drives.Count > 1 && (entry.Item2.Slot + 1) % drives.Count == index) { dup++; dupBytes += entry.Item2.Size; }
                 }
+            long read, write;
+            Rates(v.PoolId, v, out read, out write);
             return new RODriveNode
             {
-                volumeGuid = v.Guid, nodeType = ntPhysicalDrive, rootPath = v.Name + "PoolPart", isMasterNode = index == 0, nodeState = nsOk,
+                volumeGuid = v.Guid, nodeType = v.Network ? ntNetworkDrive : ntPhysicalDrive, readBytesSec = read, writeBytesSec = write, rootPath = v.Name + "PoolPart", isMasterNode = index == 0, nodeState = nsOk,
                 freeSpace = v.Total - UsedOn(v), totalSpace = v.Total, driveNumber = v.DriveNumber, driveModel = v.Model, driveSerial = v.Serial,
                 description = v.Description, volumeName = v.VolumeName, mountPath = v.MountPath, filePlacementOptions = v.FilePlacement,
                 priFileCount = pri, dupFileCount = dup, priFileBytes = priBytes, dupFileBytes = dupBytes, nonPoolUsedSpace = v.NonPoolUsed,
@@ -86,7 +88,7 @@ namespace WelnoRiaService
             {
                 id = m.Id, mountName = m.MountName, volumeName = m.VolumeName, mountType = m.Network ? mtNetwork : mtDriveLetter, removable = m.Removable,
                 description = m.Description, freeSpace = free, totalSpace = total, isDuplicated = m.Root.Duplicated, priFileCount = pri,
-                dupFileCount = dup, priFileBytes = priBytes, dupFileBytes = dupBytes, mounted = true, provisioningSize = m.ProvisioningSize,
+                dupFileCount = dup, priFileBytes = priBytes, dupFileBytes = dupBytes, mounted = FindPool(m.PoolId).OperationMode != omOffline, provisioningSize = m.ProvisioningSize,
                 idPoolInstance = m.PoolId
             };
         }
@@ -95,9 +97,13 @@ namespace WelnoRiaService
         {
             var drives = PoolDrives(p.Id);
             var mounts = p.Mounts.Select(ToMountPoint).ToArray();
+            long read, write;
+            Rates(p.Id, null, out read, out write);
             return new ROPoolInstance
             {
-                id = p.Id, name = p.Name, operationMode = p.OperationMode, state = drives.Count == 0 ? pcNoNodes : pcOk, description = p.Description,
+                id = p.Id, name = p.Name, operationMode = p.OperationMode, description = p.Description,
+                state = drives.Count == 0 ? pcNoNodes : p.OperationMode == omOffline ? pcPoolUserUnmounted : pcOk,
+                readBytesSec = read, writeBytesSec = write, ioRequestsSec = (read + write) / 65536,
                 driveNodeList = children ? drives.Select(ToDriveNode).ToArray() : null, syncProviderInstanceList = null,
                 mountPointList = children ? mounts : null, freeSpace = drives.Sum(d => d.Total - UsedOn(d)), totalSpace = drives.Sum(d => d.Total),
                 priFileCount = mounts.Sum(m => m.priFileCount), dupFileCount = mounts.Sum(m => m.dupFileCount),
@@ -110,7 +116,7 @@ namespace WelnoRiaService
 
         public ROSystemVolume[] GetSystemVolumeList(bool includePooledVolumes)
         {
-            lock (_lock) return _volumes.Where(v => includePooledVolumes || v.PoolId == null).Select(ToSystemVolume).ToArray();
+            lock (_lock) return _volumes.Where(v => !v.Network && (includePooledVolumes || v.PoolId == null)).Select(ToSystemVolume).ToArray();
         }
 
         public ROSystemVolume GetSystemVolume(string volumeGuid)
@@ -178,6 +184,22 @@ namespace WelnoRiaService
                 if (drives.Count > 0) _remnants.Add(pool);
                 Log(LOGLEVEL_INFO, "Pool deleted: " + pool.Name + " (" + drives.Count + " drive(s) released)");
                 return true;
+            }
+        }
+
+        // A pool that holds no drive and has no task running on it is redundant: it is removed. Returns what was removed.
+        public string CleanPools()
+        {
+            lock (_lock)
+            {
+                var redundant = _pools.Where(p => PoolDrives(p.Id).Count == 0 && !_tasks.Values.Any(t => !t.Done && t.PoolId == p.Id)).ToList();
+                foreach (var pool in redundant)
+                {
+                    _pools.Remove(pool);
+                    Log(LOGLEVEL_INFO, "Redundant pool removed: " + pool.Name);
+                }
+                return redundant.Count == 0 ? "No redundant pool was found."
+                    : "Removed " + redundant.Count + " redundant pool(s): " + string.Join(", ", redundant.Select(p => p.Name)) + ".";
             }
         }
 
@@ -506,15 +528,100 @@ namespace WelnoRiaService
                         string error = JoinPool(poolId, v, updateVolumeName);
                         if (error != null) return error;
                         if (!string.IsNullOrEmpty(mountVolumeLabelOverride)) v.VolumeName = mountVolumeLabelOverride;
-                        var merged = new Folder { Name = folderName, Duplicated = target.Duplicated };
-                        long part = v.NonPoolUsed / 2;
-                        merged.Files.Add(NewFile("merged-data-1.dat", part));
-                        merged.Files.Add(NewFile("merged-data-2.dat", v.NonPoolUsed - part));
-                        v.NonPoolUsed = 0;
-                        target.Folders.Add(merged);
+                        TakeInData(v, target, folderName, target.Duplicated);
                         return null;
                     },
                     "The drive " + VolumeText(v) + " was merged into " + mount.MountName + ".");
+            }
+        }
+
+        // The data already on the volume becomes pool files in a new folder of the target folder.
+        private void TakeInData(Volume v, Folder target, string folderName, bool duplicated)
+        {
+            var folder = new Folder { Name = folderName, Duplicated = duplicated };
+            long part = v.NonPoolUsed / 2;
+            folder.Files.Add(NewFile("merged-data-1.dat", part));
+            folder.Files.Add(NewFile("merged-data-2.dat", v.NonPoolUsed - part));
+            v.NonPoolUsed = 0;
+            target.Folders.Add(folder);
+        }
+
+        // The volume joins the pool keeping its data: the data under newDriveFolderToConvert (a folder of the volume such as E:\)
+        // goes into a folder of that name, or of the volume's label for the volume's root, on the pool's first mount point,
+        // not duplicated.
+        public string ConvertVolumePoolAsync(string securitySessionId, string poolId, string volumeGuid, bool updateVolumeName, string newDriveFolderToConvert)
+        {
+            lock (_lock)
+            {
+                Pool pool; Volume v;
+                if (!CheckAdd(securitySessionId, poolId, volumeGuid, out pool, out v)) return null;
+                var mount = pool.Mounts.FirstOrDefault();
+                if (mount == null) return Fail<string>(null, "The pool " + pool.Name + " has no mount point to hold the data of " + VolumeText(v) + ".");
+                string folderName = PathParts(newDriveFolderToConvert).Skip(1).LastOrDefault() ?? v.VolumeName;
+                if (mount.Root.Folders.Any(f => f.Name.Equals(folderName, StringComparison.OrdinalIgnoreCase)))
+                    return Fail<string>(null, "The folder " + At(mount, @"\" + folderName) + " already exists.");
+                return StartTask("Convert drive", "Converting " + VolumeText(v) + " into a drive of the pool " + pool.Name, "TDriveConvertTask", poolId, "drive", "", 1,
+                    () =>
+                    {
+                        string error = JoinPool(poolId, v, updateVolumeName);
+                        if (error != null) return error;
+                        TakeInData(v, mount.Root, folderName, false);
+                        return null;
+                    },
+                    "The drive " + VolumeText(v) + " was converted into a drive of the pool " + pool.Name + "; its data is in " + At(mount, @"\" + folderName) + ".");
+            }
+        }
+
+        // ---- network drives: a shared folder \\host\share added to a pool as a drive ----
+
+        private static bool IsNetworkPath(string path)
+        {
+            return path != null && path.StartsWith(@"\\") && PathParts(path).Length >= 2 && path.IndexOfAny(@"/:*?""<>|".ToCharArray()) < 0;
+        }
+
+        // The stand-in reaches no network: a path that names a host and a share counts as reachable.
+        public string CheckRemoteAddressAsync(string remoteAddress, string username, string password)
+        {
+            lock (_lock)
+            {
+                if (!IsNetworkPath(remoteAddress)) return Fail<string>(null, "\"" + remoteAddress + "\" is not a network path such as \\\\server\\share.");
+                return StartTask("Check network path", "Connecting to " + remoteAddress, "TCheckRemoteAddressTask", null, "network", "", 1, null,
+                    "The network path " + remoteAddress + " can be reached" + (string.IsNullOrEmpty(username) ? "." : " as " + username + "."));
+            }
+        }
+
+        // volumeGuid is a volume or a network path; a network path not known yet becomes a network drive of the service.
+        public string AddVolumeToExistingPoolWithAuthAsync(string securitySessionId, string poolId, string volumeGuid, bool updateVolumeName, string userName, string passWord)
+        {
+            lock (_lock)
+            {
+                var v = FindVolume(volumeGuid);
+                if (v == null && IsNetworkPath(volumeGuid) && FindPool(poolId) != null)
+                {
+                    var parts = PathParts(volumeGuid);
+                    v = new Volume
+                    {
+                        Guid = System.Guid.NewGuid().ToString("B"), Network = true, MountPath = @"\\" + string.Join(@"\", parts), VolumeName = parts.Last() + " on " + parts[0],
+                        Total = 1000 * GB, DriveNumber = -1, Model = "Network share", Serial = ""
+                    };
+                    _volumes.Add(v);
+                }
+                string taskId = AddVolumeToExistingPoolAsync(securitySessionId, poolId, v == null ? volumeGuid : v.Guid, updateVolumeName);
+                if (taskId != null) v.User = userName ?? "";
+                return taskId;
+            }
+        }
+
+        public bool SecuritySetRemoteAccessAuthentication(string securitySessionId, string volumeGuid, string userName, string passWord, string other)
+        {
+            lock (_lock)
+            {
+                if (!SessionOk(securitySessionId)) return false;
+                var v = FindVolume(volumeGuid);
+                if (v == null || !v.Network) return Fail(false, "The drive " + volumeGuid + " is not a network drive.");
+                v.User = userName ?? "";
+                Log(LOGLEVEL_INFO, "Access to " + v.MountPath + (v.User.Length > 0 ? " set for the user " + v.User : " set to no user"));
+                return true;
             }
         }
 

@@ -112,16 +112,32 @@ namespace WelnoRiaService
             return _tasks.Values.FirstOrDefault(t => !t.Done && t.Kind == "system" && t.PoolId == poolId && t.SystemTaskType == taskType);
         }
 
+        // A paused task is not executing and its data is "paused". While one executes, data tells how far it is: for the health
+        // check "primary files checked|duplicate files checked", for the others "file being processed|files still queued".
         public bool GetSystemTaskState(string poolId, int taskType, out bool executing, out DateTime startTime, out string status, out string data)
         {
             lock (_lock)
             {
                 var task = SystemTask(poolId, taskType);
-                executing = task != null;
+                var pool = FindPool(poolId);
+                bool paused = task != null && task.Item.status == "Paused";
+                executing = task != null && !paused;
                 startTime = task != null ? task.Item.dateCreated : DateTime.MinValue;
                 status = task != null ? task.Item.operationText : "Idle";
-                data = "";
-                return FindPool(poolId) != null || Fail(false, "Unknown pool " + poolId + ".");
+                data = paused ? "paused" : "";
+                if (pool == null) return Fail(false, "Unknown pool " + poolId + ".");
+                if (executing && taskType == 1)
+                {
+                    var p = ToPoolInstance(pool, false);
+                    data = p.priFileCount * task.Item.progress / 100 + "|" + p.dupFileCount * task.Item.progress / 100;
+                }
+                else if (executing)
+                {
+                    var files = pool.Mounts.SelectMany(m => FilesWithPaths(m.Root, "").Select(e => At(m, e.Item1))).ToList();
+                    int done = files.Count * task.Item.progress / 100;
+                    data = files.ElementAtOrDefault(done) + "|" + (files.Count - done);
+                }
+                return true;
             }
         }
 

@@ -1,5 +1,5 @@
 // Stand-in for the pool service: the operations no screen reachable from the main window calls (cloud sync, one-touch
-// backup, remote drives, the synchronous forms of the pool and mount point calls and the like). They refuse with
+// backup, the synchronous forms of the pool and mount point calls and the like). They refuse with
 // NotSupportedException, which the client receives as an error reply.
 using System;
 using WelnoRiaLibrary;
@@ -43,21 +43,6 @@ namespace WelnoRiaService
             throw Unsupported();
         }
 
-        public string AddVolumeToExistingPoolWithAuthAsync(string securitySessionId, string poolId, string volumeGuid, bool updateVolumeName, string userName, string passWord)
-        {
-            throw Unsupported();
-        }
-
-        public string CheckRemoteAddressAsync(string remoteAddress, string username, string password)
-        {
-            throw Unsupported();
-        }
-
-        public string CleanPools()
-        {
-            throw Unsupported();
-        }
-
         public void ClientRegisterEvents(string eidEventType)
         {
             throw Unsupported();
@@ -69,11 +54,6 @@ namespace WelnoRiaService
         }
 
         public string CloudSyncActionAsync(string securitySessionId, ROCloudSyncActionType syncAction, string mountPointId, string objectName, string options)
-        {
-            throw Unsupported();
-        }
-
-        public string ConvertVolumePoolAsync(string securitySessionId, string poolId, string volumeGuid, bool updateVolumeName, string newDriveFolderToConvert)
         {
             throw Unsupported();
         }
@@ -124,16 +104,6 @@ namespace WelnoRiaService
         }
 
         public bool GetOneTouchConfig(out string userEmail, out string userPassword)
-        {
-            throw Unsupported();
-        }
-
-        public bool GetOpenedFileFolder(string id, out long readBytes, out long writeBytes, out string processes)
-        {
-            throw Unsupported();
-        }
-
-        public string[] GetOpenedFilesFolders(string objectId, bool getFiles, bool getFolders, string fieldDelimiter, int maxItems, out bool moreItemsAvailable, ref string contextId)
         {
             throw Unsupported();
         }
@@ -219,11 +189,6 @@ namespace WelnoRiaService
         }
 
         public string RestoreOneTouchConfig(string securitySessionId)
-        {
-            throw Unsupported();
-        }
-
-        public bool SecuritySetRemoteAccessAuthentication(string securitySessionId, string volumeGuid, string userName, string passWord, string other)
         {
             throw Unsupported();
         }

@@ -16,7 +16,8 @@ namespace WelnoRiaService
     public partial class StandInService : IWelnoRiaInterface
     {
         // Values shared with the client's Const class (WelnoRia.Common), which this assembly does not reference.
-        private const int nsOk = 0, ntPhysicalDrive = 0, mtDriveLetter = 1, mtNetwork = 2, pcOk = 0, pcNoNodes = 10;
+        private const int nsOk = 0, ntPhysicalDrive = 0, ntNetworkDrive = 1, mtDriveLetter = 1, mtNetwork = 2, pcOk = 0, pcPoolUserUnmounted = 7, pcNoNodes = 10;
+        private const int omOffline = 2;
         private const int asNormal = 1, asWarning = 2;
         private const int LOGLEVEL_ERROR = 1, LOGLEVEL_WARN = 2, LOGLEVEL_INFO = 8;
         private const long GB = 1073741824L;
@@ -35,11 +36,11 @@ namespace WelnoRiaService
 
         private class Volume
         {
-            public string Guid, VolumeName, MountPath = "", Description = "", Model, Serial, PoolId, RemnantOf;
+            public string Guid, VolumeName, MountPath = "", Description = "", Model, Serial, PoolId, RemnantOf, User = "";
             public long Total, NonPoolUsed;
             public int DriveNumber, Seq, FilePlacement;
-            public bool IsSystem;
-            public string Name { get { return @"\\?\Volume" + Guid + @"\"; } }
+            public bool IsSystem, Network;   // a network drive's MountPath is its share, \\host\share
+            public string Name { get { return Network ? MountPath + @"\" : @"\\?\Volume" + Guid + @"\"; } }
         }
 
         private class Pool
@@ -128,7 +129,8 @@ namespace WelnoRiaService
 
         private Volume FindVolume(string volumeGuid)
         {
-            return _volumes.FirstOrDefault(v => v.Guid.Equals(volumeGuid, StringComparison.OrdinalIgnoreCase) || v.Name.Equals(volumeGuid, StringComparison.OrdinalIgnoreCase));
+            return _volumes.FirstOrDefault(v => v.Guid.Equals(volumeGuid, StringComparison.OrdinalIgnoreCase) || v.Name.Equals(volumeGuid, StringComparison.OrdinalIgnoreCase)
+                || (v.Network && v.MountPath.Equals(volumeGuid, StringComparison.OrdinalIgnoreCase)));
         }
 
         private Pool FindPool(string poolId)

@@ -157,7 +157,7 @@ namespace WelnoRia.Tests
                 using (Ui.Answer(f => f.Name == "cTaskDialog" && Ui.Click(f, Ui.All(f).OfType<Button>().Single(b => b.Text == name).Name)))
                     Ui.Run(() =>
                     {
-                        window.TaskLinksVisible = true;
+                        Assert.True(Find<LinkLabel>(window, "lnkStartHealthMonitor").Visible);
                         Ui.Click(Find<LinkLabel>(window, "lnkStartHealthMonitor"));
                     });
             }

@@ -71,6 +71,39 @@ namespace WelnoRia.Tests
         }
 
         [Fact]
+        public void AddPool_NoName_RefusedAndStaysOpenForTheName()
+        {
+            var service = StandIn.Connect();
+            string name = StandIn.Unique("Added pool");
+            string refusal = null;
+            bool refused = false;
+            string poolId;
+            using (Ui.Answer(f => Ui.TaskDialog(f, "OK", t => refusal = t)))
+            using (Ui.Answer(f =>
+            {
+                if (!(f is AddPool)) return false;
+                // First Create with no name; the dialog must still be there on the next offer.
+                if (!refused)
+                {
+                    refused = true;
+                    Ui.Click(f, "btnCreate");
+                    return false;
+                }
+                f.Controls.Find("tbxPoolName", true).Single().Text = name;
+                return Ui.Click(f, "btnCreate");
+            }))
+                poolId = Ui.Run(() =>
+                {
+                    var dialog = new AddPool(service);
+                    dialog.ShowDialog();
+                    return dialog.PoolId;
+                });
+
+            Assert.Contains("Please enter a pool name.", refusal);
+            Assert.Equal(name, service.GetPoolInstance(poolId, false).name);
+        }
+
+        [Fact]
         public void WaitOnTask_TaskRunsToItsEnd_ProgressClosesAndReportsCompleted()
         {
             var service = StandIn.Connect();

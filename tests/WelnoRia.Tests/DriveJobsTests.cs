@@ -252,6 +252,66 @@ namespace WelnoRia.Tests
         }
 
         [Fact]
+        public void SmartNotify_Unticked_StaysOffAndIsSaved()
+        {
+            string poolId = StandIn.NewPool(StandIn.Unique("Drive jobs"));
+            var form = Ui.Run(() => new Form { Width = 700, Height = 600 });
+            try
+            {
+                string guid = PooledVolume(poolId);
+                // Option 16384 holds the drives' S.M.A.R.T. notify mask.
+                int bit = StandIn.Service.GetDriveNode(guid).driveNumber + 1;
+                StandIn.Service.SetConfigValue(null, 16384, bit);
+                RadCheckBox box = null;
+                Ui.Run(() =>
+                {
+                    var control = new VolumeControl(guid);
+                    form.Controls.Add(control);
+                    form.Show();
+                    box = Ui.Field<RadCheckBox>(control, "cbxSmartNotify");
+                    Assert.True(box.Checked);
+                    box.Checked = false;
+                });
+
+                // The drive's poller reads the options every second; it must not tick the box again.
+                Assert.False(Ui.WaitFor(() => box.Checked, 3000));
+                object mask;
+                StandIn.Service.GetConfigValue(16384, out mask);
+                Assert.Equal(0, (int)mask & bit);
+            }
+            finally
+            {
+                Ui.Run(() => form.Close());
+                StandIn.Service.SetConfigValue(null, 16384, 0);
+                StandIn.DropPool(poolId);
+            }
+        }
+
+        [Fact]
+        public void Description_Saved_IsTheDrivesDescriptionNotItsName()
+        {
+            string poolId = StandIn.NewPool(StandIn.Unique("Drive jobs"));
+            try
+            {
+                string guid = PooledVolume(poolId);
+                string name = StandIn.Service.GetDriveNode(guid).volumeName;
+                OnForm(() => new VolumeControl(guid), c =>
+                {
+                    var box = Ui.Field<RadTextBox>(c, "tbxVolumeDescription");
+                    box.Text = "Archive disk";
+                    box.Parent.Controls.OfType<RadButton>().Single(b => b.Text == "Save").PerformClick();
+                });
+
+                Assert.Equal("Archive disk", StandIn.Service.GetDriveNode(guid).description);
+                Assert.Equal(name, StandIn.Service.GetDriveNode(guid).volumeName);
+            }
+            finally
+            {
+                StandIn.DropPool(poolId);
+            }
+        }
+
+        [Fact]
         public void SystemVolumeControl_Shown_ShowsTheVolumeFigures()
         {
             var volume = StandIn.Service.GetSystemVolumeList(false).First(v => v.isSystemDrive);

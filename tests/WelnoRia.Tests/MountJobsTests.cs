@@ -100,6 +100,30 @@ namespace WelnoRia.Tests
         }
 
         [Fact]
+        public void MountControlSavesAnEditedShareNameAndDescription()
+        {
+            var svc = StandIn.Connect();
+            string poolId = StandIn.NewPool(StandIn.Unique("Mounts"));
+            string description = StandIn.Unique("Share");
+            InterfaceHelper.TaskComplete(svc, svc.AddMountPointAsync(InterfaceHelper.SecuritySessionId(svc), poolId, StandIn.Unique("Share"), "", true, false, description, false), true);
+            var mount = svc.GetPoolInstance(poolId, true).mountPointList.Single(m => m.description == description);
+            Ui.Run(() =>
+            {
+                var control = new MountControl(mount.id);
+                using (Host(control))
+                    foreach (string box in new[] { "tbxMountName", "tbxMountDescription" })
+                    {
+                        var text = Ui.Field<RadTextBox>(control, box);
+                        text.Text = "Edited " + box;
+                        text.Parent.Controls.OfType<RadButton>().Single(b => b.Text == "Save").PerformClick();
+                    }
+            });
+
+            Assert.Equal("Edited tbxMountName", svc.GetMountPoint(mount.id).mountName);
+            Assert.Equal("Edited tbxMountDescription", svc.GetMountPoint(mount.id).description);
+        }
+
+        [Fact]
         public void DuplicationEnablesDuplicationOnAFolder()
         {
             var svc = StandIn.Connect();

@@ -43,18 +43,20 @@ namespace WelnoRia.Tests
         }
 
         [Fact]
-        public void RepairPoolAsksThenRunsTheRepairTask()
+        public void RepairPoolAsksThenRunsTheRepairTaskAndShowsItsResult()
         {
             var svc = StandIn.Connect();
             string name = StandIn.Unique("Repair");
             string poolId = StandIn.NewPool(name);
-            string question = null;
-            using (Ui.Answer(f => Ui.TaskDialog(f, "Yes", t => question = t)))
+            string question = null, result = null;
+            // The question has Yes and No, the result OK.
+            using (Ui.Answer(f => f.Controls.Find("Yes", true).Any() ? Ui.TaskDialog(f, "Yes", t => question = t) : Ui.TaskDialog(f, "OK", t => result = t)))
                 Ui.Run(() => new Maintenance(svc, poolId).RepairPool());
 
             int total;
             Assert.Contains("repair", question);
             Assert.Contains(svc.GetLogList(0, int.MaxValue, out total), l => l.message.Contains("The pool " + name + " was checked"));
+            Assert.Contains("The pool " + name + " was checked", result);
             DeletePool(svc, poolId);
         }
 
@@ -125,20 +127,27 @@ namespace WelnoRia.Tests
         }
 
         [Fact]
-        public void PoolControlRenamesThePool()
+        public void PoolControlRenamesThePool_AndKeepsTheNewNameAfterARefusedEmptyName()
         {
             var svc = StandIn.Connect();
             string poolId = StandIn.NewPool(StandIn.Unique("Rename"));
             string name = StandIn.Unique("Renamed");
+            string shown = null;
 
-            OnPoolControl(poolId, control =>
-            {
-                var tbxPoolName = Ui.Field<RadTextBox>(control, "tbxPoolName");
-                tbxPoolName.Text = name;
-                tbxPoolName.Parent.Controls.OfType<RadButton>().Single(b => b.Text == "Save").PerformClick();
-            });
+            using (Ui.Answer(f => Ui.TaskDialog(f, "OK")))
+                OnPoolControl(poolId, control =>
+                {
+                    var tbxPoolName = Ui.Field<RadTextBox>(control, "tbxPoolName");
+                    foreach (string text in new[] { name, "" })
+                    {
+                        tbxPoolName.Text = text;
+                        tbxPoolName.Parent.Controls.OfType<RadButton>().Single(b => b.Text == "Save").PerformClick();
+                    }
+                    shown = tbxPoolName.Text;
+                });
 
             Assert.Equal(name, svc.GetPoolInstance(poolId, false).name);
+            Assert.Equal(name, shown);
             DeletePool(svc, poolId);
         }
 

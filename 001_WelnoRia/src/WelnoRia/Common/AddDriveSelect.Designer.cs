@@ -132,7 +132,6 @@ namespace WelnoRia.Common
 			// btnAdd
 			// 
 			this.btnAdd.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-			this.btnAdd.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.btnAdd.Location = new System.Drawing.Point(362, 289);
 			this.btnAdd.Name = "btnAdd";
 			this.btnAdd.Size = new System.Drawing.Size(92, 26);

@@ -8,16 +8,28 @@ namespace WelnoRia.Common
     {
         private IWelnoRiaInterface _service;
         private string _poolId;
+        private bool _updateVolumeName;
 
         private string _taskId;
 
         public AddDriveSelect(IWelnoRiaInterface service, string poolId)
+            : this(null, service, poolId, null, null, true)
+        {
+        }
+
+        /// <summary>
+        /// With a volumeGuid only that drive is offered, and the mount point with mountPointId is
+        /// preselected for a merge.
+        /// </summary>
+        protected AddDriveSelect(Form owner, IWelnoRiaInterface service, string poolId, string volumeGuid, string mountPointId, bool updateVolumeName)
+            : base(owner)
         {
             Cursor.Current = Cursors.WaitCursor;
             InitializeComponent();
             InterfaceHelper.ScaleDPIForm(this);
             _service = service;
             _poolId = poolId;
+            _updateVolumeName = updateVolumeName;
 
             Text = InterfaceHelper.AppTestMode ? InterfaceHelper.BrandName + " - TEST MODE" : InterfaceHelper.BrandName;
 
@@ -40,26 +52,31 @@ namespace WelnoRia.Common
             {
                 foreach (ROSystemVolume volume in volumeList)
                 {
-                    if (!volume.isInPool && !volume.isSystemDrive)
+                    if (volumeGuid == null ? !volume.isInPool && !volume.isSystemDrive : volume.volumeGuid == volumeGuid)
                         cbxDriveToAdd.Items.Add(new RadListDataItem((String.IsNullOrEmpty(volume.mountPath) ? "" : "[" + volume.mountPath + "] ") + volume.volumeName + " (" + InterfaceHelper.FormatSpace(volume.totalSpace) + ")", volume));
                 }
             }
 
             if (cbxDriveToAdd.Items.Count > 0)
                 cbxDriveToAdd.SelectedIndex = 0;
+            cbxDriveToAdd.Enabled = volumeGuid == null;
 
             ROPoolInstance poolInstance = _service.GetPoolInstance(_poolId, true);
             if (poolInstance != null && poolInstance.mountPointList != null)
             {
                 foreach (ROMountPoint mountPoint in poolInstance.mountPointList)
+                {
                     cbxMountPoint.Items.Add(new RadListDataItem(mountPoint.mountName + "   [" + mountPoint.volumeName + "]", mountPoint));
+                    if (mountPoint.id == mountPointId)
+                        cbxMountPoint.SelectedIndex = cbxMountPoint.Items.Count - 1;
+                }
             }
 
             // Merging needs a mount point to receive the data.
-            if (cbxMountPoint.Items.Count > 0)
-                cbxMountPoint.SelectedIndex = 0;
-            else
+            if (cbxMountPoint.Items.Count == 0)
                 cbxMergeData.Enabled = false;
+            else if (cbxMountPoint.SelectedIndex < 0)
+                cbxMountPoint.SelectedIndex = 0;
 
             cbxMergeData_ToggleStateChanged(null, null);
 
@@ -102,11 +119,11 @@ namespace WelnoRia.Common
             if (cbxMergeData.Checked)
             {
                 ROMountPoint mountPoint = (ROMountPoint)cbxMountPoint.SelectedItem.Value;
-                _taskId = _service.MergeVolumeIntoExistingPoolAsync(InterfaceHelper.SecuritySessionId(_service), _poolId, volume.volumeGuid, "", true, mountPoint.id, "", "");
+                _taskId = _service.MergeVolumeIntoExistingPoolAsync(InterfaceHelper.SecuritySessionId(_service), _poolId, volume.volumeGuid, "", _updateVolumeName, mountPoint.id, "", "");
             }
             else
             {
-                _taskId = _service.AddVolumeToExistingPoolAsync(InterfaceHelper.SecuritySessionId(_service), _poolId, volume.volumeGuid, true);
+                _taskId = _service.AddVolumeToExistingPoolAsync(InterfaceHelper.SecuritySessionId(_service), _poolId, volume.volumeGuid, _updateVolumeName);
             }
 
             if (String.IsNullOrEmpty(_taskId))
@@ -116,7 +133,7 @@ namespace WelnoRia.Common
 
             Cursor.Current = Cursors.Default;
 
-            Close();
+            DialogResult = DialogResult.OK;
         }
 
         private void cbxMergeData_ToggleStateChanged(object sender, StateChangedEventArgs args)

@@ -227,7 +227,6 @@ namespace WelnoRia.Common
             // btnAdd
             // 
             this.btnAdd.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            this.btnAdd.DialogResult = DialogResult.OK;
             this.btnAdd.Location = new Point(321, 324);
             this.btnAdd.Name = "btnAdd";
             this.btnAdd.Size = new Size(92, 26);

@@ -109,7 +109,7 @@ namespace WelnoRia.Common
 
             Cursor.Current = Cursors.Default;
 
-            Close();
+            DialogResult = DialogResult.OK;
         }
 
         private void cbxNetworkShare_ToggleStateChanged(object sender, Telerik.WinControls.UI.StateChangedEventArgs args)

@@ -177,7 +177,6 @@ namespace WelnoRia.Common
             // btnCreate
             // 
             this.btnCreate.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            this.btnCreate.DialogResult = DialogResult.OK;
             this.btnCreate.Location = new Point(321, 290);
             this.btnCreate.Name = "btnCreate";
             this.btnCreate.Size = new Size(92, 26);

@@ -12,6 +12,12 @@ namespace WelnoRia.Common
         private string _poolId;
 
         public AddPool(IWelnoRiaInterface service)
+            : this(null, service)
+        {
+        }
+
+        public AddPool(Form owner, IWelnoRiaInterface service)
+            : base(owner)
         {
             InitializeComponent();
             InterfaceHelper.ScaleDPIForm(this);
@@ -58,7 +64,6 @@ namespace WelnoRia.Common
             if (String.IsNullOrEmpty(tbxPoolName.Text.Trim()))
             {
                 InterfaceHelper.DisplayError(this, Language.GetTextOrDefault(this, "msgPoolNameError", "Please enter a pool name."));
-                // The Create button carries DialogResult.OK, so None keeps the dialog open.
                 DialogResult = DialogResult.None;
                 return;
             }
@@ -76,7 +81,7 @@ namespace WelnoRia.Common
 
             Cursor.Current = Cursors.Default;
 
-            Close();
+            DialogResult = DialogResult.OK;
         }
 
         #endregion

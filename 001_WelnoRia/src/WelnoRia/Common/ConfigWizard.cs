@@ -20,6 +20,17 @@ namespace WelnoRia.Common
         /// that pool; otherwise a new pool is created under the name entered.
         /// </summary>
         public ConfigWizard(IWelnoRiaInterface service, string poolId, bool newPool)
+            : this(null, service, poolId, newPool)
+        {
+        }
+
+        public ConfigWizard(Form owner, IWelnoRiaInterface service)
+            : this(owner, service, null, true)
+        {
+        }
+
+        private ConfigWizard(Form owner, IWelnoRiaInterface service, string poolId, bool newPool)
+            : base(owner)
         {
             Cursor.Current = Cursors.WaitCursor;
             InitializeComponent();

@@ -127,7 +127,6 @@ namespace WelnoRia.Common
             // btnConnect
             // 
             this.btnConnect.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            this.btnConnect.DialogResult = DialogResult.OK;
             this.btnConnect.Location = new Point(321, 290);
             this.btnConnect.Name = "btnConnect";
             this.btnConnect.Size = new Size(92, 26);

@@ -125,8 +125,6 @@ namespace WelnoRia.Common
                 MessageBox.Show(
                     Language.GetTextOrDefault(this, "msgMachineNameError",
                                               "Please enter a machine name."));
-                // Connect carries DialogResult.OK, so None is needed to keep the dialog open after
-                // an error.
                 DialogResult = DialogResult.None;
                 return;
             }
@@ -201,7 +199,7 @@ namespace WelnoRia.Common
                 connHistory = connHistory.Length > 0 ? connHistory + "|" + pair : pair;
                 Key.SetValue("Connection History", connHistory);
             }
-            Close();
+            DialogResult = DialogResult.OK;
         }
 
         private void cbxMachineName_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)

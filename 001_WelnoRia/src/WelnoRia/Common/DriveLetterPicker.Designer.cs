@@ -82,7 +82,6 @@ namespace WelnoRia.Common
 			// btnOk
 			// 
 			this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-			this.btnOk.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.btnOk.Location = new System.Drawing.Point(162, 157);
 			this.btnOk.Name = "btnOk";
 			this.btnOk.Size = new System.Drawing.Size(92, 26);

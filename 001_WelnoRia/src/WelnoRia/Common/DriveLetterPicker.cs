@@ -60,6 +60,7 @@ namespace WelnoRia.Common
             }
 
             _driveLetter = cbxDriveLetter.SelectedItem.Text;
+            DialogResult = DialogResult.OK;
         }
 
         #endregion

@@ -1090,6 +1090,11 @@ namespace WelnoRia.Common
         }
 
 
+        public static DialogResult DisplayQuestion(IWin32Window owner, string title, string question)
+        {
+            return DisplayQuestion(owner, title, question, "", "");
+        }
+
         public static DialogResult DisplayQuestion(IWin32Window owner, string title, string question, string moreInfo, string warning)
         {
             return DisplayQuestion(owner, title, question, moreInfo, warning, false, 0, DialogResult.None);
@@ -1176,6 +1181,16 @@ namespace WelnoRia.Common
                 if (owner != null && owner is ShroudForm)
                     ((ShroudForm)owner).Unshroud();
             }
+        }
+
+        public static void DisplayInformation(IWin32Window owner, string title, string information)
+        {
+            DisplayInformation(owner, title, information, "");
+        }
+
+        public static void DisplayInformation(IWin32Window owner, string title, string information, string moreInfo)
+        {
+            DisplayInformation(owner, title, information, moreInfo, "", false);
         }
 
         public static void DisplayInformation(IWin32Window owner, string title, string information, string moreInfo, string warning, bool allowHide)

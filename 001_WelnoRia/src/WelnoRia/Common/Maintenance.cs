@@ -48,7 +48,12 @@ namespace WelnoRia.Common
                 return;
             }
 
-            InterfaceHelper.WaitOnTask(_service, taskId, false);
+            if (!InterfaceHelper.WaitOnTask(_service, taskId, false)) return;
+
+            if (InterfaceHelper.GetTaskCompleteError(_service, taskId))
+                InterfaceHelper.DisplayError(InterfaceHelper.ParentWindow, InterfaceHelper.GetTaskCompleteMessage(_service, taskId));
+            else
+                InterfaceHelper.DisplayInformation(InterfaceHelper.ParentWindow, InterfaceHelper.GetTaskCompleteMessage(_service, taskId));
         }
 
         /// <summary>

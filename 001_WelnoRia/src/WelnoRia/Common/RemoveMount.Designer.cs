@@ -159,7 +159,6 @@ namespace WelnoRia.Common
             // btnRemove
             // 
             this.btnRemove.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            this.btnRemove.DialogResult = DialogResult.OK;
             this.btnRemove.Location = new Point(321, 229);
             this.btnRemove.Name = "btnRemove";
             this.btnRemove.Size = new Size(92, 26);

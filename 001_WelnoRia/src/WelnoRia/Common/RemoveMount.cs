@@ -81,7 +81,7 @@ namespace WelnoRia.Common
 
             Cursor.Current = Cursors.Default;
 
-            Close();
+            DialogResult = DialogResult.OK;
         }
 
         #endregion

@@ -10,6 +10,11 @@ namespace WelnoRia.Common
     {
         private IWelnoRiaInterface _service;
 
+        public StatusNotification()
+            : this(InterfaceHelper.CreateConnectionInstance())
+        {
+        }
+
         public StatusNotification(IWelnoRiaInterface service)
         {
             Cursor.Current = Cursors.WaitCursor;

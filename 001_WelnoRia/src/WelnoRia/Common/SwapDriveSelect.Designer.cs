@@ -95,7 +95,6 @@ namespace WelnoRia.Common
 			// btnSwap
 			// 
 			this.btnSwap.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-			this.btnSwap.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.btnSwap.Location = new System.Drawing.Point(362, 229);
 			this.btnSwap.Name = "btnSwap";
 			this.btnSwap.Size = new System.Drawing.Size(92, 26);

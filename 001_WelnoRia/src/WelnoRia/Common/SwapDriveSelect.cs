@@ -13,6 +13,12 @@ namespace WelnoRia.Common
         private string _taskId;
 
         public SwapDriveSelect(IWelnoRiaInterface service, string poolId, string volumeGuid, string volumeName)
+            : this(null, service, poolId, volumeGuid, volumeName)
+        {
+        }
+
+        public SwapDriveSelect(Form owner, IWelnoRiaInterface service, string poolId, string volumeGuid, string volumeName)
+            : base(owner)
         {
             Cursor.Current = Cursors.WaitCursor;
             InitializeComponent();
@@ -93,7 +99,7 @@ namespace WelnoRia.Common
 
             Cursor.Current = Cursors.Default;
 
-            Close();
+            DialogResult = DialogResult.OK;
         }
 
         #endregion

@@ -136,9 +136,9 @@ namespace WelnoRia.Common
             {
                 EventArgs eArgs = new EventArgs();
                 _saveHandler(this, eArgs);
-                _originalText = _owner.Text;
             }
 
+            _originalText = _owner.Text;
             CleanUp();
         }
 

@@ -178,7 +178,6 @@ namespace WelnoRia.Common
             // btnLogin
             // 
             this.btnLogin.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            this.btnLogin.DialogResult = DialogResult.OK;
             this.btnLogin.Location = new Point(321, 290);
             this.btnLogin.Name = "btnLogin";
             this.btnLogin.Size = new Size(92, 26);

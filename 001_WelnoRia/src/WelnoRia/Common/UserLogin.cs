@@ -65,14 +65,13 @@ namespace WelnoRia.Common
             if (!_service.SecurityValidateUser(tbxUserName.Text, tbxPassword.Text, out sessionId) || String.IsNullOrEmpty(sessionId))
             {
                 InterfaceHelper.DisplayError(this, Language.GetTextOrDefault(this, "msgLoginError", "The user name or password is not valid."));
-                // The Log in button carries DialogResult.OK, so None keeps the dialog open.
                 DialogResult = DialogResult.None;
                 return;
             }
 
             _sessionId = sessionId;
             _username = tbxUserName.Text;
-            Close();
+            DialogResult = DialogResult.OK;
         }
 
         #endregion

@@ -254,9 +254,10 @@ namespace WelnoRia.Common
                             _smartError = tempVolume.driveSmart.errorStr;
                             _smartDriveStatus = tempVolume.driveSmart.driveStatusState;
                             Object obj; 
-                            // Config key 15 is read on every pass while the lock is held. When the
-                            // read fails, _smartNotifyEnabled keeps its previous value.
-                            if (_service.GetConfigValue(15, out obj))
+                            // Config key 16384, the mask the notify box saves, is read on every pass
+                            // while the lock is held. When the read fails, _smartNotifyEnabled keeps
+                            // its previous value.
+                            if (_service.GetConfigValue(16384, out obj))
                             {
                                 Int32 intValue = (Int32)obj;
                                 // The mask is tested against driveNumber + 1, not against a

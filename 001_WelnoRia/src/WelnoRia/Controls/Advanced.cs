@@ -264,6 +264,7 @@ namespace WelnoRia.Controls
       }
 
       var diagnosticsDialog = new Diagnostics();
+      diagnosticsDialog.TaskLinksVisible = true;
       diagnosticsDialog.Show();
     }
 
@@ -331,7 +332,7 @@ namespace WelnoRia.Controls
       {
         // ex.Message is appended to the localized text, so the error wording is never fully
         // translated.
-        InterfaceHelper.DisplayError(ParentForm, Language.GetTextOrDefault(this, "msgLaunchSupportError", "Unable to launch the support site. Please open a web browser and head to support.example (error: " + ex.Message));
+        InterfaceHelper.DisplayError(ParentForm, Language.GetTextOrDefault(this, "msgLaunchSupportError", "Unable to launch the support site. Please open a web browser and head to support.example (error: " + ex.Message + ")"));
       }
     }
 

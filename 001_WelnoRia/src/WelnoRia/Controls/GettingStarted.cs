@@ -48,6 +48,7 @@ namespace WelnoRia.Controls
       // The designer has no server to query, so status lookups run only at run time.
       if (!InterfaceHelper.IsInDesigner)
       {
+        InterfaceHelper.OnPoolConnected += (s, a) => UpdateConnectionText();
         UpdateConnectionText();
         UpdateLicenseText();
       }

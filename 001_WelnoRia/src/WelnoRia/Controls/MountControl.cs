@@ -86,8 +86,8 @@ namespace WelnoRia.Controls
                 tbxMountName.Top = tbxVolumeLabel.Top;
                 tbxMountName.Left = tbxMountDescription.Left;
 
-                tbxMountName.Text = rommp.mountName;
-                tbxMountDescription.Text = rommp.description;
+                new TextBoxObjectPropertyBinding(tbxMountName, _mountPointId, rommp.mountName, Const.OBJPROP_MOUNT_NAME);
+                new TextBoxObjectPropertyBinding(tbxMountDescription, _mountPointId, rommp.description, Const.OBJPROP_MOUNT_DESC);
             }
             else
             {

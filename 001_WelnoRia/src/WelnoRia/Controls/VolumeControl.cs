@@ -141,7 +141,7 @@ namespace WelnoRia.Controls
             Language.GetTextOrDefault(lblCheckDisk, "This will perform a check disk against the selected volume. Internally this uses the native Windows check disk utility, as a result WelnoRia may need to assign a temporary drive letter to the volume.");
             Language.GetTextOrDefault(lblPingVolume, "Use the ping volume feature to perform a continuous write operation to the drive for a period if 30 seconds. By monitoring the hard drive's activity light, you can determine which physical hard drive this is.");
 
-            new TextBoxObjectPropertyBinding(tbxVolumeDescription, _volumeId, drive != null ? drive.description : "", 21);
+            new TextBoxObjectPropertyBinding(tbxVolumeDescription, _volumeId, drive != null ? drive.description : "", Const.OBJPROP_VOLUME_DESC);
 
             Language.GetTextOrDefault(lblSmartIntro, 1, "S.M.A.R.T disabled (enable via settings)");
             Language.GetTextOrDefault(lblSmartIntro, 0, "S.M.A.R.T status");
@@ -759,7 +759,7 @@ namespace WelnoRia.Controls
             }
             catch (Exception ex)
             {
-                InterfaceHelper.DisplayError(ParentForm, Language.GetTextOrDefault(this, "msgLaunchSupportError", "Unable to launch the HD Sentinel site. Please open a web browser and head to hds.vendor.example (error: " + ex.Message));
+                InterfaceHelper.DisplayError(ParentForm, Language.GetTextOrDefault(this, "msgLaunchSupportError", "Unable to launch the HD Sentinel site. Please open a web browser and head to hds.vendor.example (error: " + ex.Message + ")"));
             }
         }
     }

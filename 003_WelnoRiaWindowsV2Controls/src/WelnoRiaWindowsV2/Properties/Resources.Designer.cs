@@ -47,6 +47,18 @@ namespace WelnoRiaWindowsV2.Properties {
             }
         }
         
+        internal static System.Drawing.Bitmap disk_healthy_32x32 {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("disk_healthy_32x32", resourceCulture)));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap drive_healthy_32x32 {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("drive_healthy_32x32", resourceCulture)));
+            }
+        }
+        
         internal static System.Drawing.Bitmap drive_48x48 {
             get {
                 return ((System.Drawing.Bitmap)(ResourceManager.GetObject("drive_48x48", resourceCulture)));
