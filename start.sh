@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # Starts the stand-in pool service on 127.0.0.1:9885 and the program against it (inside Xvfb when there is no
-# display); the service stops when the program closes. Build first: dotnet build WelnoRia.sln -c Release
+# display); the service stops when the program closes. With the argument "example" it starts the V2 controls'
+# example instead of the program. Build first: dotnet build WelnoRia.sln -c Release
 set -euo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
@@ -9,4 +10,6 @@ export PATH="$PWD/stubs/explorer:$PATH"
 mono stubs/WelnoRiaService/bin/Release/WelnoRiaService.exe 9885 &
 service=$!
 trap 'kill $service' EXIT
-if [ -n "${DISPLAY:-}" ]; then mono 002_MiraRix/bin/Release/MiraRix.exe; else xvfb-run -a mono 002_MiraRix/bin/Release/MiraRix.exe; fi
+program=002_MiraRix/bin/Release/MiraRix.exe
+if [ "${1:-}" = example ]; then program=003_WelnoRiaWindowsV2Controls/example/bin/Release/WelnoRiaV2Example.exe; fi
+if [ -n "${DISPLAY:-}" ]; then mono "$program"; else xvfb-run -a mono "$program"; fi

@@ -9,14 +9,18 @@ namespace WelnoRiaV2Example
     /// Hosts the V2 controls on one form: joins their pool and mount point handlers to the pool
     /// container's events and selects the server's pool.
     /// </summary>
-    static class Program
+    public static class Program
     {
         [STAThread]
         static void Main()
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(CreateForm());
+        }
 
+        public static Form CreateForm()
+        {
             Form form = new Form { Text = InterfaceHelper.BrandName, Width = 1140, Height = 900 };
             InterfaceHelper.Theme = new Theme(form, InterfaceHelper.GetRegistryKey().GetValue("Interface", "WelnoRiaMetroBlue").ToString());
 
@@ -43,7 +47,7 @@ namespace WelnoRiaV2Example
             InterfaceHelper.Theme.LoadTheme();
 
             pool.PoolId = InterfaceHelper.ServerPoolId ?? "";
-            Application.Run(form);
+            return form;
         }
     }
 }
