@@ -21,7 +21,7 @@ namespace WelnoRiaV2Example
 
         public static Form CreateForm()
         {
-            Form form = new Form { Text = InterfaceHelper.BrandName, Width = 1140, Height = 900 };
+            Form form = new Form { Text = InterfaceHelper.BrandName, Width = 1220, Height = 900 };
             InterfaceHelper.Theme = new Theme(form, InterfaceHelper.GetRegistryKey().GetValue("Interface", "WelnoRiaMetroBlue").ToString());
 
             PoolContainer pool = new PoolContainer();
@@ -46,7 +46,8 @@ namespace WelnoRiaV2Example
             form.Controls.Add(panel);
             InterfaceHelper.Theme.LoadTheme();
 
-            pool.PoolId = InterfaceHelper.ServerPoolId ?? "";
+            // Once the controls have loaded, as a window's controls are before it hands them a pool.
+            form.Shown += (sender, e) => pool.PoolId = InterfaceHelper.ServerPoolId ?? "";
             return form;
         }
     }

@@ -52,7 +52,7 @@ namespace WelnoRiaWindowsV2.Controls
         private void lblSelector_Resize(object sender, EventArgs e)
         {
             // The label auto-sizes, and the control's width follows it.
-            Width = lblSelector.Width;
+            Width = lblSelector.Right;
         }
 
         private void Selector_Resize(object sender, EventArgs e)

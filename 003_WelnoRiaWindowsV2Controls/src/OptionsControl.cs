@@ -202,7 +202,7 @@ namespace WelnoRiaWindowsV2.Controls
                 else
                 {
                     InterfaceHelper.ServerPoolId = null;
-                    _poolContainer.PoolId = InterfaceHelper.ServerPoolId;
+                    _poolContainer.PoolId = "";
                 }
 
                 // The delete runs only after the selection has moved, and it uses the copied id

@@ -27,8 +27,11 @@ namespace WelnoRiaWindowsV2.Controls
             this.lbcRunValidation = new LabelControl("");
             this.lblHealthStatus = new Telerik.WinControls.UI.RadLabel();
             this.picPoolHealthState = new System.Windows.Forms.PictureBox();
+            this.pnlPoolHealthState = new Telerik.WinControls.UI.RadPanel();
             this.picDriveHealthState = new System.Windows.Forms.PictureBox();
+            this.pnlDriveHealthState = new Telerik.WinControls.UI.RadPanel();
             this.picSmartHealthState = new System.Windows.Forms.PictureBox();
+            this.pnlSmartHealthState = new Telerik.WinControls.UI.RadPanel();
             this.pnlPoolHealth = new System.Windows.Forms.Panel();
             this.picPoolHealth = new System.Windows.Forms.PictureBox();
             this.pnlDriveHealth = new System.Windows.Forms.Panel();
@@ -168,7 +171,11 @@ namespace WelnoRiaWindowsV2.Controls
             // 
             this.picPoolHealthState.BackColor = System.Drawing.Color.Transparent;
             this.picPoolHealthState.Image = global::WelnoRiaWindowsV2.Properties.Resources.disk_healthy_32x32;
-            this.picPoolHealthState.Location = new System.Drawing.Point(53, 7);
+            this.picPoolHealthState.Location = new System.Drawing.Point(0, 0);
+            this.pnlPoolHealthState.BackColor = System.Drawing.Color.Transparent;
+            this.pnlPoolHealthState.Controls.Add(this.picPoolHealthState);
+            this.pnlPoolHealthState.Location = new System.Drawing.Point(53, 7);
+            this.pnlPoolHealthState.Size = new System.Drawing.Size(33, 35);
             this.picPoolHealthState.Name = "picPoolHealthState";
             this.picPoolHealthState.Size = new System.Drawing.Size(33, 35);
             this.picPoolHealthState.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
@@ -179,7 +186,11 @@ namespace WelnoRiaWindowsV2.Controls
             // 
             this.picDriveHealthState.BackColor = System.Drawing.Color.Transparent;
             this.picDriveHealthState.Image = global::WelnoRiaWindowsV2.Properties.Resources.drive_healthy_32x32;
-            this.picDriveHealthState.Location = new System.Drawing.Point(53, 34);
+            this.picDriveHealthState.Location = new System.Drawing.Point(0, 0);
+            this.pnlDriveHealthState.BackColor = System.Drawing.Color.Transparent;
+            this.pnlDriveHealthState.Controls.Add(this.picDriveHealthState);
+            this.pnlDriveHealthState.Location = new System.Drawing.Point(53, 34);
+            this.pnlDriveHealthState.Size = new System.Drawing.Size(33, 35);
             this.picDriveHealthState.Name = "picDriveHealthState";
             this.picDriveHealthState.Size = new System.Drawing.Size(33, 35);
             this.picDriveHealthState.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
@@ -190,7 +201,11 @@ namespace WelnoRiaWindowsV2.Controls
             // 
             this.picSmartHealthState.BackColor = System.Drawing.Color.Transparent;
             this.picSmartHealthState.Image = global::WelnoRiaWindowsV2.Properties.Resources.drive_healthy_32x32;
-            this.picSmartHealthState.Location = new System.Drawing.Point(53, 61);
+            this.picSmartHealthState.Location = new System.Drawing.Point(0, 0);
+            this.pnlSmartHealthState.BackColor = System.Drawing.Color.Transparent;
+            this.pnlSmartHealthState.Controls.Add(this.picSmartHealthState);
+            this.pnlSmartHealthState.Location = new System.Drawing.Point(53, 61);
+            this.pnlSmartHealthState.Size = new System.Drawing.Size(33, 35);
             this.picSmartHealthState.Name = "picSmartHealthState";
             this.picSmartHealthState.Size = new System.Drawing.Size(33, 35);
             this.picSmartHealthState.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
@@ -359,9 +374,9 @@ namespace WelnoRiaWindowsV2.Controls
             this.Controls.Add(this.lbcRunValidation);
             this.Controls.Add(this.lbcRunBalance);
             this.Controls.Add(this.lbcRunHealthCheck);
-            this.Controls.Add(this.picPoolHealthState);
-            this.Controls.Add(this.picSmartHealthState);
-            this.Controls.Add(this.picDriveHealthState);
+            this.Controls.Add(this.pnlPoolHealthState);
+            this.Controls.Add(this.pnlSmartHealthState);
+            this.Controls.Add(this.pnlDriveHealthState);
             this.Controls.Add(this.picSmartHealth);
             this.Controls.Add(this.picDriveHealth);
             this.Controls.Add(this.picPoolHealth);

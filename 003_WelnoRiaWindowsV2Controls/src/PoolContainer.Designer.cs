@@ -175,6 +175,7 @@ namespace WelnoRiaWindowsV2.Controls
             // 
             this.pnlSelector.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
+            this.pnlSelector.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.pnlSelector.Controls.Add(this.usrMountContainer);
             this.pnlSelector.Location = new System.Drawing.Point(0, 86);
             this.pnlSelector.Name = "pnlSelector";
@@ -194,6 +195,7 @@ namespace WelnoRiaWindowsV2.Controls
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(27)))), ((int)(((byte)(161)))), ((int)(((byte)(226)))));
             this.Controls.Add(this.pnlSelector);
             this.Controls.Add(this.lblTrial);
             this.Controls.Add(this.lblSleepMode);

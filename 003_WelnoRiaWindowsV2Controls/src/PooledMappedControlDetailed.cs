@@ -75,6 +75,9 @@ namespace WelnoRiaWindowsV2.Controls
 
             Language.GetTextOrDefault(btnForcedRemoval, "Force removal from pool");
 
+            // The refresh picks the caption by whether the drive has a mount path; a network drive
+            // always has one (its share path), so that caption needs a text too.
+            Language.GetTextOrDefault(btnSetAuthentication, LanguageTextType.TypeMessage2, "Set authentication");
             Language.GetTextOrDefault(btnSetAuthentication, "Set authentication");
             Language.GetTextOrDefault(lblSetAuthentication, "You can set or change the authentication require for WelnoRia to connect to this mapped drive. Failing to have the correct authentication, will result in the drive being flagged as offline.");
 

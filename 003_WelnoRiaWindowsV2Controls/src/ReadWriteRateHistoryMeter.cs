@@ -119,10 +119,10 @@ namespace WelnoRiaWindowsV2.Controls
 
                 Data.Add(readWriteObject);
 
-                // "#,#" rounds to whole MB with group separators, so 1234.6 shows as "1,235". It
-                // prints nothing for zero, so a zero rate is written as "0" explicitly.
-                ReadRate = readWriteObject.ReadRate > 0 ? readWriteObject.ReadRate.ToString("#,#") : "0";
-                WriteRate = readWriteObject.WriteRate > 0 ? readWriteObject.WriteRate.ToString("#,#") : "0";
+                // "#,0" rounds to whole MB with group separators, so 1234.6 shows as "1,235", and a
+                // rate below half a MB as "0" ("#,#" printed nothing for it).
+                ReadRate = readWriteObject.ReadRate > 0 ? readWriteObject.ReadRate.ToString("#,0") : "0";
+                WriteRate = readWriteObject.WriteRate > 0 ? readWriteObject.WriteRate.ToString("#,0") : "0";
             }
         }
 

@@ -51,7 +51,7 @@ namespace WelnoRiaService
             Rates(v.PoolId, v, out read, out write);
             return new RODriveNode
             {
-                volumeGuid = v.Guid, nodeType = v.Network ? ntNetworkDrive : ntPhysicalDrive, readBytesSec = read, writeBytesSec = write, rootPath = v.Name + "PoolPart", isMasterNode = index == 0, nodeState = nsOk,
+                volumeGuid = v.Guid, nodeType = v.Network ? ntNetworkDrive : ntPhysicalDrive, readBytesSec = read, writeBytesSec = write, rootPath = v.Name + "PoolPart", isMasterNode = index == 0, nodeState = v.NodeState,
                 freeSpace = v.Total - UsedOn(v), totalSpace = v.Total, driveNumber = v.DriveNumber, driveModel = v.Model, driveSerial = v.Serial,
                 description = v.Description, volumeName = v.VolumeName, mountPath = v.MountPath, filePlacementOptions = v.FilePlacement,
                 priFileCount = pri, dupFileCount = dup, priFileBytes = priBytes, dupFileBytes = dupBytes, nonPoolUsedSpace = v.NonPoolUsed,
@@ -65,7 +65,7 @@ namespace WelnoRiaService
             {
                 readErrorRateState = 0, reallocatedSectorsCountState = 0, spinRetryCountState = 0, currentPendingSectorCountState = 0,
                 uncorrectableSectorCountState = 0, powerOnSeconds = (long)(DateTime.Now - DateTime.Today.AddDays(-400 - 90 * v.DriveNumber)).TotalSeconds,
-                tempCurrent = 32 + v.DriveNumber, driveStatusState = 4, driveStatusStr = "Good", errorStr = ""
+                tempCurrent = 32 + v.DriveNumber, driveStatusState = v.SmartState, driveStatusStr = v.SmartState == 4 ? "Good" : "Failing", errorStr = ""
             };
         }
 

@@ -39,6 +39,7 @@ namespace WelnoRiaService
             public string Guid, VolumeName, MountPath = "", Description = "", Model, Serial, PoolId, RemnantOf, User = "";
             public long Total, NonPoolUsed;
             public int DriveNumber, Seq, FilePlacement;
+            public int NodeState, SmartState = 4;   // a drive that went offline or whose S.M.A.R.T. turned bad
             public bool IsSystem, Network;   // a network drive's MountPath is its share, \\host\share
             public string Name { get { return Network ? MountPath + @"\" : @"\\?\Volume" + Guid + @"\"; } }
         }
@@ -124,6 +125,17 @@ namespace WelnoRiaService
                     severity = severity, mountPath = "", folder = "", fileName = "", canAutoFix = canAutoFix, fixOptionText = fixText, dateCreated = DateTime.Now
                 });
                 _newActions = true;
+            }
+        }
+
+        // Lets the tests arrange a drive that went offline (node state) or whose S.M.A.R.T. status changed.
+        internal void SetDriveHealth(string volumeGuid, int nodeState, int smartState)
+        {
+            lock (_lock)
+            {
+                var volume = FindVolume(volumeGuid);
+                volume.NodeState = nodeState;
+                volume.SmartState = smartState;
             }
         }
 

@@ -19,6 +19,8 @@ namespace WelnoRia.Tests
                 form.Show();
                 return form;
             });
+            // The example hands the pool to its controls once the form is shown.
+            Ui.WaitFor(() => Ui.All(Form).OfType<WelnoRiaWindowsV2.Controls.PoolContainer>().First().PoolId == (poolId ?? ""));
         }
 
         public Form Form { get; private set; }

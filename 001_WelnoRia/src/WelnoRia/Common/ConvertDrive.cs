@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 
 using WelnoRia.Common.Properties;
@@ -58,7 +59,9 @@ namespace WelnoRia.Common
             _mpList = _service.GetMountPointList();
 
             cbxDriveToConvert.Items.Clear();
-            foreach (DriveInfo tmpDrive in DriveInfo.GetDrives())
+            // The drives of the machine the service runs on, as the service reports them (DriveInfo
+            // lists the client's own drives, which under Mono carry no drive letters).
+            foreach (var tmpDrive in _service.GetSystemVolumeList(true).Select(v => new { Name = v.mountPath, VolumeLabel = v.volumeName, IsReady = !String.IsNullOrEmpty(v.mountPath) }))
             {
                 // VolumeLabel throws IOException for drives that are not ready, e.g. empty card
                 // readers.
