@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using WelnoRia.Common;
 
 namespace WelnoRiaWindowsV2.Windows
 {
@@ -7,25 +6,12 @@ namespace WelnoRiaWindowsV2.Windows
     /// Asked before a network drive is added to a pool that has no physical drives. Yes goes on,
     /// No cancels.
     /// </summary>
-    public partial class NetworkNoDrivesWarning : ShroudDialog
+    public class NetworkNoDrivesWarning : DriveWarning
     {
         public NetworkNoDrivesWarning(Form owner)
-            : base(owner)
+            : base(owner, "Add a network drive",
+                   "The pool has no physical drives. A pool made only of network drives depends on the network and on the machines sharing them: while a share cannot be reached, the files stored on it are not available.<br><br>Do you want to add a network drive anyway?")
         {
-            InitializeComponent();
-            InterfaceHelper.ScaleDPIForm(this);
-
-            Text = InterfaceHelper.AppTestMode ? InterfaceHelper.BrandName + " - TEST MODE" : InterfaceHelper.BrandName;
-
-            lblBrandOwner.Text = InterfaceHelper.BrandOwner;
-            Language.GetTextOrDefault(lblTitle, "Add a network drive");
-
-            pnlWindowHeader.BackColor = InterfaceHelper.Theme.WindowHeaderColor;
-            InterfaceHelper.GetThemedImage(picLogo, "volume_monitor");
-
-            Language.GetTextOrDefault(lblWarning, "The pool has no physical drives. A pool made only of network drives depends on the network and on the machines sharing them: while a share cannot be reached, the files stored on it are not available.<br><br>Do you want to add a network drive anyway?");
-            Language.GetTextOrDefault(btnYes, "Yes");
-            Language.GetTextOrDefault(btnNo, "No");
         }
     }
 }

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using WelnoRia.Common;
 
 namespace WelnoRiaWindowsV2.Windows
 {
@@ -7,25 +6,12 @@ namespace WelnoRiaWindowsV2.Windows
     /// Asked before a drive whose S.M.A.R.T. health is not excellent is removed from the pool.
     /// Yes goes on, No cancels.
     /// </summary>
-    public partial class RemoveDriveWarning : ShroudDialog
+    public class RemoveDriveWarning : DriveWarning
     {
         public RemoveDriveWarning(Form owner)
-            : base(owner)
+            : base(owner, "Remove a drive",
+                   "Removing a drive copies all of its files onto the other drives in the pool. The whole drive is read, which can take a long time, and a drive whose health is not excellent may fail during the copy. Make sure the other drives have enough free space and that important files are duplicated.<br><br>Do you want to continue?")
         {
-            InitializeComponent();
-            InterfaceHelper.ScaleDPIForm(this);
-
-            Text = InterfaceHelper.AppTestMode ? InterfaceHelper.BrandName + " - TEST MODE" : InterfaceHelper.BrandName;
-
-            lblBrandOwner.Text = InterfaceHelper.BrandOwner;
-            Language.GetTextOrDefault(lblTitle, "Remove a drive");
-
-            pnlWindowHeader.BackColor = InterfaceHelper.Theme.WindowHeaderColor;
-            InterfaceHelper.GetThemedImage(picLogo, "volume_monitor");
-
-            Language.GetTextOrDefault(lblWarning, "Removing a drive copies all of its files onto the other drives in the pool. The whole drive is read, which can take a long time, and a drive whose health is not excellent may fail during the copy. Make sure the other drives have enough free space and that important files are duplicated.<br><br>Do you want to continue?");
-            Language.GetTextOrDefault(btnYes, "Yes");
-            Language.GetTextOrDefault(btnNo, "No");
         }
     }
 }

@@ -5,7 +5,7 @@ using Telerik.WinControls.UI;
 
 namespace WelnoRiaWindowsV2.Windows
 {
-    partial class NetworkNoDrivesWarning
+    partial class DriveWarning
     {
         private IContainer components = null;
 
@@ -76,9 +76,9 @@ namespace WelnoRiaWindowsV2.Windows
             this.lblTitle.Font = new Font("Segoe UI", 10F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.lblTitle.Location = new Point(70, 38);
             this.lblTitle.Name = "lblTitle";
-            this.lblTitle.Size = new Size(133, 19);
+            this.lblTitle.Size = new Size(98, 19);
             this.lblTitle.TabIndex = 6;
-            this.lblTitle.Text = "Add a network drive";
+            this.lblTitle.Text = "Drive warning";
             // 
             // picLogo
             // 
@@ -137,7 +137,7 @@ namespace WelnoRiaWindowsV2.Windows
             this.btnNo.TabIndex = 1;
             this.btnNo.Text = "No";
             // 
-            // NetworkNoDrivesWarning
+            // DriveWarning
             // 
             this.AutoScaleMode = AutoScaleMode.None;
             this.BackColor = Color.WhiteSmoke;
@@ -153,7 +153,7 @@ namespace WelnoRiaWindowsV2.Windows
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "NetworkNoDrivesWarning";
+            this.Name = "DriveWarning";
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "WelnoRia";
             this.pnlWindowHeader.ResumeLayout(false);
