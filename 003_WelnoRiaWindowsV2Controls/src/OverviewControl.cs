@@ -232,6 +232,19 @@ namespace WelnoRiaWindowsV2.Controls
         private void lbcRunHealthCheck_Action(int action)
         {
 
+            // As for balancing, the "paused" Tag set by UpdateHealthCheckDetails re-enables the
+            // paused task instead of starting a new scan.
+            if (lbcRunHealthCheck.Tag != null)
+            {
+                if (InterfaceHelper.DisplayQuestion(InterfaceHelper.ParentWindow, Language.GetTextOrDefault(this, "msgEnableHealthCheckTitle", "File system health"), Language.GetTextOrDefault(this, "msgEnableHealthCheckConfirm", "Are you sure you want to enable the file system health scan?"), "", "") == System.Windows.Forms.DialogResult.No)
+                    return;
+
+                IWelnoRiaInterface pausedService = InterfaceHelper.CreateConnectionInstance();
+                if (pausedService != null)
+                    pausedService.SetSystemTaskState(_poolId, (int)SystemTask.HealthCheck, false);
+                return;
+            }
+
             if (InterfaceHelper.DisplayQuestion(InterfaceHelper.ParentWindow, Language.GetTextOrDefault(this, "msgRunHealthCheckTitle", "File system health"), Language.GetTextOrDefault(this, "msgRunHealthCheckConfirm", "Are you sure you want to start a file system health scan?"), "", "") == System.Windows.Forms.DialogResult.No)
                 return;
 
@@ -289,7 +302,19 @@ namespace WelnoRiaWindowsV2.Controls
         private void lbcValidateDuplication_Action(int action)
         {
 
-            if (InterfaceHelper.DisplayQuestion(InterfaceHelper.ParentWindow, Language.GetTextOrDefault(this, "msgRunValidationTitle", "File balancing"), Language.GetTextOrDefault(this, "msgRunValidationConfirm", "Are you sure you want to start file validation?"), "", "") == System.Windows.Forms.DialogResult.No)
+            // The "paused" Tag set by UpdateValidationDetails re-enables the paused task.
+            if (lbcRunValidation.Tag != null)
+            {
+                if (InterfaceHelper.DisplayQuestion(InterfaceHelper.ParentWindow, Language.GetTextOrDefault(this, "msgEnableValidationTitle", "File validation"), Language.GetTextOrDefault(this, "msgEnableValidationConfirm", "Are you sure you want to enable file validation?"), "", "") == System.Windows.Forms.DialogResult.No)
+                    return;
+
+                IWelnoRiaInterface pausedService = InterfaceHelper.CreateConnectionInstance();
+                if (pausedService != null)
+                    pausedService.SetSystemTaskState(_poolId, (int)SystemTask.Validation, false);
+                return;
+            }
+
+            if (InterfaceHelper.DisplayQuestion(InterfaceHelper.ParentWindow, Language.GetTextOrDefault(this, "msgRunValidationTitle", "File validation"), Language.GetTextOrDefault(this, "msgRunValidationConfirm", "Are you sure you want to start file validation?"), "", "") == System.Windows.Forms.DialogResult.No)
                 return;
 
             IWelnoRiaInterface service = InterfaceHelper.CreateConnectionInstance();

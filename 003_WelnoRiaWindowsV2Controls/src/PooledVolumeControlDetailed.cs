@@ -126,9 +126,9 @@ namespace WelnoRiaWindowsV2.Controls
             _filePlacement[3] = "Duplicate files - Only duplicate files will be stored on the drive (you should only use this setting if you are using duplication)";
 
 
-            // Stored placement values are flags 0, 1, 2 and 4, mapped to list positions 0 to 3.
-            // Any other stored value, including 8 or 16, leaves SelectedIndex untouched. This
-            // mapping must stay the inverse of the one in btnFilePlacement_Click.
+            // Stored placement values are flags 0, 1, 2, 4, 8 and 16, mapped to list positions 0
+            // to 5. Any other stored value leaves SelectedIndex untouched. This mapping must stay
+            // the inverse of the one in btnFilePlacement_Click.
             if (volumeNode.filePlacementOptions == 0) {
                 this.cbxFilePlacement.SelectedIndex = 0;
             } else if (volumeNode.filePlacementOptions == 1) {
@@ -137,6 +137,10 @@ namespace WelnoRiaWindowsV2.Controls
                 this.cbxFilePlacement.SelectedIndex = 2;
             } else if (volumeNode.filePlacementOptions == 4) {
                 this.cbxFilePlacement.SelectedIndex = 3;
+            } else if (volumeNode.filePlacementOptions == 8) {
+                this.cbxFilePlacement.SelectedIndex = 4;
+            } else if (volumeNode.filePlacementOptions == 16) {
+                this.cbxFilePlacement.SelectedIndex = 5;
             }
             
             

@@ -15,7 +15,7 @@ namespace WelnoRiaWindowsV2.Controls
     public static class PoolState
     {
         public const int Healthy = Const.pcOk;
-        public const int Offline = Const.pcServerOffline;
+        public const int Offline = Const.pcPoolUserUnmounted;
         // Shown through GetApplicationState before the first update.
         public const int Undefined = Const.APP_NOT_CONNECTED;
     }

@@ -219,8 +219,10 @@ namespace WelnoRia.Tests
                 {
                     var tile = Tile(ex, volume.volumeGuid);
                     Assert.True(Ui.WaitFor(() => Ui.Field<PictureBox>(tile, "picConvertDrive").Visible));
-                    using (Ui.Answer(f => f is ConvertDrive && Ui.Click(f, "btnCreate")))
-                    using (Ui.Answer(Ui.Confirm))
+                    // The question is first answered No: the dialog stays open for a second Convert.
+                    bool declined = false;
+                    using (Ui.Answer(f => { if (!(f is ConvertDrive)) return false; bool again = declined; Ui.Click(f, "btnCreate"); return again; }))
+                    using (Ui.Answer(f => declined ? Ui.Confirm(f) : (declined = Ui.TaskDialog(f, "No"))))
                         Ui.Run(() => Ui.Click(Ui.Field<PictureBox>(tile, "picConvertDrive")));
                 }
 
@@ -391,18 +393,32 @@ namespace WelnoRia.Tests
         }
 
         [Fact]
-        public void FilePlacement_LandingZoneSet_IsSavedForTheDrive()
+        public void FilePlacement_CustomTargetFoldersSet_IsSavedAndShownOnReopening()
         {
-            long placement = -1;
-            OnDetails(true, null, (drives, guid) =>
+            string poolId = StandIn.NewPool(StandIn.Unique("V2 drives"), true);
+            var names = Names();
+            string guid = StandIn.Service.GetPoolInstance(poolId, true).driveNodeList[0].volumeGuid;
+            int shown = -1;
+            try
             {
-                var c = Detailed<PooledVolumeControlDetailed>(drives);
-                Ui.Field<RadDropDownList>(c, "cbxFilePlacement").SelectedIndex = 1;
-                Ui.Field<RadButton>(c, "btnFilePlacement").PerformClick();
-                placement = StandIn.Service.GetDriveNode(guid).filePlacementOptions;
-            });
+                using (var ex = new V2Example(poolId))
+                {
+                    OpenDetails(Tile(ex, guid), null, drives =>
+                    {
+                        var c = Detailed<PooledVolumeControlDetailed>(drives);
+                        Ui.Field<RadDropDownList>(c, "cbxFilePlacement").SelectedIndex = 4;
+                        Ui.Field<RadButton>(c, "btnFilePlacement").PerformClick();
+                    });
+                    OpenDetails(Tile(ex, guid), null, drives => shown = Ui.Field<RadDropDownList>(Detailed<PooledVolumeControlDetailed>(drives), "cbxFilePlacement").SelectedIndex);
+                }
 
-            Assert.Equal(Const.FP_LANDING_ZONE, placement);
+                Assert.Equal(Const.FP_CUSTOM_TARGET_FOLDERS, StandIn.Service.GetDriveNode(guid).filePlacementOptions);
+                Assert.Equal(4, shown);
+            }
+            finally
+            {
+                Drop(poolId, names);
+            }
         }
 
         [Fact]

@@ -332,6 +332,23 @@ namespace WelnoRia.Tests
         }
 
         [Fact]
+        public void PoolHealthOfAPoolSetOfflineSaysItWasSetOffline()
+        {
+            string poolId = StandIn.NewPool(StandIn.Unique("Offline"), true);
+            StandIn.Service.SetPoolOperationMode(null, poolId, Const.omManagedModeOffline);
+            using (var ex = new V2Example(poolId))
+            {
+                var overview = ex.Get<OverviewControl>();
+                Assert.True(Ui.WaitFor(() => Details(overview) != null));
+                string shown = null;
+                using (Ui.Answer(f => Ui.TaskDialog(f, "OK", t => shown = t)))
+                    Ui.Run(() => Ui.Click(Ui.Field<PictureBox>(overview, "picPoolHealth")));
+                Assert.Contains("manually set to offline", shown);
+            }
+            StandIn.DropPool(poolId);
+        }
+
+        [Fact]
         public void AnOfflineDriveOrBadSmartCountsAsUnhealthyAndOpensTheDrivesWindow()
         {
             var svc = StandIn.Connect();
@@ -385,6 +402,30 @@ namespace WelnoRia.Tests
                     Assert.Equal(Language.GetTextOrDefault(row, 0), row.Value);
                     Assert.False(Ui.Field<RadWaitingBar>(overview, "wbrRunHealthCheck").Visible);
                 });
+            }
+            StandIn.DropPool(poolId);
+        }
+
+        [Theory]
+        [InlineData("lbcRunHealthCheck", SystemTask.HealthCheck)]
+        [InlineData("lbcRunValidation", SystemTask.Validation)]
+        public void APausedHealthCheckOrValidationIsReenabledFromItsRow(string rowName, int task)
+        {
+            string poolId = StandIn.NewPool(StandIn.Unique("Paused"), true);
+            Assert.True(StandIn.Service.StartSystemTask(poolId, task));
+            StandIn.Service.SetSystemTaskState(poolId, task, true);
+            using (var ex = new V2Example(poolId))
+            {
+                var row = Ui.Field<LabelControl>(ex.Get<OverviewControl>(), rowName);
+                Assert.True(Ui.WaitFor(() => "paused".Equals(row.Tag)));
+                using (Ui.Answer(Ui.Confirm))
+                    Ui.Run(() => Ui.Click(Ui.Field<Control>(row, "lblValue")));
+
+                bool executing;
+                DateTime start;
+                string status, data;
+                StandIn.Service.GetSystemTaskState(poolId, task, out executing, out start, out status, out data);
+                Assert.NotEqual("paused", data);
             }
             StandIn.DropPool(poolId);
         }

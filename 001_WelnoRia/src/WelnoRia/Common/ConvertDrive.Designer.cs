@@ -173,7 +173,6 @@ namespace WelnoRia.Common
 			// btnCreate
 			// 
 			this.btnCreate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-			this.btnCreate.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.btnCreate.Location = new System.Drawing.Point(362, 324);
 			this.btnCreate.Name = "btnCreate";
 			this.btnCreate.Size = new System.Drawing.Size(92, 26);

@@ -142,8 +142,6 @@ namespace WelnoRia.Common
             if (String.IsNullOrEmpty(_mergeDrivePath))
             {
                 InterfaceHelper.DisplayError(this, Language.GetTextOrDefault(this, "msgConvertNoDriveError", "Please select a drive to convert."));
-                // The Convert button carries DialogResult.OK, so resetting to None keeps the modal
-                // dialog open.
                 DialogResult = DialogResult.None;
                 return;
             }
@@ -175,7 +173,7 @@ namespace WelnoRia.Common
 
             Cursor.Current = Cursors.Default;
 
-            Close();
+            DialogResult = DialogResult.OK;
         }
 
         private void cbxDrives_SelectedValueChanged(object sender, EventArgs e)
