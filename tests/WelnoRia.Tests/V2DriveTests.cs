@@ -470,6 +470,41 @@ namespace WelnoRia.Tests
                     (poolId, guid) => Assert.True(InPool(guid, poolId)), true);
         }
 
+        [Fact]
+        public void VolumeOutsideThePool_SystemDrivePickedAfterAFreeOne_ConvertsNothing()
+        {
+            string poolName = StandIn.Unique("V2 drives");
+            string poolId = StandIn.NewPool(poolName);
+            var names = Names();
+            var free = FreeVolume(true);
+            var shown = new List<string>();
+            try
+            {
+                StandIn.WaitTask(StandIn.Service.AddMountPointAsync(null, poolId, StandIn.Service.GetAvailableDriveLetters().Last() + "\\", "Details", false, false, "", false));
+                // A volume with no letter opens the dialog with its drive list; the system drive refused, Convert finds no drive.
+                using (Ui.Answer(f => f is ConvertDrive && Answered(() =>
+                {
+                    var list = Ui.Field<RadDropDownList>(f, "cbxDriveToConvert");
+                    foreach (string drive in new[] { free.mountPath, @"C:\" })
+                        list.SelectedIndex = list.Items.IndexOf(list.Items.First(i => i.Text.StartsWith(drive)));
+                    Ui.Click(f, "btnCreate");
+                    if (f.Visible)
+                        Ui.Click(f, "btnCancel");
+                })))
+                using (Ui.Answer(f => f.Name == "cTaskDialog" && Ui.All(f).OfType<Button>().Any(b => b.Text == poolName) && Ui.Click(f, Ui.All(f).OfType<Button>().First(b => b.Text == poolName).Name)))
+                using (Ui.Answer(f => new[] { "Yes", "OK" }.Any(b => f.Controls.Find(b, true).Any()) && Ui.TaskDialog(f, f.Controls.Find("Yes", true).Any() ? "Yes" : "OK", shown.Add)))
+                using (var ex = new V2Example(poolId))
+                    OpenDetails(Tile(ex, FreeVolume(false).volumeGuid), null, drives => Ui.Field<RadButton>(Detailed<SystemVolumeControlDetailed>(drives), "btnConvert").PerformClick());
+
+                Assert.False(InPool(free.volumeGuid, poolId));
+                Assert.Contains(shown, s => s.Contains("Please select a drive to convert."));
+            }
+            finally
+            {
+                Drop(poolId, names);
+            }
+        }
+
         // ---- helpers ----
 
         /// <summary>

@@ -179,16 +179,17 @@ namespace WelnoRia.Common
         private void cbxDrives_SelectedValueChanged(object sender, EventArgs e)
         {
             ROSystemVolume[] volumeList;
-            _mergeDrivePath = cbxDriveToConvert.SelectedItem.ToString().Substring(0, 3);
-            String cbxMountPath = _mergeDrivePath.Substring(0, 3);
+            String cbxMountPath = cbxDriveToConvert.SelectedItem.ToString().Substring(0, 3);
+            _mergeDrivePath = null;
+            _mergeVolumeGuid = null;
 
             // Find the volume guid for this drive
             volumeList = _service.GetSystemVolumeList(true);
             foreach (ROSystemVolume tmpVolume in volumeList)
             {
-                // The first volume whose mount path contains the root, compared without case, is
+                // The first volume whose mount path equals the root, compared without case, is
                 // taken. Later matches are ignored.
-                if (tmpVolume.mountPath.ToLower().Contains(cbxMountPath.ToLower()))
+                if (String.Equals(tmpVolume.mountPath, cbxMountPath, StringComparison.OrdinalIgnoreCase))
                 {
                     if (tmpVolume.isInPool)
                     {
@@ -205,6 +206,7 @@ namespace WelnoRia.Common
 
                     // The volume name is the guid passed to ConvertVolumePoolAsync.
                     _mergeVolumeGuid = tmpVolume.name;
+                    _mergeDrivePath = cbxMountPath;
                     return;
                 }
             }
