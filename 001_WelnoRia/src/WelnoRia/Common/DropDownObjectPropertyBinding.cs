@@ -123,6 +123,10 @@ namespace WelnoRia.Common
                     // session before the final CleanUp removes it again.
                     CancelClick(sender,e);
                 }
+                else
+                {
+                    _originalIndex = _owner.SelectedIndex;
+                }
             }
             if (_saveHandler != null)
             {
