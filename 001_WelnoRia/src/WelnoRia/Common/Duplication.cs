@@ -386,6 +386,7 @@ namespace WelnoRia.Common
         /// </summary>
         public void LoadNormalTreeView(RadTreeNode folderNode)
         {
+            bool updating = false;
             try
             {
                 if (string.IsNullOrEmpty(_poolInstanceId))
@@ -468,6 +469,7 @@ namespace WelnoRia.Common
                     }
 
                     tvwDuplication.BeginUpdate();
+                    updating = true;
                     Cursor.Current = Cursors.WaitCursor;
                     bool morrows;
 
@@ -494,6 +496,7 @@ namespace WelnoRia.Common
                         tmpnode.ImageIndex = (int)NodeImageIndex.niLoadMore;
                         folderNode.Nodes.Add(tmpnode);
                         tvwDuplication.EndUpdate();
+                        updating = false;
                         // Requests pages of 100 while the service keeps reporting more rows but
                         // returns nothing. Application.DoEvents keeps the window repainting
                         // between calls. The placeholder text starts at 25 characters and gains a
@@ -511,6 +514,7 @@ namespace WelnoRia.Common
                         } while ((morrows) && (pdf.fileCount == 0) && (pdf.folderCount == 0));
                         folderNode.Nodes.Remove(tmpnode);
                         tvwDuplication.BeginUpdate();
+                        updating = true;
                     }
 
                     // get the rest of the items
@@ -598,12 +602,18 @@ namespace WelnoRia.Common
                     }
 
                     tvwDuplication.EndUpdate();
+                    updating = false;
                     tvwDuplication.Focus();
                     tvwDuplication.SelectedNode = folderNode;
                 }
             }
             catch (Exception ex)
             {
+                if (updating)
+                {
+                    tvwDuplication.EndUpdate();
+                }
+                Cursor.Current = Cursors.Default;
                 tvwDuplication.Nodes.Clear();
                 tvwDuplication.Nodes.Add("An exception occurred. Error: " + ex.Message);
             }
@@ -1123,7 +1133,8 @@ namespace WelnoRia.Common
                             {
                                 FolderListObject flo = (FolderListObject)_flatNodeList[_scanNodeIndex].Tag;
                                 bool morrows;
-                                ROPoolFolder pdf = this.Service.GetPoolFolder(flo.MountPointId, flo.Path, -1, ROFileFilterType.AllFiles, out morrows, ref _scanContext);
+                                string folderCtx = "";
+                                ROPoolFolder pdf = this.Service.GetPoolFolder(flo.MountPointId, flo.Path, -1, ROFileFilterType.AllFiles, out morrows, ref folderCtx);
                                 flo.Duplicated = pdf.isDuplicated;
                                 SetNodeImageIndex(_flatNodeList[_scanNodeIndex], flo.Duplicated ? (int)NodeImageIndex.niDupFolder : (int)NodeImageIndex.niFolder);
                             }
@@ -1496,6 +1507,7 @@ namespace WelnoRia.Common
             // This node stands for the mount point in the result view and receives every result
             // folder.
             _scanParentNode = new RadTreeNode(mp.mountName);
+            _scanParentNode.Tag = mp;
             if (mp.mountType == Const.mtNetwork)
             {
                 if (mp.isDuplicated)
@@ -1726,7 +1738,7 @@ namespace WelnoRia.Common
                 // For the two folder filters the decision rests only on pdf.isDuplicated, so it is
                 // made on the first page. A folder is buffered before its subfolders are visited,
                 // so a parent appears above its children in the result list.
-                if (!added)
+                if (!added && (pdf != null))
                 {
                     if (((filterState == FilterState.fsNonDuplicatedFolder) && (!pdf.isDuplicated)) ||
                           ((filterState == FilterState.fsDuplicatedFolder) && (pdf.isDuplicated)))
@@ -1851,8 +1863,13 @@ namespace WelnoRia.Common
 
         private void tvwDuplication_NodeExpandedChanged(object sender, RadTreeViewEventArgs e)
         {
-            // Runs on every change of expand state. Each run reloads the node's first page,
-            // replacing its "loading..." placeholder or its earlier children.
+            // Runs on every change of expand state. Except for the scan result mount node, each
+            // run reloads the node's first page, replacing its "loading..." placeholder or its
+            // earlier children.
+            if (e.Node == _scanParentNode)
+            {
+                return;
+            }
             LoadNormalTreeView(e.Node);
             SetDuplicationButtonState(e.Node);
         }
