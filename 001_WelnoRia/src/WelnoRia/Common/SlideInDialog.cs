@@ -111,8 +111,8 @@ namespace WelnoRia.Common
 
     private void OnAnimateTimer(object sender, EventArgs e)
     {
-      this.Left = _slideStartLeft;
-      this.Top = _slideStartTop;
+      this.Left = _slideInDirection == SlideInDirection.FromRight ? _slideStartLeft - this.Width : _slideStartLeft;
+      this.Top = _slideInDirection == SlideInDirection.FromBottom ? _slideStartTop - this.Height : _slideStartTop;
 
       double percentTravelled = 0; 
 
@@ -122,7 +122,7 @@ namespace WelnoRia.Common
 
       AdjustOpeningSpeed(percentTravelled);
 
-      // Only FromTop and FromBottom are animated; left and right slides never change size here.
+      // Vertical slides change the height and horizontal slides change the width.
       switch (this._slideInDirection)
       {
         case SlideInDirection.FromTop:
@@ -215,6 +215,49 @@ namespace WelnoRia.Common
               base.Close();
             }
           }
+          break;
+        case SlideInDirection.FromLeft:
+        case SlideInDirection.FromRight:
+          if (_opening)
+          {
+            if (!_overShoot)
+            {
+              this.Width = this.Width + _stepSize;
+              if (this.Width >= (_targetWidth + _overshootLength))
+              {
+                if (_overshootLength == 0)
+                {
+                  this.Width = _targetWidth;
+                  this.timer.Enabled = false;
+                }
+                else
+                {
+                  _overShoot = true;
+                }
+              }
+            }
+            else
+            {
+              this.Width = this.Width - _stepSize;
+              if (this.Width <= _targetWidth)
+              {
+                this.Width = _targetWidth;
+                this.timer.Enabled = false;
+              }
+            }
+          }
+          else
+          {
+            int prevWidth = this.Width;
+            this.Width = this.Width - _stepSize;
+            if (this.Width <= _stepSize || this.Width == prevWidth)
+            {
+              this.timer.Enabled = false;
+              base.Close();
+            }
+          }
+          if (_slideInDirection == SlideInDirection.FromRight)
+            this.Left = _slideStartLeft - this.Width;
           break;
       }
     }
