@@ -33,11 +33,11 @@ namespace WelnoRiaWindows.Controls
 			// zero counts.
 			if (!_calibrated) return;
 
-			// Primary share of all files, e.g. 300 primary and 100 duplicate give 75. A total of
+			// Duplicate share of all files, e.g. 300 primary and 100 duplicate give 25. A total of
 			// zero leaves 0.
 			double percentDuplicate = 0;
 			if (primaryCount + duplicateCount > 0)
-				percentDuplicate = (double)((double)primaryCount / (double)(primaryCount + duplicateCount) * 100.0);
+				percentDuplicate = (double)((double)duplicateCount / (double)(primaryCount + duplicateCount) * 100.0);
 
 			GaugeValue = percentDuplicate;
 
