@@ -61,7 +61,7 @@ namespace MiraRix
                 {
                     try
                     {
-                        Service.GetPoolInstance(_mainForm._threadSelectPoolId, true);
+                        _mainForm._threadPoolInstance = Service.GetPoolInstance(_mainForm._threadSelectPoolId, true);
                     }
                     catch (Exception)
                     {
