@@ -126,7 +126,7 @@ namespace WelnoRiaWindowsV2.Controls
             }
             else
             {
-                Height = HeightExpanded;
+                Height = InterfaceHelper.ScaleDPIY(ParentForm, HeightExpanded);
                 _expanded = true;
                 if (InterfaceHelper.GetContrastColor(BackColor) == Color.Black)
                     lbcFileAccess.ValueImage = Properties.Resources.feature_down_black_24x24;
