@@ -921,7 +921,10 @@ namespace WelnoRiaWindowsV2.Controls
                 case EditStyle.Text:
                     
                     if ( tbxValue.Text.Equals( _defaultEmptyText ) )
+                    {
+                        btnCancel_Click( null, null );
                         return;
+                    }
 
                     if ( _saveValue != null )
                         _saveValue( tbxValue.Text, ref validText, tbxValue );

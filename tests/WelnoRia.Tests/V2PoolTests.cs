@@ -87,6 +87,25 @@ namespace WelnoRia.Tests
         }
 
         [Fact]
+        public void AnEmptyDescriptionSavedUntouchedStillFollowsTheService()
+        {
+            string poolId = StandIn.NewPool(StandIn.Unique("Empty"));
+            using (var ex = new V2Example(poolId))
+            {
+                var description = Lbc(ex.Get<PoolContainer>(), "lbcPoolDescription");
+                Assert.True(Ui.WaitFor(() => Ui.Field<Control>(description, "lblValue").Text == description.DefaultEmptyValue));
+                Ui.Run(() =>
+                {
+                    ClickValue(description);
+                    Ui.Field<RadButton>(description, "btnSave").PerformClick();
+                });
+
+                StandIn.Service.UpdateObjectProperty("*", poolId, Const.OBJPROP_POOL_DESC, "Family files");
+                Assert.True(Ui.WaitFor(() => description.Value == "Family files"));
+            }
+        }
+
+        [Fact]
         public void PoolModeSwitchesOfflineAndBackOnlineAfterTheQuestion()
         {
             string poolId = StandIn.NewPool(StandIn.Unique("Mode"));
