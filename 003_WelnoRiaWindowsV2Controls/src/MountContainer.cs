@@ -143,7 +143,13 @@ namespace WelnoRiaWindowsV2.Controls
                     // Control.Invoke runs the callback on the control's own thread and waits for
                     // it. Nothing is delivered when GetMountPoint returns null, so the fields keep
                     // their previous values.
-                    owner.Invoke(((MountContainer)owner)._cbUpdateMountDetails, mdo);
+                    owner.Invoke((MethodInvoker)delegate
+                    {
+                        if (!this.Terminated)
+                        {
+                            ((MountContainer)owner)._cbUpdateMountDetails(mdo);
+                        }
+                    });
                 }
             }
         }
