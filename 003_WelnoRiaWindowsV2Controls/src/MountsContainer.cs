@@ -279,7 +279,13 @@ namespace WelnoRiaWindowsV2.Controls
                 {
                     if (c is MountSelectorControl)
                     {
+                        Font tabFont = c.Font;
                         this.Controls.Remove(c);
+                        c.Dispose();
+                        if (tabFont != this.Font)
+                        {
+                            tabFont.Dispose();
+                        }
                         removedControl = true;
                         break;
                     }
