@@ -155,6 +155,8 @@ namespace WelnoRiaWindowsV2.Controls
             // Tag holds the last OverviewDetailsObject pushed by UpdateOverviewDetails. It is null
             // until the first poll result arrives.
             OverviewDetailsObject odo = (OverviewDetailsObject)lbcPoolHealth.Tag;
+            if (odo == null)
+                return;
 
             // The checks run in order: application state, then manual offline, then failing
             // drives, then any other non-healthy pool state. Each one returns, so only the first
@@ -198,6 +200,8 @@ namespace WelnoRiaWindowsV2.Controls
         private void lbcDriveHealthPerformance_Action(int action)
         {
             OverviewDetailsObject odo = (OverviewDetailsObject)lbcDriveHealthPerformance.Tag;
+            if (odo == null)
+                return;
             if (odo.DriveHealth.Count == 0)
             {
                 InterfaceHelper.DisplayInformation(InterfaceHelper.ParentWindow, "All drives are in a health state.");
@@ -214,6 +218,8 @@ namespace WelnoRiaWindowsV2.Controls
         private void lbcSmartHealth_Action(int action)
         {
             OverviewDetailsObject odo = (OverviewDetailsObject)lbcSmartHealth.Tag;
+            if (odo == null)
+                return;
             if (odo.SmartHealth.Count == 0)
             {
                 InterfaceHelper.DisplayInformation(InterfaceHelper.ParentWindow, "All drives are in a health state.");

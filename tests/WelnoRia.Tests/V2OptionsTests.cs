@@ -332,6 +332,25 @@ namespace WelnoRia.Tests
         }
 
         [Fact]
+        public void HealthIconsClickedBeforeTheFirstPollDoNothing()
+        {
+            string poolId = StandIn.NewPool(StandIn.Unique("Early"), true);
+            // Clicked in the same pass that shows the form, before the poller's first result can reach it.
+            Form form = Ui.Run(() =>
+            {
+                InterfaceHelper.ServerPoolId = poolId;
+                Form shown = WelnoRiaV2Example.Program.CreateForm();
+                shown.Show();
+                var overview = Ui.All(shown).OfType<OverviewControl>().First();
+                foreach (var pic in new[] { "picPoolHealth", "picDriveHealth", "picSmartHealth" })
+                    Ui.Click(Ui.Field<PictureBox>(overview, pic));
+                return shown;
+            });
+            Ui.Run(() => form.Close());
+            StandIn.DropPool(poolId);
+        }
+
+        [Fact]
         public void PoolHealthOfAPoolSetOfflineSaysItWasSetOffline()
         {
             string poolId = StandIn.NewPool(StandIn.Unique("Offline"), true);
