@@ -532,8 +532,8 @@ namespace WelnoRiaWindowsV2.Controls
                     }
 
                     // The first pass only records the list. A change is raised only when the
-                    // previous list was non-empty and differs from the current one.
-                    if (!string.IsNullOrEmpty(_mountPointsHash) && (_mountPointsHash != currentList))
+                    // previous list was recorded and differs from the current one.
+                    if (_mountPointsHash != null && (_mountPointsHash != currentList))
                     {
                         owner.Invoke(((PoolContainer)owner)._cbUpdateMountPoints);
                     }

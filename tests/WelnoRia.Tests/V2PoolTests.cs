@@ -285,6 +285,22 @@ namespace WelnoRia.Tests
         }
 
         [Fact]
+        public void AMountPointAddedElsewhereToAPoolWithNoneGetsItsTab()
+        {
+            string poolId = StandIn.NewPool(StandIn.Unique("Elsewhere"));
+            using (var ex = new V2Example(poolId))
+            {
+                Assert.Equal("Create a new mount point", Ui.Run(() => TabText(Tabs(ex).Single())));
+                // The mount list is polled each second; the first pass has seen the pool with no mount point.
+                System.Threading.Thread.Sleep(2500);
+
+                var added = NewMount(poolId, 0, "Photos", "");
+                Assert.True(Ui.WaitFor(() => Tabs(ex).Any(t => t.MountPointId == added.id)));
+            }
+            StandIn.DropPool(poolId);
+        }
+
+        [Fact]
         public void DuplicationActionOpensDuplicationOnTheSelectedMountPoint()
         {
             string poolId = StandIn.NewPool(StandIn.Unique("Duplicate"));
