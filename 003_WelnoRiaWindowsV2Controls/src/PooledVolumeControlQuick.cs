@@ -207,7 +207,7 @@ namespace WelnoRiaWindowsV2.Controls
             else
             {
                 // Reached both when the service returned no node and when it is null.
-                WelnoRiaLibrary.ROSystemVolume drive = service.GetSystemVolume(_volumeGuid);
+                WelnoRiaLibrary.ROSystemVolume drive = (service != null) ? service.GetSystemVolume(_volumeGuid) : null;
                 if (drive != null)
                 {
                     VolumeLabel = String.IsNullOrEmpty(drive.mountPath) ? drive.volumeName : drive.volumeName + " (" + drive.mountPath + ")";
