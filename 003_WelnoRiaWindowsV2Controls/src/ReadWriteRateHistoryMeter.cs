@@ -409,6 +409,8 @@ namespace WelnoRiaWindowsV2.Controls
         {
             if (disposing && components != null)
                 components.Dispose();
+            if (disposing && _updateThread != null)
+                _updateThread.Terminated = true;
             base.Dispose(disposing);
         }
 
