@@ -14,7 +14,7 @@ namespace WelnoRia.Common
         /// Orders list items by the index of the ROFolderWallItem each holds; any other Value type
         /// throws InvalidCastException.
         /// </summary>
-        public class MyComparer : IComparer <RadListDataItem>
+        public class FolderWallItemComparer : IComparer <RadListDataItem>
         {
           public int Compare(RadListDataItem x, RadListDataItem y)
           {

@@ -543,7 +543,7 @@ namespace WelnoRia.Common
 
         /// <summary>
         /// Puts the rule editor back to the "create new" state. The rule drop-down is re-sorted
-        /// with MyComparer by copying its items out, clearing it and adding them back.
+        /// with FolderWallItemComparer by copying its items out, clearing it and adding them back.
         /// </summary>
         private void ResetFirewallEditUpdate()
         {
@@ -560,7 +560,7 @@ namespace WelnoRia.Common
 
             //sort the drop down
             List<RadListDataItem> list = new List<RadListDataItem>(cbxFirewallRules.Items);
-            list.Sort(new MyComparer());
+            list.Sort(new FolderWallItemComparer());
             cbxFirewallRules.Items.Clear();
             cbxFirewallRules.Items.AddRange(list);
 
