@@ -471,7 +471,7 @@ namespace WelnoRia.Common
                     tvwDuplication.BeginUpdate();
                     updating = true;
                     Cursor.Current = Cursors.WaitCursor;
-                    bool morrows;
+                    bool moreRows;
 
                     // determine the file filter type we need
                     ROFileFilterType ft = ROFileFilterType.AllFiles;
@@ -485,12 +485,12 @@ namespace WelnoRia.Common
                     }
 
                     // read next X files in directory at pool root or in sub directory
-                    pdf = this.Service.GetPoolFolder(mountPointId, nodePath, MAX_FILES_PER_REQUEST, ft, out morrows, ref _scanContext);
+                    pdf = this.Service.GetPoolFolder(mountPointId, nodePath, MAX_FILES_PER_REQUEST, ft, out moreRows, ref _scanContext);
 
                     ///////////////////////////////////////////////////////////////////////////////////
                     // there is a bug where the result is less than the limit and I have to re-request, so 
                     // work around below is for this
-                    if ((morrows) && (pdf.fileCount == 0) && (pdf.folderCount == 0))
+                    if ((moreRows) && (pdf.fileCount == 0) && (pdf.folderCount == 0))
                     {
                         RadTreeNode tmpnode = new RadTreeNode("Files available, loading.");
                         tmpnode.ImageIndex = (int)NodeImageIndex.niLoadMore;
@@ -504,14 +504,14 @@ namespace WelnoRia.Common
                         // is added.
                         do
                         {
-                            pdf = this.Service.GetPoolFolder(mountPointId, nodePath, 100, ft, out morrows, ref _scanContext);
+                            pdf = this.Service.GetPoolFolder(mountPointId, nodePath, 100, ft, out moreRows, ref _scanContext);
                             if (tmpnode.Text.Length > 50)
                             {
                                 tmpnode.Text = "Files available, loading";
                             }
                             tmpnode.Text = tmpnode.Text + ".";
                             Application.DoEvents();
-                        } while ((morrows) && (pdf.fileCount == 0) && (pdf.folderCount == 0));
+                        } while ((moreRows) && (pdf.fileCount == 0) && (pdf.folderCount == 0));
                         folderNode.Nodes.Remove(tmpnode);
                         tvwDuplication.BeginUpdate();
                         updating = true;
@@ -553,7 +553,7 @@ namespace WelnoRia.Common
                         }
                     }
                     // incase we have more rows, create our load more rows nodes
-                    if (morrows)
+                    if (moreRows)
                     {
                         // The LoadMoreFiles tag records where to continue. Selecting this node
                         // loads the next page instead of making it the current selection.
@@ -628,8 +628,8 @@ namespace WelnoRia.Common
             if ((tn.Tag != null) && (tn.Tag is FolderListObject))
             {
                 FolderListObject flo = (FolderListObject)tn.Tag;
-                bool morrows;
-                ROPoolFolder pdf = this.Service.GetPoolFolder(flo.MountPointId, flo.Path, -1, ROFileFilterType.AllFiles, out morrows, ref _scanContext);
+                bool moreRows;
+                ROPoolFolder pdf = this.Service.GetPoolFolder(flo.MountPointId, flo.Path, -1, ROFileFilterType.AllFiles, out moreRows, ref _scanContext);
                 flo.Duplicated = pdf.isDuplicated;
                 SetNodeImageIndex(tn, flo.Duplicated ? (int)NodeImageIndex.niDupFolder : (int)NodeImageIndex.niFolder);
             }
@@ -733,14 +733,14 @@ namespace WelnoRia.Common
                 {
                     // The flag is re-read from the service whatever the outcome above, including a
                     // failure or a cancel.
-                    bool morrows;
-                    ROPoolFolder pdf = _service.GetPoolFolder(mpid, path, -1, ROFileFilterType.AllFiles, out morrows, ref _scanContext);
+                    bool moreRows;
+                    ROPoolFolder pdf = _service.GetPoolFolder(mpid, path, -1, ROFileFilterType.AllFiles, out moreRows, ref _scanContext);
                     ((FolderListObject)tn.Tag).Duplicated = pdf.isDuplicated;
                 }
                 else if (tn.Tag is ROMountPoint)
                 {
-                    bool morrows;
-                    ROPoolFolder pdf = _service.GetPoolFolder(mpid, path, -1, ROFileFilterType.AllFiles, out morrows, ref _scanContext);
+                    bool moreRows;
+                    ROPoolFolder pdf = _service.GetPoolFolder(mpid, path, -1, ROFileFilterType.AllFiles, out moreRows, ref _scanContext);
                     ((ROMountPoint)tn.Tag).isDuplicated = pdf.isDuplicated;
                 }
                 tvwDuplication.Tag = tn;
@@ -841,14 +841,14 @@ namespace WelnoRia.Common
                 // update folder duplicated state
                 if (tn.Tag is FolderListObject)
                 {
-                    bool morrows;
-                    ROPoolFolder pdf = _service.GetPoolFolder(mpid, path, -1, ROFileFilterType.AllFiles, out morrows, ref _scanContext);
+                    bool moreRows;
+                    ROPoolFolder pdf = _service.GetPoolFolder(mpid, path, -1, ROFileFilterType.AllFiles, out moreRows, ref _scanContext);
                     ((FolderListObject)tn.Tag).Duplicated = pdf.isDuplicated;
                 }
                 else if (tn.Tag is ROMountPoint)
                 {
-                    bool morrows;
-                    ROPoolFolder pdf = _service.GetPoolFolder(mpid, path, -1, ROFileFilterType.AllFiles, out morrows, ref _scanContext);
+                    bool moreRows;
+                    ROPoolFolder pdf = _service.GetPoolFolder(mpid, path, -1, ROFileFilterType.AllFiles, out moreRows, ref _scanContext);
                     ((ROMountPoint)tn.Tag).isDuplicated = pdf.isDuplicated;
                 }
                 tvwDuplication.Tag = tn;
@@ -1132,9 +1132,9 @@ namespace WelnoRia.Common
                             if (_flatNodeList[_scanNodeIndex].Tag is FolderListObject)
                             {
                                 FolderListObject flo = (FolderListObject)_flatNodeList[_scanNodeIndex].Tag;
-                                bool morrows;
+                                bool moreRows;
                                 string folderCtx = "";
-                                ROPoolFolder pdf = this.Service.GetPoolFolder(flo.MountPointId, flo.Path, -1, ROFileFilterType.AllFiles, out morrows, ref folderCtx);
+                                ROPoolFolder pdf = this.Service.GetPoolFolder(flo.MountPointId, flo.Path, -1, ROFileFilterType.AllFiles, out moreRows, ref folderCtx);
                                 flo.Duplicated = pdf.isDuplicated;
                                 SetNodeImageIndex(_flatNodeList[_scanNodeIndex], flo.Duplicated ? (int)NodeImageIndex.niDupFolder : (int)NodeImageIndex.niFolder);
                             }
