@@ -728,12 +728,10 @@ namespace WelnoRia.Common
 
         public static string FormatSpace(long space)
         {
-            // The divisor constants are built in double, so the product for TB does not overflow
-            // int arithmetic.
-            double tbBytes = 1024 * 1024 * ((double)1024 * 1024);
-            double gbBytes = 1024 * (double)(1024 * 1024);
-            double mbBytes = 1024 * (double)1024;
-            double kbBytes = 1024;
+            double tbBytes = Const.TB;
+            double gbBytes = Const.GB;
+            double mbBytes = Const.MB;
+            double kbBytes = Const.KB;
 
             // The comparisons are strictly greater than, so exactly 1 GB prints as "1,024.00 MB".
             // Negative or small values fall through to KB, for example 512 bytes becomes "0.50

@@ -128,9 +128,9 @@ namespace WelnoRia.Controls
             if (rommp.provisioningSize != 0)
             {
                 cbxProvisioning.Checked = true;
-                // Bytes are shown as whole GB: 1073741824 is 1024^3, so 5368709120 bytes shows as
+                // Bytes are shown as whole GB: Const.GB is 1024^3, so 5368709120 bytes shows as
                 // "5", and integer division drops any remainder (1.5 GB shows "1").
-                _tpbProvision = new TextBoxObjectPropertyBinding(tbxProvisioning, ((long)(rommp.provisioningSize / 1073741824)).ToString(), new EventHandler(ProvisioningSave));
+                _tpbProvision = new TextBoxObjectPropertyBinding(tbxProvisioning, (rommp.provisioningSize / Const.GB).ToString(), new EventHandler(ProvisioningSave));
             }
             else
             {
@@ -208,7 +208,7 @@ namespace WelnoRia.Controls
             ROMountPoint rommp = idb.GetMountPoint(_mountPointId);
 
             if (rommp.provisioningSize != 0)
-                tbxProvisioning.Text = ((long)(rommp.provisioningSize / 1073741824)).ToString();
+                tbxProvisioning.Text = (rommp.provisioningSize / Const.GB).ToString();
             else
             {
                 tbxProvisioning.Text = "";

@@ -37,7 +37,7 @@ namespace WelnoRiaWindows.Controls
 			// zero leaves 0.
 			double percentDuplicate = 0;
 			if (primaryCount + duplicateCount > 0)
-				percentDuplicate = (double)((double)duplicateCount / (double)(primaryCount + duplicateCount) * 100.0);
+				percentDuplicate = (double)duplicateCount / (primaryCount + duplicateCount) * 100.0;
 
 			GaugeValue = percentDuplicate;
 

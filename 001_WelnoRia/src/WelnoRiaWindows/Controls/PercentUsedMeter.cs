@@ -37,7 +37,7 @@ namespace WelnoRiaWindows.Controls
 			long usedSpace = totalSpace - freeSpace;
 			double percentUsed = 0;
 			if (totalSpace > 0)
-				percentUsed = (double)((double)usedSpace / (double)totalSpace * 100.0);
+				percentUsed = (double)usedSpace / totalSpace * 100.0;
 
 			GaugeValue = percentUsed;
 
