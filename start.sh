@@ -10,6 +10,6 @@ export PATH="$PWD/stubs/explorer:$PATH"
 mono stubs/WelnoRiaService/bin/Release/WelnoRiaService.exe 9885 &
 service=$!
 trap 'kill $service' EXIT
-program=002_MiraRix/bin/Release/MiraRix.exe
-if [ "${1:-}" = example ]; then program=003_WelnoRiaWindowsV2Controls/example/bin/Release/WelnoRiaV2Example.exe; fi
+program=MiraRix/bin/Release/MiraRix.exe
+if [ "${1:-}" = example ]; then program=WelnoRiaWindowsV2/example/bin/Release/WelnoRiaV2Example.exe; fi
 if [ -n "${DISPLAY:-}" ]; then mono "$program"; else xvfb-run -a mono "$program"; fi

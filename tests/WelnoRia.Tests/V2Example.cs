@@ -6,7 +6,7 @@ using WelnoRia.Common;
 namespace WelnoRia.Tests
 {
     /// <summary>
-    /// Opens the V2 controls' example form on a pool, as its Main does, for the tests of the 003 controls.
+    /// Opens the V2 controls' example form on a pool, as its Main does, for the tests of the V2 controls.
     /// </summary>
     public sealed class V2Example : IDisposable
     {
