@@ -201,10 +201,10 @@ namespace WelnoRiaWindowsV2.Controls
 
         private void btnForcedRemoval_Click(object sender, EventArgs e)
         {
-            IWelnoRiaInterface db = InterfaceHelper.CreateConnectionInstance();
-            if (db == null)
+            IWelnoRiaInterface service = InterfaceHelper.CreateConnectionInstance();
+            if (service == null)
                 return;
-            RODriveNode driveNode = db.GetDriveNode(_volumeGuid);
+            RODriveNode driveNode = service.GetDriveNode(_volumeGuid);
             // The removal runs only after the user answers Yes. The true argument requests the
             // forced mode, and the async call returns without waiting for it to finish.
             if (driveNode != null)
@@ -213,17 +213,17 @@ namespace WelnoRiaWindowsV2.Controls
                     Language.GetTextOrDefault(this, "msgRemoveDriveForceConfirm", "No files will be moved from this drive prior to the removal, are you sure you want to perform a forced removal of this drive?"),
                     Language.GetTextOrDefault(this, "msgRemoveDriveForceMoreInfo", "You can perform a forced removal, however no data will be copied to the pool prior to its removal. Performing a forced removal of a drive is only recommended when a) this is the last drive in the pool, or b) the drive is faulty."),
                     Language.GetTextOrDefault(this, "msgRemoveDriveForceWarning", "You are about to perform a forced removal.")) == System.Windows.Forms.DialogResult.Yes)
-                    db.RemoveVolumeFromExistingPoolAsync(InterfaceHelper.SecuritySessionId(db), driveNode.idPoolInstance, driveNode.volumeGuid, true);
+                    service.RemoveVolumeFromExistingPoolAsync(InterfaceHelper.SecuritySessionId(service), driveNode.idPoolInstance, driveNode.volumeGuid, true);
         }
 
         private void btnSetAuthentication_Click(object sender, EventArgs e)
         {
-            IWelnoRiaInterface db = InterfaceHelper.CreateConnectionInstance();
+            IWelnoRiaInterface service = InterfaceHelper.CreateConnectionInstance();
             // Without a connection the click does nothing and shows no message.
-            if (db == null)
+            if (service == null)
                 return;
 
-            AddAuthentication dialog = new AddAuthentication(this.ParentForm, db, this._volumeGuid);
+            AddAuthentication dialog = new AddAuthentication(this.ParentForm, service, this._volumeGuid);
             // The dialog is modal, so this panel is blocked until it closes.
             dialog.ShowDialog();
         }

@@ -57,9 +57,9 @@ namespace WelnoRiaWindowsV2.Controls
 
             // Needs a reachable service and an existing node for volumeGuid, because
             // GetDriveNode's result is used without a null check.
-            var wcfInterface = InterfaceHelper.CreateConnectionInstance();
+            var service = InterfaceHelper.CreateConnectionInstance();
 
-            var volumeNode = wcfInterface.GetDriveNode(_volumeGuid);
+            var volumeNode = service.GetDriveNode(_volumeGuid);
             _poolInstanceId = volumeNode.idPoolInstance;
             _volumeName = volumeNode.volumeName;
             _driveNum = volumeNode.driveNumber;
@@ -152,7 +152,7 @@ namespace WelnoRiaWindowsV2.Controls
 
 
             object value;
-            if (wcfInterface.GetConfigValue(ConfigValue.SmscSmartMonitorDriveList, out value))
+            if (service.GetConfigValue(ConfigValue.SmscSmartMonitorDriveList, out value))
             {
                 // The alert setting is a shared integer for all drives, and this drive's mask is
                 // _driveNum + 1, not a shifted bit. Drive number 0 gives mask 1 and drive number 2
@@ -460,31 +460,31 @@ namespace WelnoRiaWindowsV2.Controls
 
         private void btnCheckDisk_Click(object sender, EventArgs e)
         {
-            var wcfInterface = InterfaceHelper.CreateConnectionInstance();
-            var volumeNode = wcfInterface.GetDriveNode(_volumeGuid);
+            var service = InterfaceHelper.CreateConnectionInstance();
+            var volumeNode = service.GetDriveNode(_volumeGuid);
 
-            var checkDiskForm = new CheckDisk(wcfInterface, volumeNode.volumeGuid);
+            var checkDiskForm = new CheckDisk(service, volumeNode.volumeGuid);
             checkDiskForm.ShowDialog();
 
             // An empty TaskId means the check-disk dialog was closed without starting a task, so
             // there is nothing to wait on.
             if (!string.IsNullOrEmpty(checkDiskForm.TaskId))
             {
-                InterfaceHelper.WaitOnTask(ParentForm, wcfInterface, checkDiskForm.TaskId, true, false);
+                InterfaceHelper.WaitOnTask(ParentForm, service, checkDiskForm.TaskId, true, false);
             }
         }
 
         private void btnAddRemoveDriveLetter_Click(object sender, EventArgs e)
         {
-            var wcfInterface = InterfaceHelper.CreateConnectionInstance();
+            var service = InterfaceHelper.CreateConnectionInstance();
 
-            if (wcfInterface == null) return;
+            if (service == null) return;
 
             // A null Tag means the drive has no mount path, so this click maps a letter. Otherwise
             // Tag holds the mount path, which is passed to the removal call.
             if (btnAddRemoveDriveLetter.Tag == null)
             {
-                var driveLetterPicker = new DriveLetterPicker(wcfInterface);
+                var driveLetterPicker = new DriveLetterPicker(service);
                 if (driveLetterPicker.ShowDialog() == DialogResult.Cancel)
                     return;
 
@@ -496,15 +496,15 @@ namespace WelnoRiaWindowsV2.Controls
                 {
                     // On failure this returns before Tag or the caption change, so the button
                     // still offers the same action.
-                    if (!wcfInterface.AddDriveLetterToVolume(_volumeGuid, driveLetterPicker.DriveLetter))
+                    if (!service.AddDriveLetterToVolume(_volumeGuid, driveLetterPicker.DriveLetter))
                     {
-                        InterfaceHelper.DisplayError(InterfaceHelper.ParentWindow, wcfInterface.GetLastError());
+                        InterfaceHelper.DisplayError(InterfaceHelper.ParentWindow, service.GetLastError());
                         return;
                     }
 
                     // Re-reads the node so that Tag holds the mount path the service actually
                     // assigned, not the letter chosen in the picker.
-                    var volume = wcfInterface.GetDriveNode(_volumeGuid);
+                    var volume = service.GetDriveNode(_volumeGuid);
                     btnAddRemoveDriveLetter.Tag = volume.mountPath;
                     Language.GetTextOrDefault(btnAddRemoveDriveLetter, 1);
                 }
@@ -518,9 +518,9 @@ namespace WelnoRiaWindowsV2.Controls
                                                                               "Are you sure you want to remove this drive letter from this drive?")) ==
                     DialogResult.Yes)
                 {
-                    if (!wcfInterface.RemoveDriveLetterFromVolume(_volumeGuid, btnAddRemoveDriveLetter.Tag.ToString()))
+                    if (!service.RemoveDriveLetterFromVolume(_volumeGuid, btnAddRemoveDriveLetter.Tag.ToString()))
                     {
-                        InterfaceHelper.DisplayError(InterfaceHelper.ParentWindow, wcfInterface.GetLastError());
+                        InterfaceHelper.DisplayError(InterfaceHelper.ParentWindow, service.GetLastError());
                         return;
                     }
 
@@ -539,12 +539,12 @@ namespace WelnoRiaWindowsV2.Controls
 
         private void btnShowSmartAttrs_Click(object sender, EventArgs e)
         {
-            var wcfInterface = InterfaceHelper.CreateConnectionInstance();
+            var service = InterfaceHelper.CreateConnectionInstance();
 
-            if (wcfInterface == null) return;
+            if (service == null) return;
 
             string result;
-            wcfInterface.GetSmartAttrsHtml(_volumeGuid, out result);
+            service.GetSmartAttrsHtml(_volumeGuid, out result);
 
             var form = new HtmlPopup(result);
             form.ShowDialog();
@@ -558,13 +558,13 @@ namespace WelnoRiaWindowsV2.Controls
             // SmartNotifyEnabled.
             if (_loaded)
             {
-                var wcfInterface = InterfaceHelper.CreateConnectionInstance();
+                var service = InterfaceHelper.CreateConnectionInstance();
 
-                if (wcfInterface == null)
+                if (service == null)
                     return;
 
                 object value;
-                if (wcfInterface.GetConfigValue(ConfigValue.SmscSmartMonitorDriveList, out value))
+                if (service.GetConfigValue(ConfigValue.SmscSmartMonitorDriveList, out value))
                 {
                     // Reads the current shared value first so that only this drive's mask changes.
                     // Another drive's detail panel may have written the value since this one
@@ -577,7 +577,7 @@ namespace WelnoRiaWindowsV2.Controls
                     if (!cbxSmartNotify.Checked)
                         result &= ~(_driveNum + 1);
 
-                    wcfInterface.SetConfigValue(InterfaceHelper.SecuritySessionId(wcfInterface),
+                    service.SetConfigValue(InterfaceHelper.SecuritySessionId(service),
                                                 ConfigValue.SmscSmartMonitorDriveList, result);
                 }
             }
@@ -604,23 +604,23 @@ namespace WelnoRiaWindowsV2.Controls
 
         private void btnPingVolume_Click(object sender, EventArgs e)
         {
-            var wcfInterface = InterfaceHelper.CreateConnectionInstance();
+            var service = InterfaceHelper.CreateConnectionInstance();
 
-            if (wcfInterface == null)
+            if (service == null)
                 return;
 
             // The 30 passed here matches the "30 seconds" in the lblPingVolume text. Keep the two
             // in step.
-            var taskId = wcfInterface.PingVolume(_volumeGuid, 30);
+            var taskId = service.PingVolume(_volumeGuid, 30);
             // Results are reported only when WaitOnTask returns true. Otherwise this handler shows
             // nothing further.
-            if (InterfaceHelper.WaitOnTask(ParentForm, wcfInterface, taskId, true))
+            if (InterfaceHelper.WaitOnTask(ParentForm, service, taskId, true))
             {
-                if (InterfaceHelper.GetTaskCompleteError(wcfInterface, taskId))
+                if (InterfaceHelper.GetTaskCompleteError(service, taskId))
                 {
                     InterfaceHelper.DisplayError(InterfaceHelper.ParentWindow,
                                                  Language.GetTextOrDefault(this, "msgPingVolume", "Ping volume"),
-                                                 InterfaceHelper.GetTaskCompleteMessage(wcfInterface, taskId));
+                                                 InterfaceHelper.GetTaskCompleteMessage(service, taskId));
                     return;
                 }
 
@@ -637,15 +637,15 @@ namespace WelnoRiaWindowsV2.Controls
             {
                 var url = "https://www.storagevendor.example/welnoria-hds-offer.html";
 
-                var wcfInterface = InterfaceHelper.CreateConnectionInstance();
-                if (wcfInterface != null)
+                var service = InterfaceHelper.CreateConnectionInstance();
+                if (service != null)
                 {
                     int plan;
                     string email, issueDate, reference, isSilent;
                     DateTime expiryDate;
                     // Only a successful licence lookup that returns plan 3 switches to the second
                     // link. A null connection or a failed lookup keeps the first one.
-                    if (wcfInterface.GetLicenseDetails(out plan, out email, out expiryDate, out issueDate,
+                    if (service.GetLicenseDetails(out plan, out email, out expiryDate, out issueDate,
                                                        out reference, out isSilent) && (plan == 3))
                     {
                         url = "https://secure.shareit.com/shareit/cart.html?PRODUCT[300330156]=1&affiliateid=YOUR_AFFILIATE_ID";
@@ -674,14 +674,14 @@ namespace WelnoRiaWindowsV2.Controls
 
         private void btnForcedRemoval_Click(object sender, EventArgs e)
         {
-            var wcfInterface = InterfaceHelper.CreateConnectionInstance();
-            if (wcfInterface == null)
+            var service = InterfaceHelper.CreateConnectionInstance();
+            if (service == null)
                 return;
 
             // Nothing happens if the node lookup returns null or the user does not confirm. The
             // removal passes true as its last argument, and the host form closes at once without
             // waiting for the asynchronous call to finish.
-            var node = wcfInterface.GetDriveNode(_volumeGuid);
+            var node = service.GetDriveNode(_volumeGuid);
             if (node != null &&
                 InterfaceHelper.DisplayQuestion(InterfaceHelper.ParentWindow,
                                                 Language.GetTextOrDefault(this, "msgRemoveDrive",
@@ -694,7 +694,7 @@ namespace WelnoRiaWindowsV2.Controls
                                                                           "You are about to perform a forced removal.")) ==
                 DialogResult.Yes)
             {
-                wcfInterface.RemoveVolumeFromExistingPoolAsync(InterfaceHelper.SecuritySessionId(wcfInterface),
+                service.RemoveVolumeFromExistingPoolAsync(InterfaceHelper.SecuritySessionId(service),
                                                                node.idPoolInstance, node.volumeGuid, true);
                 ParentForm.Close();
             }
@@ -702,8 +702,8 @@ namespace WelnoRiaWindowsV2.Controls
 
         private void btnFilePlacement_Click(object sender, EventArgs e)
         {
-            var wcfInterface = InterfaceHelper.CreateConnectionInstance();
-            if (wcfInterface != null)
+            var service = InterfaceHelper.CreateConnectionInstance();
+            if (service != null)
             {
                 // List position to flag value: 0→0, 1→1, 2→2, 3→4, 4→8, 5→16. An index outside
                 // 0..5 sends 0.
@@ -744,7 +744,7 @@ namespace WelnoRiaWindowsV2.Controls
                     foo = 16;
                 }
 
-                wcfInterface.SetFilePlacementOptions("", _poolInstanceId, _volumeGuid, foo);
+                service.SetFilePlacementOptions("", _poolInstanceId, _volumeGuid, foo);
                 // Record the applied index so that choosing this item again leaves "Set" disabled.
                 // Tag is updated even though the result of SetFilePlacementOptions is not checked.
                 this.btnFilePlacement.Tag = this.cbxFilePlacement.SelectedIndex.ToString();

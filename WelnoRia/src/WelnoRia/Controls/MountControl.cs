@@ -58,8 +58,8 @@ namespace WelnoRia.Controls
 
         private void MountControl_Load(object sender, EventArgs e)
         {
-            IWelnoRiaInterface idb = InterfaceHelper.CreateConnectionInstance();
-            ROMountPoint rommp = idb.GetMountPoint(_mountPointId);
+            IWelnoRiaInterface service = InterfaceHelper.CreateConnectionInstance();
+            ROMountPoint rommp = service.GetMountPoint(_mountPointId);
             _poolInstanceId = rommp.idPoolInstance;
             _mountName = rommp.mountName;
 
@@ -118,7 +118,7 @@ namespace WelnoRia.Controls
             object o;
             // The default percentage only fills the info text and stays 0 if the config value
             // cannot be read.
-            if (idb.GetConfigValue(Const.OPTION_PROVISIONING_LIMIT_PER, out o))
+            if (service.GetConfigValue(Const.OPTION_PROVISIONING_LIMIT_PER, out o))
                 percentProvision = Convert.ToInt32(o);
 
             Language.GetTextOrDefault(cbxProvisioning, "Enable thin provisioning");
@@ -181,7 +181,7 @@ namespace WelnoRia.Controls
 
         private void ProvisioningSave(object sender, EventArgs e)
         {
-            IWelnoRiaInterface idb = InterfaceHelper.CreateConnectionInstance();
+            IWelnoRiaInterface service = InterfaceHelper.CreateConnectionInstance();
 
             long provisioning = 0;
 
@@ -195,8 +195,8 @@ namespace WelnoRia.Controls
                     // becomes 10737418240.
                     provisioning = provisioning * 1024 * 1024 * 1024;
 
-                    if (!idb.SetThinProvisioningSize(InterfaceHelper.SecuritySessionId(idb), _mountPointId, provisioning))
-                        InterfaceHelper.DisplayError(ResolveParentForm(this), idb.GetLastError());
+                    if (!service.SetThinProvisioningSize(InterfaceHelper.SecuritySessionId(service), _mountPointId, provisioning))
+                        InterfaceHelper.DisplayError(ResolveParentForm(this), service.GetLastError());
                 }
             }
             else
@@ -205,7 +205,7 @@ namespace WelnoRia.Controls
             // Reloads the mount point whether the user confirmed, declined or typed a non-number,
             // so the box always shows the stored size. A stored size of 0 clears and disables the
             // box and unticks the checkbox.
-            ROMountPoint rommp = idb.GetMountPoint(_mountPointId);
+            ROMountPoint rommp = service.GetMountPoint(_mountPointId);
 
             if (rommp.provisioningSize != 0)
                 tbxProvisioning.Text = (rommp.provisioningSize / Const.GB).ToString();
@@ -281,15 +281,15 @@ namespace WelnoRia.Controls
                 _onActionStart();
             try
             {
-                IWelnoRiaInterface idb = InterfaceHelper.CreateConnectionInstance();
+                IWelnoRiaInterface service = InterfaceHelper.CreateConnectionInstance();
 
-                ROMountPoint rommp = idb.GetMountPoint(_mountPointId);
+                ROMountPoint rommp = service.GetMountPoint(_mountPointId);
 
-                RemoveMount ari = new RemoveMount(idb, rommp);
+                RemoveMount ari = new RemoveMount(service, rommp);
                 ari.ShowDialog();
 
                 if (!String.IsNullOrEmpty(ari.TaskId))
-                    InterfaceHelper.WaitOnTask(idb, ari.TaskId, true);
+                    InterfaceHelper.WaitOnTask(service, ari.TaskId, true);
             }
             finally
             {
@@ -301,8 +301,8 @@ namespace WelnoRia.Controls
 
         private void btnDuplication_Click(object sender, EventArgs e)
         {
-            IWelnoRiaInterface idb = InterfaceHelper.CreateConnectionInstance();
-            Duplication d = new Duplication(idb, _poolInstanceId, _mountPointId);
+            IWelnoRiaInterface service = InterfaceHelper.CreateConnectionInstance();
+            Duplication d = new Duplication(service, _poolInstanceId, _mountPointId);
             d.Show();
         }
 
@@ -318,8 +318,8 @@ namespace WelnoRia.Controls
                 tbxProvisioning.Enabled = true;
             else
             {
-                IWelnoRiaInterface idb = InterfaceHelper.CreateConnectionInstance();
-                ROMountPoint rommp = idb.GetMountPoint(_mountPointId);
+                IWelnoRiaInterface service = InterfaceHelper.CreateConnectionInstance();
+                ROMountPoint rommp = service.GetMountPoint(_mountPointId);
 
                 // existing value, confirm they want to remove the provisioning value
                 if (rommp.provisioningSize != 0)
@@ -328,7 +328,7 @@ namespace WelnoRia.Controls
 
                     if (dr == DialogResult.Yes)
                         // remove the provisioning size
-                        idb.SetThinProvisioningSize(InterfaceHelper.SecuritySessionId(idb), _mountPointId, 0);
+                        service.SetThinProvisioningSize(InterfaceHelper.SecuritySessionId(service), _mountPointId, 0);
                     else
                     {
                         // oops, nothing should be changed
@@ -351,17 +351,17 @@ namespace WelnoRia.Controls
             // keeps the present value.
             if (cbxMountName.Items.Count == 0)
             {
-                IWelnoRiaInterface idb = InterfaceHelper.CreateConnectionInstance();
+                IWelnoRiaInterface service = InterfaceHelper.CreateConnectionInstance();
 
                 Cursor.Current = Cursors.WaitCursor;
 
-                if (idb != null)
+                if (service != null)
                 {
                     try
                     {
                         cbxMountName.Items.Add(_mountName);
 
-                        string[] driveLetters = idb.GetAvailableDriveLetters();
+                        string[] driveLetters = service.GetAvailableDriveLetters();
 
                         // Each free letter gets a trailing backslash, e.g. "E" is listed as "E\".
                         foreach (string s in driveLetters)
@@ -387,13 +387,13 @@ namespace WelnoRia.Controls
         {
             // update the database with this new mount name and
             // actually mount it via the service
-            IWelnoRiaInterface idb = InterfaceHelper.CreateConnectionInstance();
+            IWelnoRiaInterface service = InterfaceHelper.CreateConnectionInstance();
 
             // The chosen text is read before Items is cleared and written back after it, so the
             // new name stays shown.
             string driveLetter = cbxMountName.Text;
 
-            idb.UpdateObjectProperty(InterfaceHelper.SecuritySessionId(idb), _mountPointId, Const.OBJPROP_MOUNT_NAME, driveLetter);
+            service.UpdateObjectProperty(InterfaceHelper.SecuritySessionId(service), _mountPointId, Const.OBJPROP_MOUNT_NAME, driveLetter);
             cbxMountName.Items.Clear();
 
             cbxMountName.Text = driveLetter;

@@ -121,27 +121,27 @@ namespace WelnoRia.Controls
 
             try
             {
-                var edge = InterfaceHelper.CreateConnectionInstance();
+                var service = InterfaceHelper.CreateConnectionInstance();
 
-                if (!InterfaceHelper.SecurityHasValidLogin(edge))
+                if (!InterfaceHelper.SecurityHasValidLogin(service))
                     return;
 
                 if (InterfaceHelper.DisplayQuestion(ParentForm, Language.GetTextOrDefault(this, "msgAddDrive", "Add a drive"), Language.GetTextOrDefault(this, "msgAddDriveConfirm", "Are you sure you want to add this drive to the pool?"), "", "") == DialogResult.No)
                     return;
 
-                var taskId = edge.AddVolumeToExistingPoolAsync(InterfaceHelper.SecuritySessionId(edge), _poolInstanceId, _volumeId, true);
+                var taskId = service.AddVolumeToExistingPoolAsync(InterfaceHelper.SecuritySessionId(service), _poolInstanceId, _volumeId, true);
 
                 if (String.IsNullOrEmpty(taskId))
                 {
-                    InterfaceHelper.DisplayError(ParentForm, edge.GetLastError());
+                    InterfaceHelper.DisplayError(ParentForm, service.GetLastError());
                     return;
                 }
 
-                if (InterfaceHelper.WaitOnTask(edge, taskId, false))
+                if (InterfaceHelper.WaitOnTask(service, taskId, false))
                 {
-                    if (InterfaceHelper.GetTaskCompleteError(edge, taskId))
+                    if (InterfaceHelper.GetTaskCompleteError(service, taskId))
                     {
-                        InterfaceHelper.DisplayError(ParentForm, Language.GetTextOrDefault(this, "msgAddDriveError", "Adding the drive encountered the following error: {0}", true, InterfaceHelper.GetTaskCompleteMessage(edge, taskId)));
+                        InterfaceHelper.DisplayError(ParentForm, Language.GetTextOrDefault(this, "msgAddDriveError", "Adding the drive encountered the following error: {0}", true, InterfaceHelper.GetTaskCompleteMessage(service, taskId)));
                     }
                     else
                     {
@@ -150,7 +150,7 @@ namespace WelnoRia.Controls
                 }
                 else
                 {
-                    InterfaceHelper.DisplayInformation(ParentForm, InterfaceHelper.GetTaskCompleteMessage(edge, taskId));
+                    InterfaceHelper.DisplayInformation(ParentForm, InterfaceHelper.GetTaskCompleteMessage(service, taskId));
                 }
             }
             finally

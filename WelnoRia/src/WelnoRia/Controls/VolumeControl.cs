@@ -82,9 +82,9 @@ namespace WelnoRia.Controls
             _volumeId = volumeId;
 
             // Get the drive information
-            var edge = InterfaceHelper.CreateConnectionInstance();
+            var service = InterfaceHelper.CreateConnectionInstance();
 
-            var drive = edge.GetDriveNode(_volumeId);
+            var drive = service.GetDriveNode(_volumeId);
 
             _poolInstanceId = drive.idPoolInstance;
             _volumeName = drive.volumeName;
@@ -158,7 +158,7 @@ namespace WelnoRia.Controls
             Language.GetTextOrDefault(lblHDSentinel, "S.M.A.R.T. powered by Hard Disk Sentinel (www.hdsentinel.com), click here to upgrade to the Pro version.\n25% discount applies to licensed WelnoRia users.");
 
             object o;
-            if (edge.GetConfigValue(16384, out o))
+            if (service.GetConfigValue(16384, out o))
             {
                 int cmask = (int)o;
                 // The constructor and cbxSmartNotify_ToggleStateChanged must use the same mask
@@ -393,8 +393,8 @@ namespace WelnoRia.Controls
             if (lblAdvanced.Tag != null)
             {
                 object o;
-                var edge = InterfaceHelper.CreateConnectionInstance();
-                edge.GetConfigValue(131072, out o);
+                var service = InterfaceHelper.CreateConnectionInstance();
+                service.GetConfigValue(131072, out o);
 
                 Language.GetTextOrDefault(lblAdvanced, 1);
 
@@ -438,15 +438,15 @@ namespace WelnoRia.Controls
 
         private void btnCheckDisk_Click(object sender, EventArgs e)
         {
-            var edge = InterfaceHelper.CreateConnectionInstance();
-            var driveNode = edge.GetDriveNode(_volumeId);
+            var service = InterfaceHelper.CreateConnectionInstance();
+            var driveNode = service.GetDriveNode(_volumeId);
 
-            CheckDisk dlg = new CheckDisk(edge, driveNode.volumeGuid);
+            CheckDisk dlg = new CheckDisk(service, driveNode.volumeGuid);
             dlg.ShowDialog();
 
             // The wait happens only when the dialog produced a task id.
             if (!String.IsNullOrEmpty(dlg.TaskId))
-				InterfaceHelper.WaitOnTask(edge, dlg.TaskId, true, false);
+				InterfaceHelper.WaitOnTask(service, dlg.TaskId, true, false);
         }
 
         private void btnRemove_Click(object sender, EventArgs e)
@@ -461,12 +461,12 @@ namespace WelnoRia.Controls
 
             try
             {
-                var edge = InterfaceHelper.CreateConnectionInstance();
+                var service = InterfaceHelper.CreateConnectionInstance();
 
-                if (!InterfaceHelper.SecurityHasValidLogin(edge))
+                if (!InterfaceHelper.SecurityHasValidLogin(service))
                     return;
 
-                var drive = edge.GetDriveNode(_volumeId);
+                var drive = service.GetDriveNode(_volumeId);
 
                 if (drive == null)
                 {
@@ -492,13 +492,13 @@ namespace WelnoRia.Controls
 
                 // The final false requests a normal removal that copies data off first. The forced
                 // variant below passes true.
-                var taskId = edge.RemoveVolumeFromExistingPoolAsync(InterfaceHelper.SecuritySessionId(edge), drive.idPoolInstance, drive.volumeGuid, false);
+                var taskId = service.RemoveVolumeFromExistingPoolAsync(InterfaceHelper.SecuritySessionId(service), drive.idPoolInstance, drive.volumeGuid, false);
 
                 // Wait for task to complete
                 if (String.IsNullOrEmpty(taskId))
                 {
                     // Failed immediately
-                    InterfaceHelper.DisplayError(ResolveParentForm(this), edge.GetLastError());
+                    InterfaceHelper.DisplayError(ResolveParentForm(this), service.GetLastError());
 
                     // Forced removal is offered only after an immediate failure, and it needs two
                     // further Yes answers.
@@ -506,20 +506,20 @@ namespace WelnoRia.Controls
                     {
                         if (InterfaceHelper.DisplayQuestion(ResolveParentForm(this), Language.GetTextOrDefault(this, "msgRemoveDrive", "Remove a drive"), Language.GetTextOrDefault(this, "msgRemoveDriveForceConfirmAgain", "Are you sure you want to perform a forced removal of this drive?"), "", Language.GetTextOrDefault(this, "msgRemoveDriveForceWarning", "You are about to perform a forced removal.")) == DialogResult.Yes)
                         {
-                            taskId = edge.RemoveVolumeFromExistingPoolAsync(InterfaceHelper.SecuritySessionId(edge), drive.idPoolInstance, drive.volumeGuid, true);
+                            taskId = service.RemoveVolumeFromExistingPoolAsync(InterfaceHelper.SecuritySessionId(service), drive.idPoolInstance, drive.volumeGuid, true);
                         }
                     }
                 }
                 else
-                    if (InterfaceHelper.WaitOnTask(edge, taskId, false))
+                    if (InterfaceHelper.WaitOnTask(service, taskId, false))
                     {
                         // Even after a clean completion, the task is checked against the running
                         // list, and a warning is shown if it is still there.
-                        if (InterfaceHelper.GetTaskCompleteError(edge, taskId))
+                        if (InterfaceHelper.GetTaskCompleteError(service, taskId))
                         {
-                            InterfaceHelper.DisplayError(ResolveParentForm(this), Language.GetTextOrDefault(this, "msgRemoveDrive", "Remove a drive"), Language.GetTextOrDefault(this, "msgRemoveDriveError" , "Drive removal encountered the following error: {0}", true, InterfaceHelper.GetTaskCompleteMessage(edge, taskId)));
+                            InterfaceHelper.DisplayError(ResolveParentForm(this), Language.GetTextOrDefault(this, "msgRemoveDrive", "Remove a drive"), Language.GetTextOrDefault(this, "msgRemoveDriveError" , "Drive removal encountered the following error: {0}", true, InterfaceHelper.GetTaskCompleteMessage(service, taskId)));
                         }
-						else if (edge.GetRunningTask(taskId) != null)
+						else if (service.GetRunningTask(taskId) != null)
 						{
 							InterfaceHelper.DisplayError(ResolveParentForm(this), Language.GetTextOrDefault(this, "msgRemoveDrive", "Remove a drive"), Language.GetTextOrDefault(this, "msgRemoveDriveTaskError", "The drive removal task has indicated that is has completed, however a check against the server shows that is it still running. Using the running tasks window, please ensure the removal task has completed before physically removing the drive. We also recommend you contact support to report this issue."));
 						}
@@ -530,7 +530,7 @@ namespace WelnoRia.Controls
                     }
                     else
                     {
-                        InterfaceHelper.DisplayInformation(ResolveParentForm(this), InterfaceHelper.GetTaskCompleteMessage(edge, taskId));
+                        InterfaceHelper.DisplayInformation(ResolveParentForm(this), InterfaceHelper.GetTaskCompleteMessage(service, taskId));
                     }
             }
             finally
@@ -552,25 +552,25 @@ namespace WelnoRia.Controls
             try
             {
 
-                var edge = InterfaceHelper.CreateConnectionInstance();
+                var service = InterfaceHelper.CreateConnectionInstance();
 
-                if (!InterfaceHelper.SecurityHasValidLogin(edge))
+                if (!InterfaceHelper.SecurityHasValidLogin(service))
                     return;
 
-                var pool = edge.GetPoolInstance(_poolInstanceId, false);
+                var pool = service.GetPoolInstance(_poolInstanceId, false);
 
-                var dlg = new SwapDriveSelect(edge, pool.id, _volumeId, _volumeName);
+                var dlg = new SwapDriveSelect(service, pool.id, _volumeId, _volumeName);
                 dlg.ShowDialog();
 
                 // An empty TaskId means the swap dialog started no task, and nothing is waited on.
                 if (!String.IsNullOrEmpty(dlg.TaskId))
                 {
 
-                    if (InterfaceHelper.WaitOnTask(edge, dlg.TaskId, false))
+                    if (InterfaceHelper.WaitOnTask(service, dlg.TaskId, false))
                     {
-                        if (InterfaceHelper.GetTaskCompleteError(edge, dlg.TaskId))
+                        if (InterfaceHelper.GetTaskCompleteError(service, dlg.TaskId))
                         {
-                            InterfaceHelper.DisplayError(ResolveParentForm(this), Language.GetTextOrDefault(this, "msgSwapDrive", "Swap a drive"), Language.GetTextOrDefault(this, "msgSwapDriveError" , "Drive swap encountered the following error: {0}", true, InterfaceHelper.GetTaskCompleteMessage(edge, dlg.TaskId)));
+                            InterfaceHelper.DisplayError(ResolveParentForm(this), Language.GetTextOrDefault(this, "msgSwapDrive", "Swap a drive"), Language.GetTextOrDefault(this, "msgSwapDriveError" , "Drive swap encountered the following error: {0}", true, InterfaceHelper.GetTaskCompleteMessage(service, dlg.TaskId)));
                         }
                         else
                         {
@@ -579,7 +579,7 @@ namespace WelnoRia.Controls
                     }
                     else
                     {
-                        InterfaceHelper.DisplayInformation(ResolveParentForm(this), InterfaceHelper.GetTaskCompleteMessage(edge, dlg.TaskId));
+                        InterfaceHelper.DisplayInformation(ResolveParentForm(this), InterfaceHelper.GetTaskCompleteMessage(service, dlg.TaskId));
                     }
                 }
             }
@@ -594,30 +594,30 @@ namespace WelnoRia.Controls
 
         private void btnAddRemoveDriveLetter_Click(object sender, EventArgs e)
         {
-            var edge = InterfaceHelper.CreateConnectionInstance();
+            var service = InterfaceHelper.CreateConnectionInstance();
 
-            if(edge == null)
+            if(service == null)
                 return;
 
             // Test whether we are going to add or remove a drive letter
             if (btnAddRemoveDriveLetter.Tag == null)
             {
-                DriveLetterPicker dlg = new DriveLetterPicker(edge);
+                DriveLetterPicker dlg = new DriveLetterPicker(service);
                 
                 if (dlg.ShowDialog() == DialogResult.OK)
                 {
                     if (InterfaceHelper.DisplayQuestion(ResolveParentForm(this), Language.GetTextOrDefault(this, "msgDriveLetter", "Drive letter"), Language.GetTextOrDefault(this, "msgDriveLetterAddConfirm", "Are you sure you want to add this drive letter to this drive?"), "", "") == DialogResult.Yes)
                     {
-                        if (!edge.AddDriveLetterToVolume(_volumeId, dlg.DriveLetter))
+                        if (!service.AddDriveLetterToVolume(_volumeId, dlg.DriveLetter))
                         {
-                            InterfaceHelper.DisplayError(ResolveParentForm(this), edge.GetLastError());
+                            InterfaceHelper.DisplayError(ResolveParentForm(this), service.GetLastError());
                             return;
                         }
 
                         // The node is re-read so the Tag holds the mount path the server reports
                         // rather than the picked letter. The remove branch passes this Tag back to
                         // the server.
-                        var node = edge.GetDriveNode(_volumeId);
+                        var node = service.GetDriveNode(_volumeId);
                         btnAddRemoveDriveLetter.Tag = node.mountPath;
                         Language.GetTextOrDefault(btnAddRemoveDriveLetter, 1);
                     }
@@ -629,9 +629,9 @@ namespace WelnoRia.Controls
                 {
                     // The Tag holds the mount path recorded by UpdateThreadSync or by the add
                     // branch.
-                    if (!edge.RemoveDriveLetterFromVolume(_volumeId, btnAddRemoveDriveLetter.Tag.ToString()))
+                    if (!service.RemoveDriveLetterFromVolume(_volumeId, btnAddRemoveDriveLetter.Tag.ToString()))
                     {
-                        InterfaceHelper.DisplayError(ResolveParentForm(this), edge.GetLastError());
+                        InterfaceHelper.DisplayError(ResolveParentForm(this), service.GetLastError());
                         return;
                     }
 
@@ -651,13 +651,13 @@ namespace WelnoRia.Controls
 
         private void btnShowSmartAttrs_Click(object sender, EventArgs e)
         {
-            var edge = InterfaceHelper.CreateConnectionInstance();
+            var service = InterfaceHelper.CreateConnectionInstance();
 
-            if (edge == null)
+            if (service == null)
                 return;
 
             string html;
-            edge.GetSmartAttrsHtml(_volumeId, out html);
+            service.GetSmartAttrsHtml(_volumeId, out html);
 
             HtmlPopup hp = new HtmlPopup(html);
             hp.ShowDialog();
@@ -667,16 +667,16 @@ namespace WelnoRia.Controls
         {
             if (_loaded)
             {
-                var edge = InterfaceHelper.CreateConnectionInstance();
+                var service = InterfaceHelper.CreateConnectionInstance();
 
-                if (edge == null)
+                if (service == null)
                     return;
 
                 object o;
                 // The mask is re-read just before it is changed. That way only this drive's mask
                 // bits are altered, and whatever else is stored in the value is written back as it
                 // was.
-                if (edge.GetConfigValue(16384, out o))
+                if (service.GetConfigValue(16384, out o))
                 {
                     int cmask = (int) o;
 
@@ -686,7 +686,7 @@ namespace WelnoRia.Controls
                     if (!cbxSmartNotify.Checked)
                         cmask = cmask & ~(_driveNum + 1);
 
-                    edge.SetConfigValue(InterfaceHelper.SecuritySessionId(edge), 16384, cmask);
+                    service.SetConfigValue(InterfaceHelper.SecuritySessionId(service), 16384, cmask);
                 }
             }
         }
@@ -710,21 +710,21 @@ namespace WelnoRia.Controls
 
         private void btnPingVolume_Click(object sender, EventArgs e)
         {
-            var edge = InterfaceHelper.CreateConnectionInstance();
+            var service = InterfaceHelper.CreateConnectionInstance();
 
-            if (edge == null)
+            if (service == null)
                 return;
 
             // How long do we perform this write ping (in seconds)
             // Only allow 30 seconds for now to enforce people to not abuse this and think this is a stress test
             var pingTime = 30;
 
-            string taskId = edge.PingVolume(_volumeId, pingTime);
-            if (InterfaceHelper.WaitOnTask(edge, taskId, true))
+            string taskId = service.PingVolume(_volumeId, pingTime);
+            if (InterfaceHelper.WaitOnTask(service, taskId, true))
             {
-                if (InterfaceHelper.GetTaskCompleteError(edge, taskId))
+                if (InterfaceHelper.GetTaskCompleteError(service, taskId))
                 {
-                    InterfaceHelper.DisplayError(ResolveParentForm(this), Language.GetTextOrDefault(this, "msgPingVolume", "Ping volume"), InterfaceHelper.GetTaskCompleteMessage(edge, taskId));
+                    InterfaceHelper.DisplayError(ResolveParentForm(this), Language.GetTextOrDefault(this, "msgPingVolume", "Ping volume"), InterfaceHelper.GetTaskCompleteMessage(service, taskId));
                 }
                 else
                     InterfaceHelper.DisplayInformation(ResolveParentForm(this), Language.GetTextOrDefault(this, "msgPingVolume", "Ping volume"), Language.GetTextOrDefault(this, "msgPingVolumeComplete", "Have completed the hard drive ping!"), "", "", false);   
@@ -742,11 +742,11 @@ namespace WelnoRia.Controls
                 string comment;
                 DateTime expirationDate;
                 string name, orgname, email;
-                var edge = InterfaceHelper.CreateConnectionInstance();
+                var service = InterfaceHelper.CreateConnectionInstance();
 
                 // The alternate link is used only when the license details can be read and days
                 // equals 3.
-                if (edge != null && edge.GetLicenseDetails(out days, out comment, out expirationDate, out name, out orgname, out email) && days == 3)
+                if (service != null && service.GetLicenseDetails(out days, out comment, out expirationDate, out name, out orgname, out email) && days == 3)
                 {
                     url = "https://secure.shareit.com/shareit/cart.html?PRODUCT[300330156]=1&affiliateid=AFFILIATE_ID";
                 }
