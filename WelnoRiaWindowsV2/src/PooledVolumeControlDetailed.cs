@@ -707,44 +707,44 @@ namespace WelnoRiaWindowsV2.Controls
             {
                 // List position to flag value: 0→0, 1→1, 2→2, 3→4, 4→8, 5→16. An index outside
                 // 0..5 sends 0.
-                var foo = 0;
+                var placement = 0;
 
                 //Auto
                 if (this.cbxFilePlacement.SelectedIndex == 0)
                 {
-                    foo = 0;
+                    placement = 0;
                 }
 
                 //Landing
                 if (this.cbxFilePlacement.SelectedIndex == 1)
                 {
-                    foo = 1;
+                    placement = 1;
                 }
 
                 //Primary
                 if (this.cbxFilePlacement.SelectedIndex == 2)
                 {
-                    foo = 2;
+                    placement = 2;
                 }
 
                 //Duplicate
                 if (this.cbxFilePlacement.SelectedIndex == 3)
                 {
-                    foo = 4;
+                    placement = 4;
                 }
 
                 //Target folders
                 if (this.cbxFilePlacement.SelectedIndex == 4)
                 {
-                    foo = 8;
+                    placement = 8;
                 }
 
                 if (this.cbxFilePlacement.SelectedIndex == 5)
                 {
-                    foo = 16;
+                    placement = 16;
                 }
 
-                service.SetFilePlacementOptions("", _poolInstanceId, _volumeGuid, foo);
+                service.SetFilePlacementOptions("", _poolInstanceId, _volumeGuid, placement);
                 // Record the applied index so that choosing this item again leaves "Set" disabled.
                 // Tag is updated even though the result of SetFilePlacementOptions is not checked.
                 this.btnFilePlacement.Tag = this.cbxFilePlacement.SelectedIndex.ToString();
