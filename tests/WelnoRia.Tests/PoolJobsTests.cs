@@ -196,6 +196,32 @@ namespace WelnoRia.Tests
         }
 
         [Fact]
+        public void ConfigKeepsTheSmoothStreamBoxLeftChecked()
+        {
+            var svc = ConfigService();
+            try
+            {
+                Ui.Run(() =>
+                {
+                    var config = new Config(svc);
+                    config.Show();
+                    // The boxes clear each other, so both end up touched and only the first is checked.
+                    Ui.Click(Ui.Field<RadCheckBox>(config, "cbxSmoothStream2"));
+                    Ui.Click(Ui.Field<RadCheckBox>(config, "cbxSmoothStream1"));
+                    Ui.Field<RadButton>(config, "btnApply").PerformClick();
+                });
+
+                object value;
+                svc.GetConfigValue(Const.OPTION_SMOOTH_STREAM, out value);
+                Assert.Equal(1, value);
+            }
+            finally
+            {
+                svc.SetConfigValue(InterfaceHelper.SecuritySessionId(svc), Const.OPTION_SMOOTH_STREAM, 0);
+            }
+        }
+
+        [Fact]
         public void ConfigAddsASecurityUserThenLogsIn()
         {
             var svc = ConfigService();

@@ -45,10 +45,11 @@ namespace WelnoRia.Common
                     InterfaceHelper.DisplayError(this, _service.GetLastError());
             }
             // This writes the same key as cbxSmoothStream1, using 2 instead of 1. Because it runs
-            // second, its value replaces the earlier one when both check boxes are tagged.
+            // second, its value replaces the earlier one when both check boxes are tagged, so it
+            // writes 1 when the first box is the one left checked.
             if (cbxSmoothStream2.Tag != null)
             {
-                if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_SMOOTH_STREAM, cbxSmoothStream2.Checked ? 2 : 0))
+                if (!_service.SetConfigValue(InterfaceHelper.SecuritySessionId(_service), Const.OPTION_SMOOTH_STREAM, cbxSmoothStream2.Checked ? 2 : cbxSmoothStream1.Checked ? 1 : 0))
                     InterfaceHelper.DisplayError(this, _service.GetLastError());
             }
             if (cbxDriveIdle.Tag != null)
