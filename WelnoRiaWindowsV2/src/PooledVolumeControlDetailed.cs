@@ -155,11 +155,10 @@ namespace WelnoRiaWindowsV2.Controls
             if (service.GetConfigValue(ConfigValue.SmscSmartMonitorDriveList, out value))
             {
                 // The alert setting is a shared integer for all drives, and this drive's mask is
-                // _driveNum + 1, not a shifted bit. Drive number 0 gives mask 1 and drive number 2
-                // gives mask 3. The toggle handler sets and clears the same mask, so both places
-                // must change together. With the default _driveNum of -1 the mask is 0 and the box
-                // is never checked here.
-                if (((int)value & (_driveNum + 1)) != 0)
+                // the bit 1 << _driveNum. Drive number 0 gives mask 1 and drive number 2 gives
+                // mask 4. The toggle handler sets and clears the same mask, so both places must
+                // change together.
+                if (((int)value & (1 << _driveNum)) != 0)
                     cbxSmartNotify.Checked = true;
             }
 
@@ -573,9 +572,9 @@ namespace WelnoRiaWindowsV2.Controls
                     var result = (int) value;
 
                     if (cbxSmartNotify.Checked)
-                        result |= (_driveNum + 1);
+                        result |= (1 << _driveNum);
                     if (!cbxSmartNotify.Checked)
-                        result &= ~(_driveNum + 1);
+                        result &= ~(1 << _driveNum);
 
                     service.SetConfigValue(InterfaceHelper.SecuritySessionId(service),
                                                 ConfigValue.SmscSmartMonitorDriveList, result);

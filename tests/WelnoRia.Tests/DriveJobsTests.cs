@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
@@ -260,7 +261,7 @@ namespace WelnoRia.Tests
             {
                 string guid = PooledVolume(poolId);
                 // Option 16384 holds the drives' S.M.A.R.T. notify mask.
-                int bit = StandIn.Service.GetDriveNode(guid).driveNumber + 1;
+                int bit = 1 << StandIn.Service.GetDriveNode(guid).driveNumber;
                 StandIn.Service.SetConfigValue(null, 16384, bit);
                 RadCheckBox box = null;
                 Ui.Run(() =>
@@ -282,6 +283,41 @@ namespace WelnoRia.Tests
             finally
             {
                 Ui.Run(() => form.Close());
+                StandIn.Service.SetConfigValue(null, 16384, 0);
+                StandIn.DropPool(poolId);
+            }
+        }
+
+        [Fact]
+        public void SmartNotify_ThirdDrive_SetsAndClearsOnlyItsOwnBit()
+        {
+            string poolId = StandIn.NewPool(StandIn.Unique("Drive jobs"));
+            string guid = StandIn.Service.GetSystemVolumeList(false).Single(v => v.driveNumber == 2).volumeGuid;
+            bool shown = true;
+            var masks = new List<int>();
+            try
+            {
+                StandIn.WaitTask(StandIn.Service.AddVolumeToExistingPoolAsync(null, poolId, guid, false));
+                // Only drive 0 notifies.
+                StandIn.Service.SetConfigValue(null, 16384, 1);
+                OnForm(() => new VolumeControl(guid), c =>
+                {
+                    var box = Ui.Field<RadCheckBox>(c, "cbxSmartNotify");
+                    shown = box.Checked;
+                    foreach (bool tick in new[] { true, false })
+                    {
+                        box.Checked = tick;
+                        object mask;
+                        StandIn.Service.GetConfigValue(16384, out mask);
+                        masks.Add((int)mask);
+                    }
+                });
+
+                Assert.False(shown);
+                Assert.Equal(new[] { 1 | 4, 1 }, masks);
+            }
+            finally
+            {
                 StandIn.Service.SetConfigValue(null, 16384, 0);
                 StandIn.DropPool(poolId);
             }

@@ -320,7 +320,7 @@ namespace WelnoRia.Tests
             {
                 OnDetails(true, null, (drives, guid) =>
                 {
-                    bit = StandIn.Service.GetDriveNode(guid).driveNumber + 1;
+                    bit = 1 << StandIn.Service.GetDriveNode(guid).driveNumber;
                     var box = Ui.Field<RadCheckBox>(Detailed<PooledVolumeControlDetailed>(drives), "cbxSmartNotify");
                     foreach (bool tick in new[] { true, false })
                     {
@@ -337,6 +337,43 @@ namespace WelnoRia.Tests
             finally
             {
                 StandIn.Service.SetConfigValue(null, ConfigValue.SmscSmartMonitorDriveList, 0);
+            }
+        }
+
+        [Fact]
+        public void SmartMonitoring_ThirdDrive_SetsAndClearsOnlyItsOwnBit()
+        {
+            string poolId = StandIn.NewPool(StandIn.Unique("V2 drives"));
+            var names = Names();
+            string guid = StandIn.Service.GetSystemVolumeList(false).Single(v => v.driveNumber == 2).volumeGuid;
+            bool shown = true;
+            var masks = new List<int>();
+            try
+            {
+                StandIn.WaitTask(StandIn.Service.AddVolumeToExistingPoolAsync(null, poolId, guid, false));
+                // Only drive 0 notifies.
+                StandIn.Service.SetConfigValue(null, ConfigValue.SmscSmartMonitorDriveList, 1);
+                using (var ex = new V2Example(poolId))
+                    OpenDetails(Tile(ex, guid), null, drives =>
+                    {
+                        var box = Ui.Field<RadCheckBox>(Detailed<PooledVolumeControlDetailed>(drives), "cbxSmartNotify");
+                        shown = box.Checked;
+                        for (int i = 0; i < 2; i++)
+                        {
+                            Ui.Click(box);
+                            object mask;
+                            StandIn.Service.GetConfigValue(ConfigValue.SmscSmartMonitorDriveList, out mask);
+                            masks.Add((int)mask);
+                        }
+                    });
+
+                Assert.False(shown);
+                Assert.Equal(new[] { 1 | 4, 1 }, masks);
+            }
+            finally
+            {
+                StandIn.Service.SetConfigValue(null, ConfigValue.SmscSmartMonitorDriveList, 0);
+                Drop(poolId, names);
             }
         }
 

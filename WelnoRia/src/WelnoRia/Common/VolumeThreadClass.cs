@@ -260,10 +260,8 @@ namespace WelnoRia.Common
                             if (_service.GetConfigValue(16384, out obj))
                             {
                                 Int32 intValue = (Int32)obj;
-                                // The mask is tested against driveNumber + 1, not against a
-                                // shifted bit. For example, drive 2 tests the value 3, so either
-                                // of the two low bits enables notification for it.
-                                if ((intValue & (tempVolume.driveNumber + 1)) != 0)
+                                // Each drive has its own bit in the mask: drive 2 tests the value 4.
+                                if ((intValue & (1 << tempVolume.driveNumber)) != 0)
                                     _smartNotifyEnabled = true;
                                 else
                                     _smartNotifyEnabled = false;

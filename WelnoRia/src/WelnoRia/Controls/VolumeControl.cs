@@ -164,7 +164,7 @@ namespace WelnoRia.Controls
                 // The constructor and cbxSmartNotify_ToggleStateChanged must use the same mask
                 // expression. Otherwise the box will not reflect what the toggle saved. If the
                 // value cannot be read, the box stays unchecked.
-                if ((cmask & _driveNum + 1) != 0)
+                if ((cmask & (1 << _driveNum)) != 0)
                     cbxSmartNotify.Checked = true;
             }
 
@@ -681,10 +681,10 @@ namespace WelnoRia.Controls
                     int cmask = (int) o;
 
                     if (cbxSmartNotify.Checked)
-                        cmask = cmask | (_driveNum + 1);
+                        cmask = cmask | (1 << _driveNum);
 
                     if (!cbxSmartNotify.Checked)
-                        cmask = cmask & ~(_driveNum + 1);
+                        cmask = cmask & ~(1 << _driveNum);
 
                     service.SetConfigValue(InterfaceHelper.SecuritySessionId(service), 16384, cmask);
                 }
