@@ -141,9 +141,10 @@ namespace WelnoRia.Tests
                 using (Ui.Answer(f => Ui.Confirm(f) && ++boxes > 0))
                     OnForm(() => new VolumeControl(guid), c => Ui.Click(c, "btnRemove"));
 
-                // Two confirmations, the refusal of the normal removal, then the two forced-removal confirmations.
-                Assert.Equal(5, boxes);
-                Assert.True(Ui.WaitFor(() => !StandIn.Service.GetSystemVolume(guid).isInPool));
+                // Two confirmations, the refusal of the normal removal, the two forced-removal confirmations, then
+                // the message that the removal has completed.
+                Assert.Equal(6, boxes);
+                Assert.False(StandIn.Service.GetSystemVolume(guid).isInPool);
             }
             finally
             {

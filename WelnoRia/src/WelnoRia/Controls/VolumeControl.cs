@@ -507,10 +507,14 @@ namespace WelnoRia.Controls
                         if (InterfaceHelper.DisplayQuestion(ResolveParentForm(this), Language.GetTextOrDefault(this, "msgRemoveDrive", "Remove a drive"), Language.GetTextOrDefault(this, "msgRemoveDriveForceConfirmAgain", "Are you sure you want to perform a forced removal of this drive?"), "", Language.GetTextOrDefault(this, "msgRemoveDriveForceWarning", "You are about to perform a forced removal.")) == DialogResult.Yes)
                         {
                             taskId = service.RemoveVolumeFromExistingPoolAsync(InterfaceHelper.SecuritySessionId(service), drive.idPoolInstance, drive.volumeGuid, true);
+                            if (String.IsNullOrEmpty(taskId))
+                                InterfaceHelper.DisplayError(ResolveParentForm(this), service.GetLastError());
                         }
                     }
                 }
-                else
+
+                // The forced removal's task is waited on and reported like the normal one.
+                if (!String.IsNullOrEmpty(taskId))
                     if (InterfaceHelper.WaitOnTask(service, taskId, false))
                     {
                         // Even after a clean completion, the task is checked against the running
