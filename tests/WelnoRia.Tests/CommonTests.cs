@@ -1,5 +1,8 @@
+using System;
 using System.Linq;
 using WelnoRia.Common;
+using WelnoRiaLibrary;
+using WelnoRiaService;
 using Xunit;
 
 namespace WelnoRia.Tests
@@ -29,6 +32,45 @@ namespace WelnoRia.Tests
             {
                 InterfaceHelper.ServerPort = StandIn.Port;
             }
+        }
+
+        [Fact]
+        public void StateThread_DelegateThrowingOnAPoll_KeepsPolling()
+        {
+            int calls = 0;
+            StateThread thread = null;
+            thread = new StateThread(null, StateThread.StateThreadActionType.stTimerPoll, reason =>
+            {
+                if (++calls == 1) throw new ObjectDisposedException("parent");
+                thread.Stop();
+            }, true) { PollTimer = 50 };
+
+            thread.RunThread();
+
+            Assert.Equal(2, calls);
+        }
+
+        [Fact]
+        public void StateThread_ApplicationStateReadFails_ConnectsAgain()
+        {
+            IWelnoRiaInterface lost;
+            using (var host = new ServiceHost(StandIn.Service, 0))
+            {
+                host.Start();
+                lost = InterfaceHelper.CreateConnectionInstance("localhost", host.Port, false);
+            }
+            int polls = 0;
+            StateThread thread = null;
+            thread = new StateThread(null, StateThread.StateThreadActionType.stTimerPoll | StateThread.StateThreadActionType.stApplicationState, reason =>
+            {
+                if (reason == StateThread.StateThreadActionType.stTimerPoll && ++polls == 3) thread.Stop();
+            }, true) { PollTimer = 50 };
+            thread._service = lost;
+
+            thread.RunThread();
+
+            Assert.NotNull(thread._service);
+            Assert.NotSame(lost, thread._service);
         }
 
         [Fact]

@@ -156,7 +156,13 @@ namespace WelnoRia.Common
                 {
                     if (!_firstPass || _fireOnFirstPass)
                     {
-                        FireDelegate(StateThreadActionType.stTimerPoll);
+                        try
+                        {
+                            FireDelegate(StateThreadActionType.stTimerPoll);
+                        }
+                        catch (Exception)
+                        {
+                        }
                     }
                 }
 
@@ -171,13 +177,14 @@ namespace WelnoRia.Common
                         
                         try
                         {
-                            // This path bypasses the retrying Service property. A null connection
-                            // here throws, and the outer catch then clears it.
+                            // This path bypasses the retrying Service property. A failed read
+                            // clears the connection, so the next poll connects again.
                             if(_service == null) _service = InterfaceHelper.CreateConnectionInstance(false);
                             tmpState = _service.GetApplicationState();
                         }
                         catch (Exception)
                         {
+                            InvalidateService();
                         }
 
                         if (tmpState != prvAppState)
