@@ -88,10 +88,13 @@ namespace WelnoRia.Common
       _overShoot = false;
       timer.Enabled = true;
 
-      // The overlay is shown before the modal loop starts; Close removes it, so Close must be
-      // called to keep the shroud count balanced.
+      // The overlay is shown before the modal loop starts. Close removes it; a dialog closed any
+      // other way (DialogResult, close box, Form.Close) removes it when the loop ends.
       _slideInFromForm.Shroud();
-      return base.ShowDialog();
+      DialogResult result = base.ShowDialog();
+      if (_opening)
+        _slideInFromForm.Unshroud();
+      return result;
     }
 
     public new void Close()
