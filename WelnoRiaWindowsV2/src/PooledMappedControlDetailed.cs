@@ -168,11 +168,11 @@ namespace WelnoRiaWindowsV2.Controls
 
             // Converts bytes per second to whole MiB per second for the bar, whose Maximum is 200
             // in the designer. For example, 52428800 bytes/s gives 50, so a quarter of the bar.
-            // The fraction is truncated, so 1048575 bytes/s shows as 0.
-            pbrReadRate.Value1 = (int)((double)_threadObject.ReadRate / 1048576.0);
+            // The fraction is truncated, so 1048575 bytes/s shows as 0; over 200 fills the bar.
+            pbrReadRate.Value1 = Math.Min(pbrReadRate.Maximum, (int)((double)_threadObject.ReadRate / 1048576.0));
             pbrReadRate.Text = "  " + InterfaceHelper.FormatRate(_threadObject.ReadRate);
 
-            pbrWriteRate.Value1 = (int)((double)_threadObject.WriteRate / 1048576.0);
+            pbrWriteRate.Value1 = Math.Min(pbrWriteRate.Maximum, (int)((double)_threadObject.WriteRate / 1048576.0));
             pbrWriteRate.Text = "  " + InterfaceHelper.FormatRate(_threadObject.WriteRate);
 
             // This drive's share of the pool's primary files as a whole percent. For example, 30

@@ -409,11 +409,11 @@ namespace WelnoRiaWindowsV2.Controls
             pbrUsedSpace.Text = "  " + InterfaceHelper.FormatSpace(_threadObject.UsedSpaceBytes);
 
             // Bytes per second divided by 1 MiB, giving whole MB/s against the bar's designer
-            // Maximum of 200. For example, 157286400 B/s gives 150.
-            pbrReadRate.Value1 = (int) (_threadObject.ReadRate/(1024.0*1024.0));
+            // Maximum of 200. For example, 157286400 B/s gives 150; a faster rate fills the bar.
+            pbrReadRate.Value1 = Math.Min(pbrReadRate.Maximum, (int) (_threadObject.ReadRate/(1024.0*1024.0)));
             pbrReadRate.Text = "  " + InterfaceHelper.FormatRate(_threadObject.ReadRate);
 
-            pbrWriteRate.Value1 = (int) (_threadObject.WriteRate/(1024.0*1024.0));
+            pbrWriteRate.Value1 = Math.Min(pbrWriteRate.Maximum, (int) (_threadObject.WriteRate/(1024.0*1024.0)));
             pbrWriteRate.Text = "  " + InterfaceHelper.FormatRate(_threadObject.WriteRate);
 
             // Share of the pool's files held on this drive: 1500 of 6000 primary files gives 25. A
